@@ -2,6 +2,8 @@ using System;
 
 namespace Zalterix.ColorLibrary
 {
+    using Math = System.Math;
+
     /// <summary>
     /// Per-ink density reading with a DensityFilter base. Clone is shallow, so reference fields,
     /// including base ones, are shared with the copy.

@@ -483,7 +483,6 @@ namespace Zalterix.ColorLibrary
 		{
 			// The white point comes from the filter set active at this call, not necessarily the
 			// one that produced the XYZ.
-			ColorimetricFilter filter = m_filterSet.getColorimetricFilter(xyz.Illuminant, xyz.Observer);
 			double fx, fy, fz;
 			Lab lab = new Lab(xyz as IlluminantObserver);
 			lab.IsValid = xyz.IsValid;
@@ -495,6 +494,7 @@ namespace Zalterix.ColorLibrary
 				lab.Reference = xyz.Reference;
 				return lab;
 			}
+			ColorimetricFilter filter = m_filterSet.getColorimetricFilter(xyz.Illuminant, xyz.Observer);
 
 			// CIE lightness function: the cube root above the 0.008856 threshold, and the linear
 			// segment 7.787·t + 0.13793 (about 16/116) at or below it. A sample equal to the white

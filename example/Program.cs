@@ -1,0 +1,25 @@
+using System;
+using Zalterix.ColorLibrary;
+
+namespace Zalterix.ColorLibrary.Example
+{
+    internal static class Program
+    {
+        private static void Main(string[] args)
+        {
+            foreach (string name in new[] { "CYAN", "MAGENTA", "YELLOW", "BLACK" })
+            {
+                Remission rem = new Remission(name);
+                Lab lab = ColorTransform.RemissionToLab(rem, IlluminantType.D50, ObserverType.O2);
+                CMYK density = ColorTransform.RemissionToCMYK(rem, FilterType.ISO_T);
+                Console.WriteLine("{0,-8} D50/2° Lab {1}   Status T density C {2:f2} M {3:f2} Y {4:f2} K {5:f2}",
+                    name, lab.ToString(), density.C, density.M, density.Y, density.K);
+            }
+
+            Lab reference = new Lab(50.0, 2.6772, -79.7751);
+            Lab sample = new Lab(50.0, 0.0, -82.7485);
+            Console.WriteLine("CIEDE2000 {0} -> {1}: {2:f4}", reference.ToString(), sample.ToString(),
+                sample.DeltaE(reference, DeltaEFormulaType.CIE2000));
+        }
+    }
+}

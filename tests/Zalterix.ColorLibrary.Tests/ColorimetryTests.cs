@@ -1,0 +1,196 @@
+using Zalterix.ColorLibrary;
+using Zalterix.Math;
+
+// ColorTransform.FilterSet is process-wide state; the tests that switch it must not overlap others.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Zalterix.ColorLibrary.Tests;
+
+public class ColorimetryTests
+{
+    private static void AssertLab(Lab lab, double L, double a, double b, double tolerance)
+    {
+        Assert.InRange(lab.L, L - tolerance, L + tolerance);
+        Assert.InRange(lab.a, a - tolerance, a + tolerance);
+        Assert.InRange(lab.b, b - tolerance, b + tolerance);
+    }
+
+    [Fact]
+    public void BuiltInRemissionsGiveTheirLabUnderD50TwoDegreeInBothFilterSets()
+    {
+        try
+        {
+            foreach (bool oldSet in new[] { false, true })
+            {
+                if (oldSet) ColorTransform.SetOldColorimetricFilterSet(); else ColorTransform.SetNewColorimetricFilterSet();
+                Lab cyan = ColorTransform.RemissionToLab(new Remission("CYAN"), IlluminantType.D50, ObserverType.O2);
+                Lab magenta = ColorTransform.RemissionToLab(new Remission("magenta"), IlluminantType.D50, ObserverType.O2);
+                AssertLab(cyan, 51.5, -32.9, -53.0, 1.0);
+                AssertLab(magenta, 47.9, 75.2, -0.5, 1.0);
+                Assert.Equal(IlluminantType.D50, cyan.Illuminant);
+            }
+        }
+        finally
+        {
+            ColorTransform.SetNewColorimetricFilterSet();
+        }
+    }
+
+    [Fact]
+    public void OldAndNewFilterSetsDifferOnlyByTheLightOutside400To700()
+    {
+        ColorimetricFilter oldD50 = new ColorimetricFilterSetOldStandard().getColorimetricFilter(IlluminantType.D50, ObserverType.O2);
+        ColorimetricFilter newD50 = new ColorimetricFilterSetNewStandard().getColorimetricFilter(IlluminantType.D50, ObserverType.O2);
+        // Full-range (380-780 nm) D50/2° white point: 96.42, 100, 82.5.
+        Assert.InRange(newD50.XWhitePoint, 96.35, 96.5);
+        Assert.InRange(newD50.ZWhitePoint, 82.3, 82.6);
+        Assert.NotEqual(oldD50.XWhitePoint, newD50.XWhitePoint, 3);
+        Assert.Equal(100.0, oldD50.YWhitePoint, 9);
+        Assert.Equal(41, new ColorimetricFilterSetMF().getColorimetricFilter(IlluminantType.A, ObserverType.O10).XCoefficients.Length);
+    }
+
+    [Fact]
+    public void PerfectWhiteIsL100ForEveryIlluminantAndObserver()
+    {
+        Remission white = new Remission("WHITE");
+        for (IlluminantType ill = IlluminantType.A; ill < IlluminantType.MAX; ill++)
+        {
+            for (ObserverType ob = ObserverType.O2; ob < ObserverType.MAX; ob++)
+            {
+                AssertLab(ColorTransform.RemissionToLab(white, ill, ob), 100, 0, 0, 1e-9);
+                // The table-driven path through ColorConverter agrees.
+                AssertLab(white.ToLab(ill, ob), 100, 0, 0, 1e-9);
+                MFRemission mfWhite = new MFRemission();
+                Array.Fill(mfWhite.Values, 1.0);
+                AssertLab(ColorTransform.RemissionToLab(mfWhite, ill, ob), 100, 0, 0, 1e-9);
+            }
+        }
+    }
+
+    [Fact]
+    public void T8GCutsOffBelow420Nanometres()
+    {
+        ColorimetricFilter t8g = ColorTransform.FilterSet.getColorimetricFilter(IlluminantType.T8G, ObserverType.O2);
+        ColorimetricFilter d50 = ColorTransform.FilterSet.getColorimetricFilter(IlluminantType.D50, ObserverType.O2);
+        Assert.Equal(0.0, t8g.ZCoefficients[1]);
+        Assert.True(t8g.ZWhitePoint < d50.ZWhitePoint);
+    }
+
+    [Fact]
+    public void StatusTDensitiesOfCyanAndBlack()
+    {
+        CMYK cyan = ColorTransform.RemissionToCMYK(new Remission("CYAN"), FilterType.ISO_T);
+        Assert.Equal(1.62, cyan.C, 2);
+        Assert.Equal(0.49, cyan.M, 2);
+        Assert.Equal(0.22, cyan.Y, 2);
+        CMYK black = ColorTransform.RemissionToCMYK(new Remission("BLACK"), FilterType.ISO_T);
+        foreach (double d in new[] { black.C, black.M, black.Y, black.K })
+        {
+            Assert.InRange(d, 1.65, 1.75);
+        }
+        Assert.Equal(FilterType.ISO_T, black.Filter);
+    }
+
+    [Fact]
+    public void PerfectWhiteHasDensityZeroThroughEveryFilterAndPath()
+    {
+        Remission white = new Remission("WHITE");
+        for (FilterType f = FilterType.DIN_16536; f < FilterType.MAX; f++)
+        {
+            CMYK d = ColorTransform.RemissionToCMYK(white, f);
+            CMYK old = white.ToCMYK(f);
+            CMYK fromGraphD = ColorTransform.GraphDToCMYK(ColorTransform.RemissionToGraphD(white), f, null, white);
+            foreach (double v in new[] { d.C, d.M, d.Y, d.K, fromGraphD.M, fromGraphD.Y })
+            {
+                Assert.Equal(0.0, v, 9);
+            }
+            // The obsolete path skips weights below 0.00001, so it reads a hair above 0.
+            Assert.Equal(0.0, old.C, 4);
+            Assert.Equal(0.0, old.K, 4);
+        }
+    }
+
+    [Fact]
+    public void InvalidRemissionGivesInvalidResults()
+    {
+        Remission rem = new Remission(false);
+        Assert.False(ColorTransform.RemissionToLab(rem, IlluminantType.D50, ObserverType.O2).IsValid);
+        CMYK cmyk = ColorTransform.RemissionToCMYK(rem, FilterType.ISO_T);
+        Assert.False(cmyk.IsValid);
+        Assert.Equal(0.0, cmyk.C);
+    }
+
+    [Fact]
+    public void LabXyzLuvRoundTripsIncludingTheLinearBranch()
+    {
+        foreach (Lab lab in new[] { new Lab(51.5, -32.9, -53.0), new Lab(5.0, 2.0, -3.0) })
+        {
+            lab.Illuminant = IlluminantType.D65;
+            lab.Observer = ObserverType.O10;
+            XYZ xyz = ColorTransform.LabToXYZ(lab);
+            AssertLab(ColorTransform.XYZToLab(xyz), lab.L, lab.a, lab.b, 0.01);
+            XYZ back = ColorTransform.LuvToXYZ(ColorTransform.XYZToLuv(xyz));
+            Assert.Equal(xyz.X, back.X, 3);
+            Assert.Equal(xyz.Z, back.Z, 3);
+            // The obsolete object methods use the ColorConverter tables and agree.
+            AssertLab(xyz.ToLab(), lab.L, lab.a, lab.b, 0.01);
+            Assert.Equal(xyz.X, lab.ToXYZ().X, 6);
+        }
+    }
+
+    [Theory]
+    // Published CIEDE2000 test pairs (Sharma, Wu and Dalal 2005).
+    [InlineData(50.0, 2.6772, -79.7751, 50.0, 0.0, -82.7485, 2.0425)]
+    [InlineData(50.0, 2.49, -0.001, 50.0, -2.49, 0.0009, 7.1792)]
+    [InlineData(50.0, -0.001, 2.49, 50.0, 0.0011, -2.49, 4.7461)]
+    [InlineData(50.0, 0.0, 0.0, 50.0, -1.0, 2.0, 2.3669)]
+    [InlineData(50.0, 2.5, 0.0, 73.0, 25.0, -18.0, 27.1492)]
+    [InlineData(60.2574, -34.0099, 36.2677, 60.4626, -34.1751, 39.4387, 1.2644)]
+    public void Ciede2000MatchesSharmaPairs(double L1, double a1, double b1, double L2, double a2, double b2, double expected)
+    {
+        Lab first = new Lab(L1, a1, b1);
+        Lab second = new Lab(L2, a2, b2);
+        Assert.Equal(expected, second.DeltaE(first, DeltaEFormulaType.CIE2000), 4);
+        Assert.Equal(expected, first.DeltaE2000(second), 4);
+    }
+
+    [Fact]
+    public void HueDifferenceFormulasStayFiniteWhenOnlyLightnessDiffers()
+    {
+        // ΔE² − ΔL² − ΔC² rounds to just below 0 here; the hue term must read 0, not NaN.
+        Lab sample = new Lab(50.1, 10.3, -7.7);
+        Lab reference = new Lab(50.0, 10.3, -7.7);
+        Assert.Equal(0.1, sample.DeltaE(reference, DeltaEFormulaType.CIE94), 9);
+        Assert.False(double.IsNaN(sample.DeltaE(reference, DeltaEFormulaType.CMC)));
+        Assert.Equal(0.0, sample.DeltaH(reference), 9);
+    }
+
+    [Fact]
+    public void SplineReproducesKnotsAndResamplingRoundTrips()
+    {
+        double[] x = { 0, 1, 3, 4, 7 };
+        double[] y = { 1, -2, 5, 0, 2 };
+        SplineInterpolation spline = new SplineInterpolation(x, y);
+        for (int i = 0; i < x.Length; i++)
+        {
+            Assert.Equal(y[i], spline.GetValue(x[i]), 12);
+        }
+        // A straight line has no curvature, so the natural spline is that line everywhere.
+        Assert.Equal(2.5, new SplineInterpolation(new double[] { 0, 1, 2 }, new double[] { 0, 1, 2 }).GetValue(2.5), 12);
+
+        double[] wl16 = new double[16], wl31 = new double[31], rem16 = new double[16];
+        Remission cyan = new Remission("CYAN");
+        for (int i = 0; i < 31; i++) wl31[i] = 400 + 10 * i;
+        for (int i = 0; i < 16; i++) { wl16[i] = 400 + 20 * i; rem16[i] = cyan.Values[2 * i]; }
+        Remission resampled = new Remission(rem16, wl16);
+        Assert.Equal(31, resampled.Values.Length);
+        double[] back = resampled.ToRemission16(wl31);
+        for (int i = 0; i < 16; i++)
+        {
+            Assert.Equal(rem16[i], back[i], 3);
+        }
+        // The 410 nm value in between is interpolated near the measured one.
+        Assert.Equal(cyan.Values[1], resampled.Values[1], 1);
+        Assert.Null(resampled.ToRemission16(wl16));
+    }
+}
