@@ -20,6 +20,10 @@ namespace Zalterix.ColorLibrary.Example
             Lab sample = new Lab(50.0, 0.0, -82.7485);
             Console.WriteLine("CIEDE2000 {0} -> {1}: {2:f4}", reference.ToString(), sample.ToString(),
                 sample.DeltaE(reference, DeltaEFormulaType.CIE2000));
+
+            Lab red = new Lab(53.2, 80.1, 67.2);
+            RGB rgb = ColorTransform.LabTosRGB(red);
+            Console.WriteLine("Lab {0} -> sRGB {1} {2} {3} (Little CMS)", red.ToString(), rgb.R, rgb.G, rgb.B);
         }
     }
 }
