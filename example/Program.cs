@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using Zalterix.ColorLibrary;
+using Zalterix.ColorLibrary.CxF;
+using Zalterix.ColorLibrary.IO;
 
 namespace Zalterix.ColorLibrary.Example
 {
@@ -7,6 +11,12 @@ namespace Zalterix.ColorLibrary.Example
     {
         private static void Main(string[] args)
         {
+            if (args.Length > 0)
+            {
+                PrintFile(args[0]);
+                return;
+            }
+
             foreach (string name in new[] { "CYAN", "MAGENTA", "YELLOW", "BLACK" })
             {
                 Remission rem = new Remission(name);
@@ -24,6 +34,35 @@ namespace Zalterix.ColorLibrary.Example
             Lab red = new Lab(53.2, 80.1, 67.2);
             RGB rgb = ColorTransform.LabTosRGB(red);
             Console.WriteLine("Lab {0} -> sRGB {1} {2} {3} (Little CMS)", red.ToString(), rgb.R, rgb.G, rgb.B);
+        }
+
+        /// <summary>
+        /// Prints every measurement of an ISO/CGATS text file (.txt, .cgats) or a CxF file (.cxf).
+        /// </summary>
+        private static void PrintFile(string path)
+        {
+            List<ColorSet> sets;
+            if (Path.GetExtension(path).ToLowerInvariant() == ".cxf")
+            {
+                sets = new List<ColorSet> { new ColorSet { Name = "CxF2", Measurements = CxF2Reader.GetColorList(path) } };
+            }
+            else
+            {
+                sets = ISOFileReader.OpenFile(path);
+            }
+            if (sets == null)
+            {
+                Console.WriteLine("Could not read " + path);
+                return;
+            }
+            foreach (ColorSet set in sets)
+            {
+                Console.WriteLine("Set: " + set.Name);
+                foreach (MeasurementContainer m in set.Measurements)
+                {
+                    Console.WriteLine(m.ToString());
+                }
+            }
         }
     }
 }
