@@ -142,7 +142,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				// Only indices 0 to 22 pass, so Invalid (-1) and any cast integer outside the 23
 				// named members throw IndexOutOfRangeException before the node is touched.
 				if ((int)value >= 0 && (int)value < 23)
-					Altova.Xml.XmlTreeOperations.SetValue( Node, mi, mi.DataType.facets.Value.ToString() );
+					Altova.Xml.XmlTreeOperations.SetValue( Node, mi, mi.DataType.facets.Value[(int)value].ToString() );
 				else
 					throw new IndexOutOfRangeException();
 			}
@@ -234,7 +234,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				// Only indices 0 to 3 pass; Invalid or any other cast integer throws before the
 				// node is written.
 				if ((int)value >= 0 && (int)value < 4)
-					Altova.Xml.XmlTreeOperations.SetValue( Node, mi, mi.DataType.facets.Value.ToString() );
+					Altova.Xml.XmlTreeOperations.SetValue( Node, mi, mi.DataType.facets.Value[(int)value].ToString() );
 				else
 					throw new IndexOutOfRangeException();
 			}
@@ -324,7 +324,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				// Only indices 0 to 7 pass; Invalid or any other cast integer throws before the
 				// node is written.
 				if ((int)value >= 0 && (int)value < 8)
-					Altova.Xml.XmlTreeOperations.SetValue( Node, mi, mi.DataType.facets.Value.ToString() );
+					Altova.Xml.XmlTreeOperations.SetValue( Node, mi, mi.DataType.facets.Value[(int)value].ToString() );
 				else
 					throw new IndexOutOfRangeException();
 			}
@@ -413,7 +413,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				// Only indices 0 to 3 pass; Invalid or any other cast integer throws before the
 				// node is written.
 				if ((int)value >= 0 && (int)value < 4)
-					Altova.Xml.XmlTreeOperations.SetValue( Node, mi, mi.DataType.facets.Value.ToString() );
+					Altova.Xml.XmlTreeOperations.SetValue( Node, mi, mi.DataType.facets.Value[(int)value].ToString() );
 				else
 					throw new IndexOutOfRangeException();
 			}

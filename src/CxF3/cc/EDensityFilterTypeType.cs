@@ -55,7 +55,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 					// Only eVisual through eB (0 to 9) are accepted; Invalid (-1) or any other
 					// cast number throws IndexOutOfRangeException.
 					if ((int)value >= 0 && (int) value < 10)
-						Altova.Xml.XmlTreeOperations.SetValue(Node, mi, mi.DataType.facets.Value.ToString());
+						Altova.Xml.XmlTreeOperations.SetValue(Node, mi, mi.DataType.facets.Value[(int)value].ToString());
 					else
 						throw new IndexOutOfRangeException();
 				}
@@ -86,7 +86,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 		}
 
 		// The enumerator implementation used to enumerate nodes returned from queries and members
-		new internal class Enumerator : Altova.Xml.EnumeratorBase
+		new internal class Enumerator : EnumeratorBase
 		{
 			public Enumerator(IEnumerator inner) : base(inner) {}
 			/// <summary>

@@ -86,7 +86,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			
 		}
 
-		internal class Enumerator : Altova.Xml.EnumeratorBase
+		internal class Enumerator : EnumeratorBase
 		{
 			public Enumerator( IEnumerator inner ) : base( inner )
 			{

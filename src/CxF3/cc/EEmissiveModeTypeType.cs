@@ -68,7 +68,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			XmlTreeOperations.SetAttribute(Node, "xsi:type", "http://www.w3.org/2001/XMLSchema-instance", new System.Xml.XmlQualifiedName("EEmissiveModeType", "http://colorexchangeformat.com/CxF3-core"));
 		}
 
-		internal new class Enumerator : Altova.Xml.EnumeratorBase
+		internal new class Enumerator : EnumeratorBase
 		{
 			public Enumerator (System.Collections.IEnumerator inner) : base(inner) {}
 			public override object Current { get { return new Zalterix.ColorLibrary.CxF3.cc.EEmissiveModeTypeType((System.Xml.XmlNode)InnerCurrent); } }

@@ -65,7 +65,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			XmlTreeOperations.SetAttribute(Node, "xsi:type", "http://www.w3.org/2001/XMLSchema-instance", new System.Xml.XmlQualifiedName("EFinishType", "http://colorexchangeformat.com/CxF3-core"));
 		}
 
-		internal new class Enumerator : Altova.Xml.EnumeratorBase
+		internal new class Enumerator : EnumeratorBase
 		{
 			public Enumerator (System.Collections.IEnumerator inner) : base(inner) {}
 			/// <summary>

@@ -51,7 +51,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				Altova.TypeInfo.MemberInfo curMi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_EObserverTypeType_altova_unnamed];
                 // Anything outside 0..2, Invalid included, throws IndexOutOfRangeException.
                 if (value >= 0 && (int)value < 3)
-                    XmlTreeOperations.SetValue(Node, curMi, curMi.DataType.facets.Value.ToString());
+                    XmlTreeOperations.SetValue(Node, curMi, curMi.DataType.facets.Value[(int)value].ToString());
                 else
                     throw new System.IndexOutOfRangeException();
             }

@@ -53,7 +53,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				Altova.TypeInfo.MemberInfo curMi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_ESingleAngleConfigurationTypeType_altova_unnamed];
                 // Only 0 and 1 pass; any other value throws IndexOutOfRangeException.
                 if (value >= 0 && (int)value < 2)
-                    XmlTreeOperations.SetValue(Node, curMi, curMi.DataType.facets.Value.ToString());
+                    XmlTreeOperations.SetValue(Node, curMi, curMi.DataType.facets.Value[(int)value].ToString());
                 else
                     throw new System.IndexOutOfRangeException();
             }

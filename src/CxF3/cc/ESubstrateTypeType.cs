@@ -69,7 +69,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
                 // Accepts 0..10, eOther being 10; anything else, Invalid included, throws
                 // IndexOutOfRangeException.
                 if (value >= 0 && (int)value < 11)
-                    XmlTreeOperations.SetValue(Node, curMi, curMi.DataType.facets.Value.ToString());
+                    XmlTreeOperations.SetValue(Node, curMi, curMi.DataType.facets.Value[(int)value].ToString());
                 else
                     throw new System.IndexOutOfRangeException();
             }

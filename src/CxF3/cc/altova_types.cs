@@ -65,7 +65,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 		/// Turns each raw node from an inner enumerator into an XType5. Nodes are taken in the
 		/// order the inner enumerator yields them.
 		/// </summary>
-		internal class Enumerator : Altova.Xml.EnumeratorBase
+		internal class Enumerator : EnumeratorBase
 		{
 			public Enumerator ( System.Collections.IEnumerator inner ) : base (inner)
 			{
@@ -156,7 +156,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			}
 		}
 
-		internal class Enumerator : Altova.Xml.EnumeratorBase
+		internal class Enumerator : EnumeratorBase
 		{
 			public Enumerator ( System.Collections.IEnumerator inner ) : base (inner)
 			{
@@ -237,7 +237,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			}
 		}
 
-		internal class Enumerator : Altova.Xml.EnumeratorBase
+		internal class Enumerator : EnumeratorBase
 		{
 			public Enumerator ( System.Collections.IEnumerator inner ) : base (inner)
 			{
@@ -319,7 +319,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			}
 		}
 
-		internal class Enumerator : Altova.Xml.EnumeratorBase
+		internal class Enumerator : EnumeratorBase
 		{
 			public Enumerator ( System.Collections.IEnumerator inner ) : base (inner)
 			{
@@ -402,7 +402,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			}
 		}
 
-		internal class Enumerator : Altova.Xml.EnumeratorBase
+		internal class Enumerator : EnumeratorBase
 		{
 			public Enumerator ( System.Collections.IEnumerator inner ) : base (inner)
 			{
@@ -484,7 +484,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			}
 		}
 
-		internal class Enumerator : Altova.Xml.EnumeratorBase
+		internal class Enumerator : EnumeratorBase
 		{
 			public Enumerator ( System.Collections.IEnumerator inner ) : base (inner)
 			{

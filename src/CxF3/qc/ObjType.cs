@@ -50,7 +50,7 @@ namespace Zalterix.ColorLibrary.CxF3.qc {
 
 		#region Inner classes
 		
-		internal class Enumerator : global::Altova.Xml.EnumeratorBase {
+		internal class Enumerator : global::Zalterix.ColorLibrary.CxF3.EnumeratorBase {
 			public Enumerator(System.Collections.IEnumerator inner) : base(inner) {}
 			public override object Current {
 				// Each read of Current builds a fresh wrapper over the same node, so two reads
