@@ -44,7 +44,9 @@ namespace Zalterix.ColorLibrary.Example
             List<ColorSet> sets;
             if (Path.GetExtension(path).ToLowerInvariant() == ".cxf")
             {
-                sets = new List<ColorSet> { new ColorSet { Name = "CxF2", Measurements = CxF2Reader.GetColorList(path) } };
+                // A CxF3 file first; a CxF v2 file is not CxF3 and is read by the CxF2 reader.
+                sets = CxF3FileReader.OpenFile(path)
+                    ?? new List<ColorSet> { new ColorSet { Name = "CxF2", Measurements = CxF2Reader.GetColorList(path) } };
             }
             else
             {

@@ -26,105 +26,128 @@ namespace Zalterix.ColorLibrary.CxF3
 		public static readonly int _altova_ti_cc_altova_BlackType5 = _altova_tif_cc + 6; //http://colorexchangeformat.com/CxF3-core:
 		public static readonly int _altova_ti_cc_altova_BlackType6 = _altova_tif_cc + 7; //http://colorexchangeformat.com/CxF3-core:
 		public static readonly int _altova_ti_cc_altova_BRDFAngleType = _altova_tif_cc + 8; //http://colorexchangeformat.com/CxF3-core:BRDFAngleType
-		public static readonly int _altova_ti_cc_altova_CyanType = _altova_tif_cc + 9; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_CyanType2 = _altova_tif_cc + 10; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_CyanType3 = _altova_tif_cc + 11; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_CyanType4 = _altova_tif_cc + 12; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_CyanType5 = _altova_tif_cc + 13; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_CyanType6 = _altova_tif_cc + 14; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_DirectionType = _altova_tif_cc + 15; //http://colorexchangeformat.com/CxF3-core:DirectionType
-		public static readonly int _altova_ti_cc_altova_EAstmTableType = _altova_tif_cc + 16; //http://colorexchangeformat.com/CxF3-core:EAstmTableType
-		public static readonly int _altova_ti_cc_altova_EAstmTableTypeType = _altova_tif_cc + 17; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_EDensityFilterType = _altova_tif_cc + 18; //http://colorexchangeformat.com/CxF3-core:EDensityFilterType
-		public static readonly int _altova_ti_cc_altova_EDensityFilterTypeType = _altova_tif_cc + 19; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_EDensityStatusType = _altova_tif_cc + 20; //http://colorexchangeformat.com/CxF3-core:EDensityStatusType
-		public static readonly int _altova_ti_cc_altova_EDeviceClassType = _altova_tif_cc + 21; //http://colorexchangeformat.com/CxF3-core:EDeviceClassType
-		public static readonly int _altova_ti_cc_altova_EDeviceClassTypeType = _altova_tif_cc + 22; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_EDeviceIlluminationType = _altova_tif_cc + 23; //http://colorexchangeformat.com/CxF3-core:EDeviceIlluminationType
-		public static readonly int _altova_ti_cc_altova_EDeviceIlluminationTypeType = _altova_tif_cc + 24; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_EEmissiveModeType = _altova_tif_cc + 25; //http://colorexchangeformat.com/CxF3-core:EEmissiveModeType
-		public static readonly int _altova_ti_cc_altova_EEmissiveModeTypeType = _altova_tif_cc + 26; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_EFilterType = _altova_tif_cc + 27; //http://colorexchangeformat.com/CxF3-core:EFilterType
-		public static readonly int _altova_ti_cc_altova_EFilterTypeType = _altova_tif_cc + 28; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_EFinishType = _altova_tif_cc + 29; //http://colorexchangeformat.com/CxF3-core:EFinishType
-		public static readonly int _altova_ti_cc_altova_EFinishTypeType = _altova_tif_cc + 30; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_EIlluminantType = _altova_tif_cc + 31; //http://colorexchangeformat.com/CxF3-core:EIlluminantType
-		public static readonly int _altova_ti_cc_altova_EIlluminantTypeType = _altova_tif_cc + 32; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ELuminanceUnits = _altova_tif_cc + 33; //http://colorexchangeformat.com/CxF3-core:ELuminanceUnits
-		public static readonly int _altova_ti_cc_altova_ELuminanceUnitsType = _altova_tif_cc + 34; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_emissive_list = _altova_tif_cc + 35; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_emissive_listType = _altova_tif_cc + 36; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_EmissiveDataType = _altova_tif_cc + 37; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_EObserverType = _altova_tif_cc + 38; //http://colorexchangeformat.com/CxF3-core:EObserverType
-		public static readonly int _altova_ti_cc_altova_EObserverTypeType = _altova_tif_cc + 39; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ESingleAngleConfigurationType = _altova_tif_cc + 40; //http://colorexchangeformat.com/CxF3-core:ESingleAngleConfigurationType
-		public static readonly int _altova_ti_cc_altova_ESingleAngleConfigurationTypeType = _altova_tif_cc + 41; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ESpectrumType = _altova_tif_cc + 42; //http://colorexchangeformat.com/CxF3-core:ESpectrumType
-		public static readonly int _altova_ti_cc_altova_ESpectrumTypeType = _altova_tif_cc + 43; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ESphereType = _altova_tif_cc + 44; //http://colorexchangeformat.com/CxF3-core:ESphereType
-		public static readonly int _altova_ti_cc_altova_ESubstrateType = _altova_tif_cc + 45; //http://colorexchangeformat.com/CxF3-core:ESubstrateType
-		public static readonly int _altova_ti_cc_altova_ESubstrateTypeType = _altova_tif_cc + 46; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ETargetType = _altova_tif_cc + 47; //http://colorexchangeformat.com/CxF3-core:ETargetType
-		public static readonly int _altova_ti_cc_altova_GreenType = _altova_tif_cc + 48; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_GreenType2 = _altova_tif_cc + 49; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_LType5 = _altova_tif_cc + 50; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_LType6 = _altova_tif_cc + 51; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_MagentaType = _altova_tif_cc + 52; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_MagentaType2 = _altova_tif_cc + 53; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_MagentaType3 = _altova_tif_cc + 54; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_MagentaType4 = _altova_tif_cc + 55; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_MagentaType5 = _altova_tif_cc + 56; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_MagentaType6 = _altova_tif_cc + 57; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_NameType = _altova_tif_cc + 58; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_NameType2 = _altova_tif_cc + 59; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_NameType3 = _altova_tif_cc + 60; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_NameType4 = _altova_tif_cc + 61; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_OrangeType = _altova_tif_cc + 62; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_OrangeType2 = _altova_tif_cc + 63; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_PercentageType = _altova_tif_cc + 64; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_PercentageType2 = _altova_tif_cc + 65; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_reflectance_list = _altova_tif_cc + 66; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_reflectance_listType = _altova_tif_cc + 67; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ReflectanceDataType = _altova_tif_cc + 68; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_StartWLType = _altova_tif_cc + 69; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_UnknownGeometryType = _altova_tif_cc + 70; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_UnknownGeometryType2 = _altova_tif_cc + 71; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_UType = _altova_tif_cc + 72; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_UType2 = _altova_tif_cc + 73; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ValueChoiceType = _altova_tif_cc + 74; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_VType = _altova_tif_cc + 75; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_VType2 = _altova_tif_cc + 76; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_XType = _altova_tif_cc + 77; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_XType2 = _altova_tif_cc + 78; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_xType3 = _altova_tif_cc + 79; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_xType4 = _altova_tif_cc + 80; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_XType5 = _altova_tif_cc + 81; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_XType6 = _altova_tif_cc + 82; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_xType7 = _altova_tif_cc + 83; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_xType8 = _altova_tif_cc + 84; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YellowType = _altova_tif_cc + 85; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YellowType2 = _altova_tif_cc + 86; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YellowType3 = _altova_tif_cc + 87; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YellowType4 = _altova_tif_cc + 88; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YellowType5 = _altova_tif_cc + 89; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YellowType6 = _altova_tif_cc + 90; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YType = _altova_tif_cc + 91; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_yType10 = _altova_tif_cc + 92; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YType11 = _altova_tif_cc + 93; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YType12 = _altova_tif_cc + 94; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YType2 = _altova_tif_cc + 95; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_yType3 = _altova_tif_cc + 96; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_yType4 = _altova_tif_cc + 97; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YType5 = _altova_tif_cc + 98; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YType6 = _altova_tif_cc + 99; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YType7 = _altova_tif_cc + 100; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_YType8 = _altova_tif_cc + 101; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_yType9 = _altova_tif_cc + 102; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ZType = _altova_tif_cc + 103; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ZType2 = _altova_tif_cc + 104; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ZType3 = _altova_tif_cc + 105; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_ti_cc_altova_ZType4 = _altova_tif_cc + 106; //http://colorexchangeformat.com/CxF3-core:
-		public static readonly int _altova_til_cc = _altova_tif_cc + 107; 
+		public static readonly int _altova_ti_cc_altova_ColorCIELabType = _altova_tif_cc + 9; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ColorCIEXYZType = _altova_tif_cc + 10; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ColorSpecificationCollectionType = _altova_tif_cc + 11; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ColorSpecificationType = _altova_tif_cc + 12; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ColorSRGBType = _altova_tif_cc + 13; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ColorValuesType = _altova_tif_cc + 14; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_CustomColorSpaceType = _altova_tif_cc + 15; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_CustomResourcesType = _altova_tif_cc + 16; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_CxF3_Core2 = _altova_tif_cc + 17; //http://colorexchangeformat.com/CxF3-core:CxF3_Core
+		public static readonly int _altova_ti_cc_altova_CxFType = _altova_tif_cc + 18; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_CyanType = _altova_tif_cc + 19; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_CyanType2 = _altova_tif_cc + 20; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_CyanType3 = _altova_tif_cc + 21; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_CyanType4 = _altova_tif_cc + 22; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_CyanType5 = _altova_tif_cc + 23; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_CyanType6 = _altova_tif_cc + 24; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_DeviceType = _altova_tif_cc + 25; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_DirectionType = _altova_tif_cc + 26; //http://colorexchangeformat.com/CxF3-core:DirectionType
+		public static readonly int _altova_ti_cc_altova_EAstmTableType = _altova_tif_cc + 27; //http://colorexchangeformat.com/CxF3-core:EAstmTableType
+		public static readonly int _altova_ti_cc_altova_EAstmTableTypeType = _altova_tif_cc + 28; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_EDensityFilterType = _altova_tif_cc + 29; //http://colorexchangeformat.com/CxF3-core:EDensityFilterType
+		public static readonly int _altova_ti_cc_altova_EDensityFilterTypeType = _altova_tif_cc + 30; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_EDensityStatusType = _altova_tif_cc + 31; //http://colorexchangeformat.com/CxF3-core:EDensityStatusType
+		public static readonly int _altova_ti_cc_altova_EDeviceClassType = _altova_tif_cc + 32; //http://colorexchangeformat.com/CxF3-core:EDeviceClassType
+		public static readonly int _altova_ti_cc_altova_EDeviceClassTypeType = _altova_tif_cc + 33; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_EDeviceIlluminationType = _altova_tif_cc + 34; //http://colorexchangeformat.com/CxF3-core:EDeviceIlluminationType
+		public static readonly int _altova_ti_cc_altova_EDeviceIlluminationTypeType = _altova_tif_cc + 35; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_EEmissiveModeType = _altova_tif_cc + 36; //http://colorexchangeformat.com/CxF3-core:EEmissiveModeType
+		public static readonly int _altova_ti_cc_altova_EEmissiveModeTypeType = _altova_tif_cc + 37; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_EFilterType = _altova_tif_cc + 38; //http://colorexchangeformat.com/CxF3-core:EFilterType
+		public static readonly int _altova_ti_cc_altova_EFilterTypeType = _altova_tif_cc + 39; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_EFinishType = _altova_tif_cc + 40; //http://colorexchangeformat.com/CxF3-core:EFinishType
+		public static readonly int _altova_ti_cc_altova_EFinishTypeType = _altova_tif_cc + 41; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_EIlluminantType = _altova_tif_cc + 42; //http://colorexchangeformat.com/CxF3-core:EIlluminantType
+		public static readonly int _altova_ti_cc_altova_EIlluminantTypeType = _altova_tif_cc + 43; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ELuminanceUnits = _altova_tif_cc + 44; //http://colorexchangeformat.com/CxF3-core:ELuminanceUnits
+		public static readonly int _altova_ti_cc_altova_ELuminanceUnitsType = _altova_tif_cc + 45; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_emissive_list = _altova_tif_cc + 46; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_emissive_listType = _altova_tif_cc + 47; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_EmissiveDataType = _altova_tif_cc + 48; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_EObserverType = _altova_tif_cc + 49; //http://colorexchangeformat.com/CxF3-core:EObserverType
+		public static readonly int _altova_ti_cc_altova_EObserverTypeType = _altova_tif_cc + 50; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ESingleAngleConfigurationType = _altova_tif_cc + 51; //http://colorexchangeformat.com/CxF3-core:ESingleAngleConfigurationType
+		public static readonly int _altova_ti_cc_altova_ESingleAngleConfigurationTypeType = _altova_tif_cc + 52; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ESpectrumType = _altova_tif_cc + 53; //http://colorexchangeformat.com/CxF3-core:ESpectrumType
+		public static readonly int _altova_ti_cc_altova_ESpectrumTypeType = _altova_tif_cc + 54; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ESphereType = _altova_tif_cc + 55; //http://colorexchangeformat.com/CxF3-core:ESphereType
+		public static readonly int _altova_ti_cc_altova_ESubstrateType = _altova_tif_cc + 56; //http://colorexchangeformat.com/CxF3-core:ESubstrateType
+		public static readonly int _altova_ti_cc_altova_ESubstrateTypeType = _altova_tif_cc + 57; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ETargetType = _altova_tif_cc + 58; //http://colorexchangeformat.com/CxF3-core:ETargetType
+		public static readonly int _altova_ti_cc_altova_FileInformationType = _altova_tif_cc + 59; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_GeometryChoiceType = _altova_tif_cc + 60; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_GreenType = _altova_tif_cc + 61; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_GreenType2 = _altova_tif_cc + 62; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_LType5 = _altova_tif_cc + 63; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_LType6 = _altova_tif_cc + 64; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_MagentaType = _altova_tif_cc + 65; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_MagentaType2 = _altova_tif_cc + 66; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_MagentaType3 = _altova_tif_cc + 67; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_MagentaType4 = _altova_tif_cc + 68; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_MagentaType5 = _altova_tif_cc + 69; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_MagentaType6 = _altova_tif_cc + 70; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_MeasurementSpecType = _altova_tif_cc + 71; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_NameType = _altova_tif_cc + 72; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_NameType2 = _altova_tif_cc + 73; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_NameType3 = _altova_tif_cc + 74; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_NameType4 = _altova_tif_cc + 75; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ObjectCollectionType = _altova_tif_cc + 76; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ObjectType = _altova_tif_cc + 77; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_OrangeType = _altova_tif_cc + 78; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_OrangeType2 = _altova_tif_cc + 79; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_PercentageType = _altova_tif_cc + 80; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_PercentageType2 = _altova_tif_cc + 81; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_reflectance_list = _altova_tif_cc + 82; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_reflectance_listType = _altova_tif_cc + 83; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ReflectanceDataType = _altova_tif_cc + 84; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ReflectanceSpectrumType = _altova_tif_cc + 85; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ResourcesType = _altova_tif_cc + 86; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_SingleAngleType = _altova_tif_cc + 87; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_StartWLType = _altova_tif_cc + 88; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_TagCollectionType = _altova_tif_cc + 89; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_TagType = _altova_tif_cc + 90; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_TristimulusSpecType = _altova_tif_cc + 91; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_UnknownGeometryType = _altova_tif_cc + 92; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_UnknownGeometryType2 = _altova_tif_cc + 93; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_UType = _altova_tif_cc + 94; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_UType2 = _altova_tif_cc + 95; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ValueChoiceType = _altova_tif_cc + 96; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_VType = _altova_tif_cc + 97; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_VType2 = _altova_tif_cc + 98; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_WavelengthRangeType = _altova_tif_cc + 99; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_XType = _altova_tif_cc + 100; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_XType2 = _altova_tif_cc + 101; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_xType3 = _altova_tif_cc + 102; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_xType4 = _altova_tif_cc + 103; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_XType5 = _altova_tif_cc + 104; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_XType6 = _altova_tif_cc + 105; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_xType7 = _altova_tif_cc + 106; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_xType8 = _altova_tif_cc + 107; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YellowType = _altova_tif_cc + 108; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YellowType2 = _altova_tif_cc + 109; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YellowType3 = _altova_tif_cc + 110; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YellowType4 = _altova_tif_cc + 111; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YellowType5 = _altova_tif_cc + 112; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YellowType6 = _altova_tif_cc + 113; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YType = _altova_tif_cc + 114; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_yType10 = _altova_tif_cc + 115; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YType11 = _altova_tif_cc + 116; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YType12 = _altova_tif_cc + 117; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YType2 = _altova_tif_cc + 118; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_yType3 = _altova_tif_cc + 119; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_yType4 = _altova_tif_cc + 120; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YType5 = _altova_tif_cc + 121; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YType6 = _altova_tif_cc + 122; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YType7 = _altova_tif_cc + 123; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_YType8 = _altova_tif_cc + 124; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_yType9 = _altova_tif_cc + 125; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ZType = _altova_tif_cc + 126; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ZType2 = _altova_tif_cc + 127; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ZType3 = _altova_tif_cc + 128; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_ti_cc_altova_ZType4 = _altova_tif_cc + 129; //http://colorexchangeformat.com/CxF3-core:
+		public static readonly int _altova_til_cc = _altova_tif_cc + 130; 
 		public static readonly int _altova_tif_xs= _altova_til_cc;
 		public static readonly int _altova_ti_xs_altova_ENTITIES = _altova_tif_xs + 0; //http://www.w3.org/2001/XMLSchema:ENTITIES
 		public static readonly int _altova_ti_xs_altova_ENTITY = _altova_tif_xs + 1; //http://www.w3.org/2001/XMLSchema:ENTITY
@@ -172,11 +195,12 @@ namespace Zalterix.ColorLibrary.CxF3
 		public static readonly int _altova_ti_xs_altova_unsignedInt = _altova_tif_xs + 43; //http://www.w3.org/2001/XMLSchema:unsignedInt
 		public static readonly int _altova_ti_xs_altova_unsignedLong = _altova_tif_xs + 44; //http://www.w3.org/2001/XMLSchema:unsignedLong
 		public static readonly int _altova_ti_xs_altova_unsignedShort = _altova_tif_xs + 45; //http://www.w3.org/2001/XMLSchema:unsignedShort
-		public static readonly int _altova_ti_xs_altova_dateTimeType = _altova_tif_xs + 46; //http://www.w3.org/2001/XMLSchema:
-		public static readonly int _altova_ti_xs_altova_doubleType = _altova_tif_xs + 47; //http://www.w3.org/2001/XMLSchema:
-		public static readonly int _altova_ti_xs_altova_intType = _altova_tif_xs + 48; //http://www.w3.org/2001/XMLSchema:
-		public static readonly int _altova_ti_xs_altova_stringType = _altova_tif_xs + 49; //http://www.w3.org/2001/XMLSchema:
-		public static readonly int _altova_til_xs = _altova_tif_xs + 50; 
+		public static readonly int _altova_ti_xs_altova_booleanType = _altova_tif_xs + 46; //http://www.w3.org/2001/XMLSchema:
+		public static readonly int _altova_ti_xs_altova_dateTimeType = _altova_tif_xs + 47; //http://www.w3.org/2001/XMLSchema:
+		public static readonly int _altova_ti_xs_altova_doubleType = _altova_tif_xs + 48; //http://www.w3.org/2001/XMLSchema:
+		public static readonly int _altova_ti_xs_altova_intType = _altova_tif_xs + 49; //http://www.w3.org/2001/XMLSchema:
+		public static readonly int _altova_ti_xs_altova_stringType = _altova_tif_xs + 50; //http://www.w3.org/2001/XMLSchema:
+		public static readonly int _altova_til_xs = _altova_tif_xs + 51; 
 		#endregion //Type Indices
 		#region Member Indices
 		public static readonly int _altova_mif_cc_altova_AlphaType= 0;
@@ -205,7 +229,55 @@ namespace Zalterix.ColorLibrary.CxF3
 		public static readonly int _altova_mi_cc_altova_BRDFAngleType_altova_Aspecular = _altova_mif_cc_altova_BRDFAngleType + 2; //cc_altova_BRDFAngleType/Aspecular
 		public static readonly int _altova_mi_cc_altova_BRDFAngleType_altova_Azimuth = _altova_mif_cc_altova_BRDFAngleType + 3; //cc_altova_BRDFAngleType/Azimuth
 		public static readonly int _altova_mil_cc_altova_BRDFAngleType= _altova_mif_cc_altova_BRDFAngleType + 4;
-		public static readonly int _altova_mif_cc_altova_CyanType= _altova_mil_cc_altova_BRDFAngleType;
+		public static readonly int _altova_mif_cc_altova_ColorCIELabType= _altova_mil_cc_altova_BRDFAngleType;
+		public static readonly int _altova_mi_cc_altova_ColorCIELabType_altova_ColorSpecification = _altova_mif_cc_altova_ColorCIELabType + 0; //cc_altova_ColorCIELabType/@ColorSpecification
+		public static readonly int _altova_mi_cc_altova_ColorCIELabType_altova_L = _altova_mif_cc_altova_ColorCIELabType + 1; //cc_altova_ColorCIELabType/L
+		public static readonly int _altova_mi_cc_altova_ColorCIELabType_altova_A = _altova_mif_cc_altova_ColorCIELabType + 2; //cc_altova_ColorCIELabType/A
+		public static readonly int _altova_mi_cc_altova_ColorCIELabType_altova_B = _altova_mif_cc_altova_ColorCIELabType + 3; //cc_altova_ColorCIELabType/B
+		public static readonly int _altova_mil_cc_altova_ColorCIELabType= _altova_mif_cc_altova_ColorCIELabType + 4;
+		public static readonly int _altova_mif_cc_altova_ColorCIEXYZType= _altova_mil_cc_altova_ColorCIELabType;
+		public static readonly int _altova_mi_cc_altova_ColorCIEXYZType_altova_ColorSpecification = _altova_mif_cc_altova_ColorCIEXYZType + 0; //cc_altova_ColorCIEXYZType/@ColorSpecification
+		public static readonly int _altova_mi_cc_altova_ColorCIEXYZType_altova_X = _altova_mif_cc_altova_ColorCIEXYZType + 1; //cc_altova_ColorCIEXYZType/X
+		public static readonly int _altova_mi_cc_altova_ColorCIEXYZType_altova_Y = _altova_mif_cc_altova_ColorCIEXYZType + 2; //cc_altova_ColorCIEXYZType/Y
+		public static readonly int _altova_mi_cc_altova_ColorCIEXYZType_altova_Z = _altova_mif_cc_altova_ColorCIEXYZType + 3; //cc_altova_ColorCIEXYZType/Z
+		public static readonly int _altova_mil_cc_altova_ColorCIEXYZType= _altova_mif_cc_altova_ColorCIEXYZType + 4;
+		public static readonly int _altova_mif_cc_altova_ColorSpecificationCollectionType= _altova_mil_cc_altova_ColorCIEXYZType;
+		public static readonly int _altova_mi_cc_altova_ColorSpecificationCollectionType_altova_ColorSpecification = _altova_mif_cc_altova_ColorSpecificationCollectionType + 0; //cc_altova_ColorSpecificationCollectionType/ColorSpecification
+		public static readonly int _altova_mil_cc_altova_ColorSpecificationCollectionType= _altova_mif_cc_altova_ColorSpecificationCollectionType + 1;
+		public static readonly int _altova_mif_cc_altova_ColorSpecificationType= _altova_mil_cc_altova_ColorSpecificationCollectionType;
+		public static readonly int _altova_mi_cc_altova_ColorSpecificationType_altova_Id = _altova_mif_cc_altova_ColorSpecificationType + 0; //cc_altova_ColorSpecificationType/@Id
+		public static readonly int _altova_mi_cc_altova_ColorSpecificationType_altova_TristimulusSpec = _altova_mif_cc_altova_ColorSpecificationType + 1; //cc_altova_ColorSpecificationType/TristimulusSpec
+		public static readonly int _altova_mi_cc_altova_ColorSpecificationType_altova_MeasurementSpec = _altova_mif_cc_altova_ColorSpecificationType + 2; //cc_altova_ColorSpecificationType/MeasurementSpec
+		public static readonly int _altova_mil_cc_altova_ColorSpecificationType= _altova_mif_cc_altova_ColorSpecificationType + 3;
+		public static readonly int _altova_mif_cc_altova_ColorSRGBType= _altova_mil_cc_altova_ColorSpecificationType;
+		public static readonly int _altova_mi_cc_altova_ColorSRGBType_altova_ColorSpecification = _altova_mif_cc_altova_ColorSRGBType + 0; //cc_altova_ColorSRGBType/@ColorSpecification
+		public static readonly int _altova_mi_cc_altova_ColorSRGBType_altova_R = _altova_mif_cc_altova_ColorSRGBType + 1; //cc_altova_ColorSRGBType/R
+		public static readonly int _altova_mi_cc_altova_ColorSRGBType_altova_G = _altova_mif_cc_altova_ColorSRGBType + 2; //cc_altova_ColorSRGBType/G
+		public static readonly int _altova_mi_cc_altova_ColorSRGBType_altova_B = _altova_mif_cc_altova_ColorSRGBType + 3; //cc_altova_ColorSRGBType/B
+		public static readonly int _altova_mil_cc_altova_ColorSRGBType= _altova_mif_cc_altova_ColorSRGBType + 4;
+		public static readonly int _altova_mif_cc_altova_ColorValuesType= _altova_mil_cc_altova_ColorSRGBType;
+		public static readonly int _altova_mi_cc_altova_ColorValuesType_altova_ReflectanceSpectrum = _altova_mif_cc_altova_ColorValuesType + 0; //cc_altova_ColorValuesType/ReflectanceSpectrum
+		public static readonly int _altova_mi_cc_altova_ColorValuesType_altova_ColorCIELab = _altova_mif_cc_altova_ColorValuesType + 1; //cc_altova_ColorValuesType/ColorCIELab
+		public static readonly int _altova_mi_cc_altova_ColorValuesType_altova_ColorCIEXYZ = _altova_mif_cc_altova_ColorValuesType + 2; //cc_altova_ColorValuesType/ColorCIEXYZ
+		public static readonly int _altova_mi_cc_altova_ColorValuesType_altova_ColorSRGB = _altova_mif_cc_altova_ColorValuesType + 3; //cc_altova_ColorValuesType/ColorSRGB
+		public static readonly int _altova_mi_cc_altova_ColorValuesType_altova_CustomColorSpace = _altova_mif_cc_altova_ColorValuesType + 4; //cc_altova_ColorValuesType/CustomColorSpace
+		public static readonly int _altova_mil_cc_altova_ColorValuesType= _altova_mif_cc_altova_ColorValuesType + 5;
+		public static readonly int _altova_mif_cc_altova_CustomColorSpaceType= _altova_mil_cc_altova_ColorValuesType;
+		public static readonly int _altova_mil_cc_altova_CustomColorSpaceType= _altova_mif_cc_altova_CustomColorSpaceType + 0;
+		public static readonly int _altova_mif_cc_altova_CustomResourcesType= _altova_mil_cc_altova_CustomColorSpaceType;
+		public static readonly int _altova_mil_cc_altova_CustomResourcesType= _altova_mif_cc_altova_CustomResourcesType + 0;
+		public static readonly int _altova_mif_cc_altova_CxF3_Core2= _altova_mil_cc_altova_CustomResourcesType;
+		public static readonly int _altova_mi_cc_altova_CxF3_Core2_altova_CxF = _altova_mif_cc_altova_CxF3_Core2 + 0; //cc_altova_CxF3_Core2/CxF
+		public static readonly int _altova_mi_cc_altova_CxF3_Core2_altova_FileInformation = _altova_mif_cc_altova_CxF3_Core2 + 1; //cc_altova_CxF3_Core2/FileInformation
+		public static readonly int _altova_mi_cc_altova_CxF3_Core2_altova_Resources = _altova_mif_cc_altova_CxF3_Core2 + 2; //cc_altova_CxF3_Core2/Resources
+		public static readonly int _altova_mi_cc_altova_CxF3_Core2_altova_CustomResources = _altova_mif_cc_altova_CxF3_Core2 + 3; //cc_altova_CxF3_Core2/CustomResources
+		public static readonly int _altova_mil_cc_altova_CxF3_Core2= _altova_mif_cc_altova_CxF3_Core2 + 4;
+		public static readonly int _altova_mif_cc_altova_CxFType= _altova_mil_cc_altova_CxF3_Core2;
+		public static readonly int _altova_mi_cc_altova_CxFType_altova_FileInformation = _altova_mif_cc_altova_CxFType + 0; //cc_altova_CxFType/FileInformation
+		public static readonly int _altova_mi_cc_altova_CxFType_altova_Resources = _altova_mif_cc_altova_CxFType + 1; //cc_altova_CxFType/Resources
+		public static readonly int _altova_mi_cc_altova_CxFType_altova_CustomResources = _altova_mif_cc_altova_CxFType + 2; //cc_altova_CxFType/CustomResources
+		public static readonly int _altova_mil_cc_altova_CxFType= _altova_mif_cc_altova_CxFType + 3;
+		public static readonly int _altova_mif_cc_altova_CyanType= _altova_mil_cc_altova_CxFType;
 		public static readonly int _altova_mi_cc_altova_CyanType_altova_unnamed = _altova_mif_cc_altova_CyanType + 0; //cc_altova_CyanType/unnamed
 		public static readonly int _altova_mil_cc_altova_CyanType= _altova_mif_cc_altova_CyanType + 1;
 		public static readonly int _altova_mif_cc_altova_CyanType2= _altova_mil_cc_altova_CyanType;
@@ -220,7 +292,12 @@ namespace Zalterix.ColorLibrary.CxF3
 		public static readonly int _altova_mil_cc_altova_CyanType5= _altova_mif_cc_altova_CyanType5 + 1;
 		public static readonly int _altova_mif_cc_altova_CyanType6= _altova_mil_cc_altova_CyanType5;
 		public static readonly int _altova_mil_cc_altova_CyanType6= _altova_mif_cc_altova_CyanType6 + 0;
-		public static readonly int _altova_mif_cc_altova_DirectionType= _altova_mil_cc_altova_CyanType6;
+		public static readonly int _altova_mif_cc_altova_DeviceType= _altova_mil_cc_altova_CyanType6;
+		public static readonly int _altova_mi_cc_altova_DeviceType_altova_DeviceIllumination = _altova_mif_cc_altova_DeviceType + 0; //cc_altova_DeviceType/DeviceIllumination
+		public static readonly int _altova_mi_cc_altova_DeviceType_altova_DevicePolarization = _altova_mif_cc_altova_DeviceType + 1; //cc_altova_DeviceType/DevicePolarization
+		public static readonly int _altova_mi_cc_altova_DeviceType_altova_DeviceFilter = _altova_mif_cc_altova_DeviceType + 2; //cc_altova_DeviceType/DeviceFilter
+		public static readonly int _altova_mil_cc_altova_DeviceType= _altova_mif_cc_altova_DeviceType + 3;
+		public static readonly int _altova_mif_cc_altova_DirectionType= _altova_mil_cc_altova_DeviceType;
 		public static readonly int _altova_mil_cc_altova_DirectionType= _altova_mif_cc_altova_DirectionType + 0;
 		public static readonly int _altova_mif_cc_altova_EAstmTableType= _altova_mil_cc_altova_DirectionType;
 		public static readonly int _altova_mil_cc_altova_EAstmTableType= _altova_mif_cc_altova_EAstmTableType + 0;
@@ -300,7 +377,15 @@ namespace Zalterix.ColorLibrary.CxF3
 		public static readonly int _altova_mil_cc_altova_ESubstrateTypeType= _altova_mif_cc_altova_ESubstrateTypeType + 1;
 		public static readonly int _altova_mif_cc_altova_ETargetType= _altova_mil_cc_altova_ESubstrateTypeType;
 		public static readonly int _altova_mil_cc_altova_ETargetType= _altova_mif_cc_altova_ETargetType + 0;
-		public static readonly int _altova_mif_cc_altova_GreenType= _altova_mil_cc_altova_ETargetType;
+		public static readonly int _altova_mif_cc_altova_FileInformationType= _altova_mil_cc_altova_ETargetType;
+		public static readonly int _altova_mi_cc_altova_FileInformationType_altova_Creator = _altova_mif_cc_altova_FileInformationType + 0; //cc_altova_FileInformationType/Creator
+		public static readonly int _altova_mi_cc_altova_FileInformationType_altova_CreationDate = _altova_mif_cc_altova_FileInformationType + 1; //cc_altova_FileInformationType/CreationDate
+		public static readonly int _altova_mi_cc_altova_FileInformationType_altova_Tag = _altova_mif_cc_altova_FileInformationType + 2; //cc_altova_FileInformationType/Tag
+		public static readonly int _altova_mil_cc_altova_FileInformationType= _altova_mif_cc_altova_FileInformationType + 3;
+		public static readonly int _altova_mif_cc_altova_GeometryChoiceType= _altova_mil_cc_altova_FileInformationType;
+		public static readonly int _altova_mi_cc_altova_GeometryChoiceType_altova_SingleAngle = _altova_mif_cc_altova_GeometryChoiceType + 0; //cc_altova_GeometryChoiceType/SingleAngle
+		public static readonly int _altova_mil_cc_altova_GeometryChoiceType= _altova_mif_cc_altova_GeometryChoiceType + 1;
+		public static readonly int _altova_mif_cc_altova_GreenType= _altova_mil_cc_altova_GeometryChoiceType;
 		public static readonly int _altova_mi_cc_altova_GreenType_altova_unnamed = _altova_mif_cc_altova_GreenType + 0; //cc_altova_GreenType/unnamed
 		public static readonly int _altova_mil_cc_altova_GreenType= _altova_mif_cc_altova_GreenType + 1;
 		public static readonly int _altova_mif_cc_altova_GreenType2= _altova_mil_cc_altova_GreenType;
@@ -325,7 +410,13 @@ namespace Zalterix.ColorLibrary.CxF3
 		public static readonly int _altova_mil_cc_altova_MagentaType5= _altova_mif_cc_altova_MagentaType5 + 1;
 		public static readonly int _altova_mif_cc_altova_MagentaType6= _altova_mil_cc_altova_MagentaType5;
 		public static readonly int _altova_mil_cc_altova_MagentaType6= _altova_mif_cc_altova_MagentaType6 + 0;
-		public static readonly int _altova_mif_cc_altova_NameType= _altova_mil_cc_altova_MagentaType6;
+		public static readonly int _altova_mif_cc_altova_MeasurementSpecType= _altova_mil_cc_altova_MagentaType6;
+		public static readonly int _altova_mi_cc_altova_MeasurementSpecType_altova_MeasurementType = _altova_mif_cc_altova_MeasurementSpecType + 0; //cc_altova_MeasurementSpecType/MeasurementType
+		public static readonly int _altova_mi_cc_altova_MeasurementSpecType_altova_GeometryChoice = _altova_mif_cc_altova_MeasurementSpecType + 1; //cc_altova_MeasurementSpecType/GeometryChoice
+		public static readonly int _altova_mi_cc_altova_MeasurementSpecType_altova_WavelengthRange = _altova_mif_cc_altova_MeasurementSpecType + 2; //cc_altova_MeasurementSpecType/WavelengthRange
+		public static readonly int _altova_mi_cc_altova_MeasurementSpecType_altova_Device = _altova_mif_cc_altova_MeasurementSpecType + 3; //cc_altova_MeasurementSpecType/Device
+		public static readonly int _altova_mil_cc_altova_MeasurementSpecType= _altova_mif_cc_altova_MeasurementSpecType + 4;
+		public static readonly int _altova_mif_cc_altova_NameType= _altova_mil_cc_altova_MeasurementSpecType;
 		public static readonly int _altova_mi_cc_altova_NameType_altova_unnamed = _altova_mif_cc_altova_NameType + 0; //cc_altova_NameType/unnamed
 		public static readonly int _altova_mil_cc_altova_NameType= _altova_mif_cc_altova_NameType + 1;
 		public static readonly int _altova_mif_cc_altova_NameType2= _altova_mil_cc_altova_NameType;
@@ -335,7 +426,18 @@ namespace Zalterix.ColorLibrary.CxF3
 		public static readonly int _altova_mil_cc_altova_NameType3= _altova_mif_cc_altova_NameType3 + 1;
 		public static readonly int _altova_mif_cc_altova_NameType4= _altova_mil_cc_altova_NameType3;
 		public static readonly int _altova_mil_cc_altova_NameType4= _altova_mif_cc_altova_NameType4 + 0;
-		public static readonly int _altova_mif_cc_altova_OrangeType= _altova_mil_cc_altova_NameType4;
+		public static readonly int _altova_mif_cc_altova_ObjectCollectionType= _altova_mil_cc_altova_NameType4;
+		public static readonly int _altova_mi_cc_altova_ObjectCollectionType_altova_Object2 = _altova_mif_cc_altova_ObjectCollectionType + 0; //cc_altova_ObjectCollectionType/Object
+		public static readonly int _altova_mil_cc_altova_ObjectCollectionType= _altova_mif_cc_altova_ObjectCollectionType + 1;
+		public static readonly int _altova_mif_cc_altova_ObjectType= _altova_mil_cc_altova_ObjectCollectionType;
+		public static readonly int _altova_mi_cc_altova_ObjectType_altova_ObjectType2 = _altova_mif_cc_altova_ObjectType + 0; //cc_altova_ObjectType/@ObjectType
+		public static readonly int _altova_mi_cc_altova_ObjectType_altova_Name = _altova_mif_cc_altova_ObjectType + 1; //cc_altova_ObjectType/@Name
+		public static readonly int _altova_mi_cc_altova_ObjectType_altova_Id = _altova_mif_cc_altova_ObjectType + 2; //cc_altova_ObjectType/@Id
+		public static readonly int _altova_mi_cc_altova_ObjectType_altova_CreationDate = _altova_mif_cc_altova_ObjectType + 3; //cc_altova_ObjectType/CreationDate
+		public static readonly int _altova_mi_cc_altova_ObjectType_altova_ColorValues = _altova_mif_cc_altova_ObjectType + 4; //cc_altova_ObjectType/ColorValues
+		public static readonly int _altova_mi_cc_altova_ObjectType_altova_TagCollection = _altova_mif_cc_altova_ObjectType + 5; //cc_altova_ObjectType/TagCollection
+		public static readonly int _altova_mil_cc_altova_ObjectType= _altova_mif_cc_altova_ObjectType + 6;
+		public static readonly int _altova_mif_cc_altova_OrangeType= _altova_mil_cc_altova_ObjectType;
 		public static readonly int _altova_mi_cc_altova_OrangeType_altova_unnamed = _altova_mif_cc_altova_OrangeType + 0; //cc_altova_OrangeType/unnamed
 		public static readonly int _altova_mil_cc_altova_OrangeType= _altova_mif_cc_altova_OrangeType + 1;
 		public static readonly int _altova_mif_cc_altova_OrangeType2= _altova_mil_cc_altova_OrangeType;
@@ -352,9 +454,37 @@ namespace Zalterix.ColorLibrary.CxF3
 		public static readonly int _altova_mil_cc_altova_reflectance_listType= _altova_mif_cc_altova_reflectance_listType + 1;
 		public static readonly int _altova_mif_cc_altova_ReflectanceDataType= _altova_mil_cc_altova_reflectance_listType;
 		public static readonly int _altova_mil_cc_altova_ReflectanceDataType= _altova_mif_cc_altova_ReflectanceDataType + 0;
-		public static readonly int _altova_mif_cc_altova_StartWLType= _altova_mil_cc_altova_ReflectanceDataType;
+		public static readonly int _altova_mif_cc_altova_ReflectanceSpectrumType= _altova_mil_cc_altova_ReflectanceDataType;
+		public static readonly int _altova_mi_cc_altova_ReflectanceSpectrumType_altova_unnamed = _altova_mif_cc_altova_ReflectanceSpectrumType + 0; //cc_altova_ReflectanceSpectrumType/unnamed
+		public static readonly int _altova_mi_cc_altova_ReflectanceSpectrumType_altova_ColorSpecification = _altova_mif_cc_altova_ReflectanceSpectrumType + 1; //cc_altova_ReflectanceSpectrumType/@ColorSpecification
+		public static readonly int _altova_mi_cc_altova_ReflectanceSpectrumType_altova_Name = _altova_mif_cc_altova_ReflectanceSpectrumType + 2; //cc_altova_ReflectanceSpectrumType/@Name
+		public static readonly int _altova_mi_cc_altova_ReflectanceSpectrumType_altova_MeasureDate = _altova_mif_cc_altova_ReflectanceSpectrumType + 3; //cc_altova_ReflectanceSpectrumType/@MeasureDate
+		public static readonly int _altova_mil_cc_altova_ReflectanceSpectrumType= _altova_mif_cc_altova_ReflectanceSpectrumType + 4;
+		public static readonly int _altova_mif_cc_altova_ResourcesType= _altova_mil_cc_altova_ReflectanceSpectrumType;
+		public static readonly int _altova_mi_cc_altova_ResourcesType_altova_ObjectCollection = _altova_mif_cc_altova_ResourcesType + 0; //cc_altova_ResourcesType/ObjectCollection
+		public static readonly int _altova_mi_cc_altova_ResourcesType_altova_ColorSpecificationCollection = _altova_mif_cc_altova_ResourcesType + 1; //cc_altova_ResourcesType/ColorSpecificationCollection
+		public static readonly int _altova_mil_cc_altova_ResourcesType= _altova_mif_cc_altova_ResourcesType + 2;
+		public static readonly int _altova_mif_cc_altova_SingleAngleType= _altova_mil_cc_altova_ResourcesType;
+		public static readonly int _altova_mi_cc_altova_SingleAngleType_altova_SingleAngleConfiguration = _altova_mif_cc_altova_SingleAngleType + 0; //cc_altova_SingleAngleType/SingleAngleConfiguration
+		public static readonly int _altova_mi_cc_altova_SingleAngleType_altova_IlluminationAngle = _altova_mif_cc_altova_SingleAngleType + 1; //cc_altova_SingleAngleType/IlluminationAngle
+		public static readonly int _altova_mi_cc_altova_SingleAngleType_altova_MeasurementAngle = _altova_mif_cc_altova_SingleAngleType + 2; //cc_altova_SingleAngleType/MeasurementAngle
+		public static readonly int _altova_mil_cc_altova_SingleAngleType= _altova_mif_cc_altova_SingleAngleType + 3;
+		public static readonly int _altova_mif_cc_altova_StartWLType= _altova_mil_cc_altova_SingleAngleType;
 		public static readonly int _altova_mil_cc_altova_StartWLType= _altova_mif_cc_altova_StartWLType + 0;
-		public static readonly int _altova_mif_cc_altova_UnknownGeometryType= _altova_mil_cc_altova_StartWLType;
+		public static readonly int _altova_mif_cc_altova_TagCollectionType= _altova_mil_cc_altova_StartWLType;
+		public static readonly int _altova_mi_cc_altova_TagCollectionType_altova_Name = _altova_mif_cc_altova_TagCollectionType + 0; //cc_altova_TagCollectionType/@Name
+		public static readonly int _altova_mi_cc_altova_TagCollectionType_altova_Tag = _altova_mif_cc_altova_TagCollectionType + 1; //cc_altova_TagCollectionType/Tag
+		public static readonly int _altova_mil_cc_altova_TagCollectionType= _altova_mif_cc_altova_TagCollectionType + 2;
+		public static readonly int _altova_mif_cc_altova_TagType= _altova_mil_cc_altova_TagCollectionType;
+		public static readonly int _altova_mi_cc_altova_TagType_altova_Name = _altova_mif_cc_altova_TagType + 0; //cc_altova_TagType/@Name
+		public static readonly int _altova_mi_cc_altova_TagType_altova_Value2 = _altova_mif_cc_altova_TagType + 1; //cc_altova_TagType/@Value
+		public static readonly int _altova_mil_cc_altova_TagType= _altova_mif_cc_altova_TagType + 2;
+		public static readonly int _altova_mif_cc_altova_TristimulusSpecType= _altova_mil_cc_altova_TagType;
+		public static readonly int _altova_mi_cc_altova_TristimulusSpecType_altova_Illuminant = _altova_mif_cc_altova_TristimulusSpecType + 0; //cc_altova_TristimulusSpecType/Illuminant
+		public static readonly int _altova_mi_cc_altova_TristimulusSpecType_altova_Observer = _altova_mif_cc_altova_TristimulusSpecType + 1; //cc_altova_TristimulusSpecType/Observer
+		public static readonly int _altova_mi_cc_altova_TristimulusSpecType_altova_Method = _altova_mif_cc_altova_TristimulusSpecType + 2; //cc_altova_TristimulusSpecType/Method
+		public static readonly int _altova_mil_cc_altova_TristimulusSpecType= _altova_mif_cc_altova_TristimulusSpecType + 3;
+		public static readonly int _altova_mif_cc_altova_UnknownGeometryType= _altova_mil_cc_altova_TristimulusSpecType;
 		public static readonly int _altova_mi_cc_altova_UnknownGeometryType_altova_unnamed = _altova_mif_cc_altova_UnknownGeometryType + 0; //cc_altova_UnknownGeometryType/unnamed
 		public static readonly int _altova_mil_cc_altova_UnknownGeometryType= _altova_mif_cc_altova_UnknownGeometryType + 1;
 		public static readonly int _altova_mif_cc_altova_UnknownGeometryType2= _altova_mil_cc_altova_UnknownGeometryType;
@@ -374,7 +504,11 @@ namespace Zalterix.ColorLibrary.CxF3
 		public static readonly int _altova_mil_cc_altova_VType= _altova_mif_cc_altova_VType + 1;
 		public static readonly int _altova_mif_cc_altova_VType2= _altova_mil_cc_altova_VType;
 		public static readonly int _altova_mil_cc_altova_VType2= _altova_mif_cc_altova_VType2 + 0;
-		public static readonly int _altova_mif_cc_altova_XType= _altova_mil_cc_altova_VType2;
+		public static readonly int _altova_mif_cc_altova_WavelengthRangeType= _altova_mil_cc_altova_VType2;
+		public static readonly int _altova_mi_cc_altova_WavelengthRangeType_altova_StartWL = _altova_mif_cc_altova_WavelengthRangeType + 0; //cc_altova_WavelengthRangeType/@StartWL
+		public static readonly int _altova_mi_cc_altova_WavelengthRangeType_altova_Increment = _altova_mif_cc_altova_WavelengthRangeType + 1; //cc_altova_WavelengthRangeType/@Increment
+		public static readonly int _altova_mil_cc_altova_WavelengthRangeType= _altova_mif_cc_altova_WavelengthRangeType + 2;
+		public static readonly int _altova_mif_cc_altova_XType= _altova_mil_cc_altova_WavelengthRangeType;
 		public static readonly int _altova_mi_cc_altova_XType_altova_unnamed = _altova_mif_cc_altova_XType + 0; //cc_altova_XType/unnamed
 		public static readonly int _altova_mil_cc_altova_XType= _altova_mif_cc_altova_XType + 1;
 		public static readonly int _altova_mif_cc_altova_XType2= _altova_mil_cc_altova_XType;
@@ -542,7 +676,10 @@ namespace Zalterix.ColorLibrary.CxF3
 		public static readonly int _altova_mil_xs_altova_unsignedLong= _altova_mif_xs_altova_unsignedLong + 0;
 		public static readonly int _altova_mif_xs_altova_unsignedShort= _altova_mil_xs_altova_unsignedLong;
 		public static readonly int _altova_mil_xs_altova_unsignedShort= _altova_mif_xs_altova_unsignedShort + 0;
-		public static readonly int _altova_mif_xs_altova_dateTimeType= _altova_mil_xs_altova_unsignedShort;
+		public static readonly int _altova_mif_xs_altova_booleanType= _altova_mil_xs_altova_unsignedShort;
+		public static readonly int _altova_mi_xs_altova_booleanType_altova_unnamed = _altova_mif_xs_altova_booleanType + 0; //xs_altova_booleanType/unnamed
+		public static readonly int _altova_mil_xs_altova_booleanType= _altova_mif_xs_altova_booleanType + 1;
+		public static readonly int _altova_mif_xs_altova_dateTimeType= _altova_mil_xs_altova_booleanType;
 		public static readonly int _altova_mi_xs_altova_dateTimeType_altova_unnamed = _altova_mif_xs_altova_dateTimeType + 0; //xs_altova_dateTimeType/unnamed
 		public static readonly int _altova_mil_xs_altova_dateTimeType= _altova_mif_xs_altova_dateTimeType + 1;
 		public static readonly int _altova_mif_xs_altova_doubleType= _altova_mil_xs_altova_dateTimeType;
@@ -670,6 +807,106 @@ namespace Zalterix.ColorLibrary.CxF3
 				binder, 
 				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
 				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_ColorCIELabType,  //member idx first
+				_altova_mil_cc_altova_ColorCIELabType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_ColorCIEXYZType,  //member idx first
+				_altova_mil_cc_altova_ColorCIEXYZType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_ColorSpecificationCollectionType,  //member idx first
+				_altova_mil_cc_altova_ColorSpecificationCollectionType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_ColorSpecificationType,  //member idx first
+				_altova_mil_cc_altova_ColorSpecificationType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_ColorSRGBType,  //member idx first
+				_altova_mil_cc_altova_ColorSRGBType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_ColorValuesType,  //member idx first
+				_altova_mil_cc_altova_ColorValuesType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_CustomColorSpaceType,  //member idx first
+				_altova_mil_cc_altova_CustomColorSpaceType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_CustomResourcesType,  //member idx first
+				_altova_mil_cc_altova_CustomResourcesType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] CxF3_Core
+				"CxF3_Core", 
+				0, // base
+				_altova_mif_cc_altova_CxF3_Core2,  //member idx first
+				_altova_mil_cc_altova_CxF3_Core2, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_CxFType,  //member idx first
+				_altova_mil_cc_altova_CxFType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
 				_altova_ti_cc_altova_CyanType2, // base
 				_altova_mif_cc_altova_CyanType,  //member idx first
 				_altova_mil_cc_altova_CyanType, //member idx last
@@ -731,6 +968,16 @@ namespace Zalterix.ColorLibrary.CxF3
 				new Lazy<FacetInfo[]>(() => new FacetInfo[]{new FacetInfo(null, "whitespace", "collapse", 0)}),
 				WhitespaceType.Collapse,
 				Altova.Xml.Xs.DoubleFormatter //default cpp formatter
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_DeviceType,  //member idx first
+				_altova_mil_cc_altova_DeviceType, //member idx last
+				null,
+				WhitespaceType.Unknown
 			),
 			new TypeInfo( 
 				binder, 
@@ -1099,6 +1346,26 @@ namespace Zalterix.ColorLibrary.CxF3
 				binder, 
 				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
 				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_FileInformationType,  //member idx first
+				_altova_mil_cc_altova_FileInformationType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_GeometryChoiceType,  //member idx first
+				_altova_mil_cc_altova_GeometryChoiceType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
 				_altova_ti_cc_altova_GreenType2, // base
 				_altova_mif_cc_altova_GreenType,  //member idx first
 				_altova_mil_cc_altova_GreenType, //member idx last
@@ -1209,6 +1476,16 @@ namespace Zalterix.ColorLibrary.CxF3
 				binder, 
 				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
 				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_MeasurementSpecType,  //member idx first
+				_altova_mil_cc_altova_MeasurementSpecType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
 				_altova_ti_cc_altova_NameType2, // base
 				_altova_mif_cc_altova_NameType,  //member idx first
 				_altova_mil_cc_altova_NameType, //member idx last
@@ -1248,6 +1525,26 @@ namespace Zalterix.ColorLibrary.CxF3
 				new Lazy<FacetInfo[]>(() => new FacetInfo[]{new FacetInfo(null, "whitespace", "collapse", 0)}),
 				WhitespaceType.Collapse,
 				Altova.Xml.Xs.AnySimpleTypeFormatter //default cpp formatter
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_ObjectCollectionType,  //member idx first
+				_altova_mil_cc_altova_ObjectCollectionType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_ObjectType,  //member idx first
+				_altova_mil_cc_altova_ObjectType, //member idx last
+				null,
+				WhitespaceType.Unknown
 			),
 			new TypeInfo( 
 				binder, 
@@ -1330,12 +1627,73 @@ namespace Zalterix.ColorLibrary.CxF3
 				binder, 
 				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
 				"", 
+				_altova_ti_xs_altova_string2, // base
+				_altova_mif_cc_altova_ReflectanceSpectrumType,  //member idx first
+				_altova_mil_cc_altova_ReflectanceSpectrumType, //member idx last
+				null,
+				WhitespaceType.Unknown,
+				Altova.Xml.Xs.AnySimpleTypeFormatter //default cpp formatter
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_ResourcesType,  //member idx first
+				_altova_mil_cc_altova_ResourcesType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_SingleAngleType,  //member idx first
+				_altova_mil_cc_altova_SingleAngleType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
 				_altova_ti_xs_altova_double2, // base
 				_altova_mif_cc_altova_StartWLType,  //member idx first
 				_altova_mil_cc_altova_StartWLType, //member idx last
 				new Lazy<FacetInfo[]>(() => new FacetInfo[]{new FacetInfo(null, "whitespace", "collapse", 0)}),
 				WhitespaceType.Collapse,
 				Altova.Xml.Xs.DoubleFormatter //default cpp formatter
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_TagCollectionType,  //member idx first
+				_altova_mil_cc_altova_TagCollectionType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_TagType,  //member idx first
+				_altova_mil_cc_altova_TagType, //member idx last
+				null,
+				WhitespaceType.Unknown
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_TristimulusSpecType,  //member idx first
+				_altova_mil_cc_altova_TristimulusSpecType, //member idx last
+				null,
+				WhitespaceType.Unknown
 			),
 			new TypeInfo( 
 				binder, 
@@ -1412,6 +1770,16 @@ namespace Zalterix.ColorLibrary.CxF3
 				new Lazy<FacetInfo[]>(() => new FacetInfo[]{new FacetInfo(null, "whitespace", "collapse", 0)}),
 				WhitespaceType.Collapse,
 				Altova.Xml.Xs.DoubleFormatter //default cpp formatter
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_cc, //[http://colorexchangeformat.com/CxF3-core] 
+				"", 
+				_altova_ti_xs_altova_anyType, // base
+				_altova_mif_cc_altova_WavelengthRangeType,  //member idx first
+				_altova_mil_cc_altova_WavelengthRangeType, //member idx last
+				null,
+				WhitespaceType.Unknown
 			),
 			new TypeInfo( 
 				binder, 
@@ -2254,6 +2622,17 @@ namespace Zalterix.ColorLibrary.CxF3
 				_altova_ni_xs, //[http://www.w3.org/2001/XMLSchema] 			
 				"", 
 				0, // base
+				_altova_mif_xs_altova_booleanType,  //member idx first
+				_altova_mil_xs_altova_booleanType, //member idx last
+				null,
+				WhitespaceType.Unknown,
+				Altova.Xml.Xs.DoubleFormatter //default cpp formatter
+			),
+			new TypeInfo( 
+				binder, 
+				_altova_ni_xs, //[http://www.w3.org/2001/XMLSchema] 			
+				"", 
+				0, // base
 				_altova_mif_xs_altova_dateTimeType,  //member idx first
 				_altova_mil_xs_altova_dateTimeType, //member idx last
 				null,
@@ -2377,6 +2756,286 @@ namespace Zalterix.ColorLibrary.CxF3
 			),
 			new MemberInfo(
 				binder,
+				"", //cc_altova_ColorCIELabType/ColorSpecification
+				"ColorSpecification",
+				_altova_ti_cc_altova_ColorCIELabType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorCIELabType/L
+				"L",
+				_altova_ti_cc_altova_ColorCIELabType,
+				_altova_ti_xs_altova_doubleType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorCIELabType/A
+				"A",
+				_altova_ti_cc_altova_ColorCIELabType,
+				_altova_ti_xs_altova_doubleType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorCIELabType/B
+				"B",
+				_altova_ti_cc_altova_ColorCIELabType,
+				_altova_ti_xs_altova_doubleType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_ColorCIEXYZType/ColorSpecification
+				"ColorSpecification",
+				_altova_ti_cc_altova_ColorCIEXYZType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorCIEXYZType/X
+				"X",
+				_altova_ti_cc_altova_ColorCIEXYZType,
+				_altova_ti_cc_altova_XType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorCIEXYZType/Y
+				"Y",
+				_altova_ti_cc_altova_ColorCIEXYZType,
+				_altova_ti_cc_altova_YType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorCIEXYZType/Z
+				"Z",
+				_altova_ti_cc_altova_ColorCIEXYZType,
+				_altova_ti_cc_altova_ZType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorSpecificationCollectionType/ColorSpecification
+				"ColorSpecification",
+				_altova_ti_cc_altova_ColorSpecificationCollectionType,
+				_altova_ti_cc_altova_ColorSpecificationType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_ColorSpecificationType/Id
+				"Id",
+				_altova_ti_cc_altova_ColorSpecificationType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorSpecificationType/TristimulusSpec
+				"TristimulusSpec",
+				_altova_ti_cc_altova_ColorSpecificationType,
+				_altova_ti_cc_altova_TristimulusSpecType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorSpecificationType/MeasurementSpec
+				"MeasurementSpec",
+				_altova_ti_cc_altova_ColorSpecificationType,
+				_altova_ti_cc_altova_MeasurementSpecType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_ColorSRGBType/ColorSpecification
+				"ColorSpecification",
+				_altova_ti_cc_altova_ColorSRGBType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorSRGBType/R
+				"R",
+				_altova_ti_cc_altova_ColorSRGBType,
+				_altova_ti_xs_altova_intType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorSRGBType/G
+				"G",
+				_altova_ti_cc_altova_ColorSRGBType,
+				_altova_ti_xs_altova_intType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorSRGBType/B
+				"B",
+				_altova_ti_cc_altova_ColorSRGBType,
+				_altova_ti_xs_altova_intType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorValuesType/ReflectanceSpectrum
+				"ReflectanceSpectrum",
+				_altova_ti_cc_altova_ColorValuesType,
+				_altova_ti_cc_altova_ReflectanceSpectrumType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorValuesType/ColorCIELab
+				"ColorCIELab",
+				_altova_ti_cc_altova_ColorValuesType,
+				_altova_ti_cc_altova_ColorCIELabType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorValuesType/ColorCIEXYZ
+				"ColorCIEXYZ",
+				_altova_ti_cc_altova_ColorValuesType,
+				_altova_ti_cc_altova_ColorCIEXYZType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorValuesType/ColorSRGB
+				"ColorSRGB",
+				_altova_ti_cc_altova_ColorValuesType,
+				_altova_ti_cc_altova_ColorSRGBType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ColorValuesType/CustomColorSpace
+				"CustomColorSpace",
+				_altova_ti_cc_altova_ColorValuesType,
+				_altova_ti_cc_altova_CustomColorSpaceType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_CxF3_Core2/CxF
+				"CxF",
+				_altova_ti_cc_altova_CxF3_Core2,
+				_altova_ti_cc_altova_CxFType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_CxF3_Core2/FileInformation
+				"FileInformation",
+				_altova_ti_cc_altova_CxF3_Core2,
+				_altova_ti_cc_altova_FileInformationType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_CxF3_Core2/Resources
+				"Resources",
+				_altova_ti_cc_altova_CxF3_Core2,
+				_altova_ti_cc_altova_ResourcesType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_CxF3_Core2/CustomResources
+				"CustomResources",
+				_altova_ti_cc_altova_CxF3_Core2,
+				_altova_ti_cc_altova_CustomResourcesType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_CxFType/FileInformation
+				"FileInformation",
+				_altova_ti_cc_altova_CxFType,
+				_altova_ti_cc_altova_FileInformationType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_CxFType/Resources
+				"Resources",
+				_altova_ti_cc_altova_CxFType,
+				_altova_ti_cc_altova_ResourcesType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_CxFType/CustomResources
+				"CustomResources",
+				_altova_ti_cc_altova_CxFType,
+				_altova_ti_cc_altova_CustomResourcesType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
 				"", //cc_altova_CyanType/unnamed
 				"",
 				_altova_ti_cc_altova_CyanType,
@@ -2404,6 +3063,36 @@ namespace Zalterix.ColorLibrary.CxF3
 				MemberFlags.IsAttribute,
 				1,
 				1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_DeviceType/DeviceIllumination
+				"DeviceIllumination",
+				_altova_ti_cc_altova_DeviceType,
+				_altova_ti_cc_altova_EDeviceIlluminationTypeType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_DeviceType/DevicePolarization
+				"DevicePolarization",
+				_altova_ti_cc_altova_DeviceType,
+				_altova_ti_xs_altova_booleanType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_DeviceType/DeviceFilter
+				"DeviceFilter",
+				_altova_ti_cc_altova_DeviceType,
+				_altova_ti_cc_altova_EFilterTypeType,
+				MemberFlags.None,
+				0,
+				-1
 			),
 			new MemberInfo(
 				binder,
@@ -2547,6 +3236,46 @@ namespace Zalterix.ColorLibrary.CxF3
 			),
 			new MemberInfo(
 				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_FileInformationType/Creator
+				"Creator",
+				_altova_ti_cc_altova_FileInformationType,
+				_altova_ti_xs_altova_stringType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_FileInformationType/CreationDate
+				"CreationDate",
+				_altova_ti_cc_altova_FileInformationType,
+				_altova_ti_xs_altova_dateTimeType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_FileInformationType/Tag
+				"Tag",
+				_altova_ti_cc_altova_FileInformationType,
+				_altova_ti_cc_altova_TagType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_GeometryChoiceType/SingleAngle
+				"SingleAngle",
+				_altova_ti_cc_altova_GeometryChoiceType,
+				_altova_ti_cc_altova_SingleAngleType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
 				"", //cc_altova_GreenType/unnamed
 				"",
 				_altova_ti_cc_altova_GreenType,
@@ -2597,6 +3326,46 @@ namespace Zalterix.ColorLibrary.CxF3
 			),
 			new MemberInfo(
 				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_MeasurementSpecType/MeasurementType
+				"MeasurementType",
+				_altova_ti_cc_altova_MeasurementSpecType,
+				_altova_ti_cc_altova_ESpectrumTypeType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_MeasurementSpecType/GeometryChoice
+				"GeometryChoice",
+				_altova_ti_cc_altova_MeasurementSpecType,
+				_altova_ti_cc_altova_GeometryChoiceType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_MeasurementSpecType/WavelengthRange
+				"WavelengthRange",
+				_altova_ti_cc_altova_MeasurementSpecType,
+				_altova_ti_cc_altova_WavelengthRangeType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_MeasurementSpecType/Device
+				"Device",
+				_altova_ti_cc_altova_MeasurementSpecType,
+				_altova_ti_cc_altova_DeviceType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
 				"", //cc_altova_NameType/unnamed
 				"",
 				_altova_ti_cc_altova_NameType,
@@ -2614,6 +3383,76 @@ namespace Zalterix.ColorLibrary.CxF3
 				MemberFlags.IsAttribute,
 				1,
 				1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ObjectCollectionType/Object
+				"Object",
+				_altova_ti_cc_altova_ObjectCollectionType,
+				_altova_ti_cc_altova_ObjectType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_ObjectType/ObjectType
+				"ObjectType",
+				_altova_ti_cc_altova_ObjectType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_ObjectType/Name
+				"Name",
+				_altova_ti_cc_altova_ObjectType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_ObjectType/Id
+				"Id",
+				_altova_ti_cc_altova_ObjectType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ObjectType/CreationDate
+				"CreationDate",
+				_altova_ti_cc_altova_ObjectType,
+				_altova_ti_xs_altova_dateTimeType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ObjectType/ColorValues
+				"ColorValues",
+				_altova_ti_cc_altova_ObjectType,
+				_altova_ti_cc_altova_ColorValuesType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ObjectType/TagCollection
+				"TagCollection",
+				_altova_ti_cc_altova_ObjectType,
+				_altova_ti_cc_altova_TagCollectionType,
+				MemberFlags.None,
+				0,
+				-1
 			),
 			new MemberInfo(
 				binder,
@@ -2644,6 +3483,166 @@ namespace Zalterix.ColorLibrary.CxF3
 				MemberFlags.IsAttribute,
 				1,
 				1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_ReflectanceSpectrumType/unnamed
+				"",
+				_altova_ti_cc_altova_ReflectanceSpectrumType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				1,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_ReflectanceSpectrumType/ColorSpecification
+				"ColorSpecification",
+				_altova_ti_cc_altova_ReflectanceSpectrumType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_ReflectanceSpectrumType/Name
+				"Name",
+				_altova_ti_cc_altova_ReflectanceSpectrumType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_ReflectanceSpectrumType/MeasureDate
+				"MeasureDate",
+				_altova_ti_cc_altova_ReflectanceSpectrumType,
+				_altova_ti_xs_altova_dateTime,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ResourcesType/ObjectCollection
+				"ObjectCollection",
+				_altova_ti_cc_altova_ResourcesType,
+				_altova_ti_cc_altova_ObjectCollectionType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_ResourcesType/ColorSpecificationCollection
+				"ColorSpecificationCollection",
+				_altova_ti_cc_altova_ResourcesType,
+				_altova_ti_cc_altova_ColorSpecificationCollectionType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_SingleAngleType/SingleAngleConfiguration
+				"SingleAngleConfiguration",
+				_altova_ti_cc_altova_SingleAngleType,
+				_altova_ti_cc_altova_ESingleAngleConfigurationTypeType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_SingleAngleType/IlluminationAngle
+				"IlluminationAngle",
+				_altova_ti_cc_altova_SingleAngleType,
+				_altova_ti_xs_altova_doubleType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_SingleAngleType/MeasurementAngle
+				"MeasurementAngle",
+				_altova_ti_cc_altova_SingleAngleType,
+				_altova_ti_xs_altova_doubleType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_TagCollectionType/Name
+				"Name",
+				_altova_ti_cc_altova_TagCollectionType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_TagCollectionType/Tag
+				"Tag",
+				_altova_ti_cc_altova_TagCollectionType,
+				_altova_ti_cc_altova_TagType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_TagType/Name
+				"Name",
+				_altova_ti_cc_altova_TagType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_TagType/Value
+				"Value",
+				_altova_ti_cc_altova_TagType,
+				_altova_ti_xs_altova_string2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_TristimulusSpecType/Illuminant
+				"Illuminant",
+				_altova_ti_cc_altova_TristimulusSpecType,
+				_altova_ti_cc_altova_EIlluminantTypeType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_TristimulusSpecType/Observer
+				"Observer",
+				_altova_ti_cc_altova_TristimulusSpecType,
+				_altova_ti_cc_altova_EObserverTypeType,
+				MemberFlags.None,
+				0,
+				-1
+			),
+			new MemberInfo(
+				binder,
+				"http://colorexchangeformat.com/CxF3-core", //cc_altova_TristimulusSpecType/Method
+				"Method",
+				_altova_ti_cc_altova_TristimulusSpecType,
+				_altova_ti_cc_altova_EAstmTableTypeType,
+				MemberFlags.None,
+				0,
+				-1
 			),
 			new MemberInfo(
 				binder,
@@ -2703,6 +3702,26 @@ namespace Zalterix.ColorLibrary.CxF3
 				_altova_ti_cc_altova_VType2,
 				MemberFlags.IsAttribute,
 				1,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_WavelengthRangeType/StartWL
+				"StartWL",
+				_altova_ti_cc_altova_WavelengthRangeType,
+				_altova_ti_xs_altova_int2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //cc_altova_WavelengthRangeType/Increment
+				"Increment",
+				_altova_ti_cc_altova_WavelengthRangeType,
+				_altova_ti_xs_altova_int2,
+				MemberFlags.IsAttribute,
+				0,
 				1
 			),
 			new MemberInfo(
@@ -2864,6 +3883,16 @@ namespace Zalterix.ColorLibrary.CxF3
 				MemberFlags.IsAttribute,
 				0,
 				-1
+			),
+			new MemberInfo(
+				binder,
+				"", //xs_altova_booleanType/unnamed
+				"",
+				_altova_ti_xs_altova_booleanType,
+				_altova_ti_xs_altova_boolean,
+				MemberFlags.IsAttribute,
+				1,
+				1
 			),
 			new MemberInfo(
 				binder,

@@ -10,6 +10,8 @@ using sqc=Zalterix.ColorLibrary.CxF3.qc;
 using st=Zalterix.ColorLibrary.CxF3.qc.ToleranceSetType;
 namespace Zalterix.ColorLibrary.IO
 {
+    using Math = System.Math;
+
     public static class CxF3FileReader
     {
         /// <summary>

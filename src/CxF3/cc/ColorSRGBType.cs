@@ -1,0 +1,252 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Xml;
+using Altova.Xml;
+using Altova.Types;
+using Altova.TypeInfo;
+
+namespace Zalterix.ColorLibrary.CxF3.cc
+{
+	#region ColorSRGBType ComplexType
+	public class ColorSRGBType : TypeBase
+	{
+		public MemberAttribute_ColorSpecification ColorSpecification;
+		public MemberElement_R R;
+		public MemberElement_G G;
+		public MemberElement_B B;
+		public static Altova.Xml.Meta.ComplexType StaticInfo
+		{
+			get { return new Altova.Xml.Meta.ComplexType(CxF3_Core_TypeInfo.binder.Types[CxF3_Core_TypeInfo._altova_ti_cc_altova_ColorSRGBType]); }
+		}
+		public ColorSRGBType(System.Xml.XmlNode init) : base(init)
+		{
+			instantiateMembers();
+		}
+		private void instantiateMembers()
+		{
+			ColorSpecification = new MemberAttribute_ColorSpecification(this, CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_ColorSRGBType_altova_ColorSpecification]);
+			R = new MemberElement_R(this, CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_ColorSRGBType_altova_R]);
+			G = new MemberElement_G(this, CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_ColorSRGBType_altova_G]);
+			B = new MemberElement_B(this, CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_ColorSRGBType_altova_B]);
+		}
+		public class MemberAttribute_ColorSpecification
+		{
+			private TypeBase owner;
+			private Altova.TypeInfo.MemberInfo info;
+			public MemberAttribute_ColorSpecification(TypeBase owner, Altova.TypeInfo.MemberInfo info)
+			{
+				this.owner = owner;
+				this.info = info;
+			}
+			public string Value
+			{
+				get
+				{
+					return XmlTreeOperations.CastToString(XmlTreeOperations.FindAttribute(owner.Node, info), info);
+				}
+				set { XmlTreeOperations.SetValue(owner.Node, info, value); }
+			}
+			public bool Exists()
+			{
+				return owner.GetAttribute(info) != null;
+			}
+			public void Remove()
+			{
+				owner.RemoveAttribute(info);
+			}
+			public Altova.Xml.Meta.Attribute Info
+			{
+				get { return new Altova.Xml.Meta.Attribute(info); }
+			}
+		}
+
+		public class MemberElement_R : IEnumerable<Zalterix.ColorLibrary.CxF3.xs.intType>
+		{
+			private TypeBase owner;
+			private Altova.TypeInfo.MemberInfo info;
+			public MemberElement_R(TypeBase owner, Altova.TypeInfo.MemberInfo info)
+			{
+				this.owner = owner;
+				this.info = info;
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType this [int i]
+			{
+				get { return At(i); }
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType At(int index)
+			{
+				return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.GetElementAt(info, index));
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType First
+			{
+				get { return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.GetElementFirst(info)); }
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType Last
+			{
+				get { return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.GetElementLast(info)); }
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType Append()
+			{
+				return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.CreateElement(info));
+			}
+			public bool Exists
+			{
+				get { return Count > 0; }
+			}
+			public int Count
+			{
+				get { return owner.CountElement(info); }
+			}
+			public void Remove()
+			{
+				owner.RemoveElement(info);
+			}
+			public void RemoveAt(int index)
+			{
+				owner.RemoveElementAt(info, index);
+			}
+			public IEnumerator<Zalterix.ColorLibrary.CxF3.xs.intType> GetEnumerator()
+			{
+				foreach (XmlNode node in XmlTreeOperations.GetElements(owner.Node, info))
+				{
+					yield return new Zalterix.ColorLibrary.CxF3.xs.intType(node);
+				}
+			}
+			IEnumerator IEnumerable.GetEnumerator()
+			{
+				return GetEnumerator();
+			}
+			public Altova.Xml.Meta.Element Info
+			{
+				get { return new Altova.Xml.Meta.Element(info); }
+			}
+		}
+
+		public class MemberElement_G : IEnumerable<Zalterix.ColorLibrary.CxF3.xs.intType>
+		{
+			private TypeBase owner;
+			private Altova.TypeInfo.MemberInfo info;
+			public MemberElement_G(TypeBase owner, Altova.TypeInfo.MemberInfo info)
+			{
+				this.owner = owner;
+				this.info = info;
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType this [int i]
+			{
+				get { return At(i); }
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType At(int index)
+			{
+				return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.GetElementAt(info, index));
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType First
+			{
+				get { return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.GetElementFirst(info)); }
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType Last
+			{
+				get { return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.GetElementLast(info)); }
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType Append()
+			{
+				return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.CreateElement(info));
+			}
+			public bool Exists
+			{
+				get { return Count > 0; }
+			}
+			public int Count
+			{
+				get { return owner.CountElement(info); }
+			}
+			public void Remove()
+			{
+				owner.RemoveElement(info);
+			}
+			public void RemoveAt(int index)
+			{
+				owner.RemoveElementAt(info, index);
+			}
+			public IEnumerator<Zalterix.ColorLibrary.CxF3.xs.intType> GetEnumerator()
+			{
+				foreach (XmlNode node in XmlTreeOperations.GetElements(owner.Node, info))
+				{
+					yield return new Zalterix.ColorLibrary.CxF3.xs.intType(node);
+				}
+			}
+			IEnumerator IEnumerable.GetEnumerator()
+			{
+				return GetEnumerator();
+			}
+			public Altova.Xml.Meta.Element Info
+			{
+				get { return new Altova.Xml.Meta.Element(info); }
+			}
+		}
+
+		public class MemberElement_B : IEnumerable<Zalterix.ColorLibrary.CxF3.xs.intType>
+		{
+			private TypeBase owner;
+			private Altova.TypeInfo.MemberInfo info;
+			public MemberElement_B(TypeBase owner, Altova.TypeInfo.MemberInfo info)
+			{
+				this.owner = owner;
+				this.info = info;
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType this [int i]
+			{
+				get { return At(i); }
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType At(int index)
+			{
+				return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.GetElementAt(info, index));
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType First
+			{
+				get { return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.GetElementFirst(info)); }
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType Last
+			{
+				get { return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.GetElementLast(info)); }
+			}
+			public Zalterix.ColorLibrary.CxF3.xs.intType Append()
+			{
+				return new Zalterix.ColorLibrary.CxF3.xs.intType(owner.CreateElement(info));
+			}
+			public bool Exists
+			{
+				get { return Count > 0; }
+			}
+			public int Count
+			{
+				get { return owner.CountElement(info); }
+			}
+			public void Remove()
+			{
+				owner.RemoveElement(info);
+			}
+			public void RemoveAt(int index)
+			{
+				owner.RemoveElementAt(info, index);
+			}
+			public IEnumerator<Zalterix.ColorLibrary.CxF3.xs.intType> GetEnumerator()
+			{
+				foreach (XmlNode node in XmlTreeOperations.GetElements(owner.Node, info))
+				{
+					yield return new Zalterix.ColorLibrary.CxF3.xs.intType(node);
+				}
+			}
+			IEnumerator IEnumerable.GetEnumerator()
+			{
+				return GetEnumerator();
+			}
+			public Altova.Xml.Meta.Element Info
+			{
+				get { return new Altova.Xml.Meta.Element(info); }
+			}
+		}
+
+	}
+	#endregion //ColorSRGBType ComplexType
+}
