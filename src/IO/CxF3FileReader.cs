@@ -559,7 +559,7 @@ namespace Zalterix.ColorLibrary.IO
                     {
                         // Floor first, then round, truncates to four decimals instead of rounding.
                         // Example: 0.123456 becomes 1234 / 10000.0 = 0.1234, never 0.1235.
-                        int tmpPrecisionOffset = (int)Math.Floor(tmp * 10000);
+                        int tmpPrecisionOffset = (int)Math.Floor(Math.Round(tmp * 10000, 6));
                         d.Values[i] = Math.Round(tmpPrecisionOffset / 10000.0, 4);
                     }
                 }

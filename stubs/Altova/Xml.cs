@@ -164,11 +164,25 @@ namespace Altova.Xml
         }
 
         /// <summary>
-        /// Appends a new child element for the member, with the prefix its namespace has here.
+        /// Appends a new child element for the member, with the prefix its namespace has here; where
+        /// the namespace has none in scope, with the schema's own prefix for it (declared on the
+        /// element when the document is written).
         /// </summary>
         public XmlNode CreateElement(MemberInfo info)
         {
-            return CreateElement(info, m_node.GetPrefixOfNamespace(info.NamespaceURI));
+            string prefix = m_node.GetPrefixOfNamespace(info.NamespaceURI);
+            if (prefix == "" && m_node.GetNamespaceOfPrefix("") != info.NamespaceURI)
+            {
+                foreach (NamespaceInfo ns in info.Binder.Namespaces)
+                {
+                    if (ns.NamespaceURI == info.NamespaceURI)
+                    {
+                        prefix = ns.Prefix;
+                        break;
+                    }
+                }
+            }
+            return CreateElement(info, prefix);
         }
 
         public XmlNode CreateElement(MemberInfo info, string prefix)
