@@ -250,8 +250,6 @@ namespace Altova.Xml
     /// </summary>
     public static class XmlTreeOperations
     {
-        public const string XsiNamespace = "http://www.w3.org/2001/XMLSchema-instance";
-
         private static bool IsMember(XmlNode node, MemberInfo info)
         {
             return node.NodeType == XmlNodeType.Element && node.LocalName == info.LocalName
@@ -303,9 +301,21 @@ namespace Altova.Xml
             return elements.Count == 0 ? null : elements[0].InnerText;
         }
 
-        private static string Collapse(string text)
+        /// <summary>
+        /// Converts the member's text with parse, whitespace-collapsed; a missing, malformed or
+        /// out-of-range value fails with StringParseException naming the schema type.
+        /// </summary>
+        private static T Parse<T>(XmlNode node, MemberInfo info, Func<string, T> parse, string schemaType)
         {
-            return text.Trim(' ', '\t', '\r', '\n');
+            string text = GetText(node, info);
+            try
+            {
+                return parse(text?.Trim(' ', '\t', '\r', '\n'));
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentNullException)
+            {
+                throw new StringParseException("'" + text + "' is not a valid xs:" + schemaType + ".", e);
+            }
         }
 
         public static string CastToString(XmlNode node, MemberInfo info)
@@ -315,54 +325,23 @@ namespace Altova.Xml
 
         public static double CastToDouble(XmlNode node, MemberInfo info)
         {
-            string text = GetText(node, info);
-            try
-            {
-                return XmlConvert.ToDouble(Collapse(text));
-            }
-            catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentNullException)
-            {
-                throw new StringParseException("'" + text + "' is not a valid xs:double.", e);
-            }
+            return Parse(node, info, XmlConvert.ToDouble, "double");
         }
 
         public static int CastToInt(XmlNode node, MemberInfo info)
         {
-            string text = GetText(node, info);
-            try
-            {
-                return XmlConvert.ToInt32(Collapse(text));
-            }
-            catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentNullException)
-            {
-                throw new StringParseException("'" + text + "' is not a valid xs:int.", e);
-            }
+            return Parse(node, info, XmlConvert.ToInt32, "int");
         }
 
         public static bool CastToBool(XmlNode node, MemberInfo info)
         {
-            string text = GetText(node, info);
-            try
-            {
-                return XmlConvert.ToBoolean(Collapse(text));
-            }
-            catch (Exception e) when (e is FormatException || e is ArgumentNullException)
-            {
-                throw new StringParseException("'" + text + "' is not a valid xs:boolean.", e);
-            }
+            return Parse(node, info, XmlConvert.ToBoolean, "boolean");
         }
 
         public static Altova.Types.DateTime CastToDateTime(XmlNode node, MemberInfo info)
         {
-            string text = GetText(node, info);
-            try
-            {
-                return new Altova.Types.DateTime(XmlConvert.ToDateTime(Collapse(text), XmlDateTimeSerializationMode.RoundtripKind));
-            }
-            catch (Exception e) when (e is FormatException || e is ArgumentNullException)
-            {
-                throw new StringParseException("'" + text + "' is not a valid xs:dateTime.", e);
-            }
+            return new Altova.Types.DateTime(Parse(node, info,
+                text => XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.RoundtripKind), "dateTime"));
         }
 
         private static ValueFormatter FormatterOf(MemberInfo info)

@@ -132,7 +132,7 @@ public class CxF3FileTests : IDisposable
         ToleranceSetType back = Assert.Single(tolerances[Tuple.Create("Job", "CS_M1")]);
         SingleDEToleranceType de = back.CIELabTolerances.First.dE2000Tol.First;
         Assert.Equal((2.5, 1.0), (de.dE.Value, de.kL.Value));
-        Assert.Null(back.CIELabTolerances.First.dETol.Count > 0 ? 0.0 : (double?)null);
+        Assert.False(back.CIELabTolerances.First.dETol.Exists);
         CustomRangeToleranceType tol = back.CustomTolerances.First.Tol.First;
         Assert.Equal(("Density", 0.1, -0.1), (tol.Label.Value, tol.max.First.Value, tol.min.First.Value));
     }
