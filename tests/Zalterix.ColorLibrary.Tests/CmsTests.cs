@@ -15,11 +15,13 @@ public class CmsTests
         RGB black = ColorTransform.LabTosRGB(new Lab(0, 0, 0));
         Assert.InRange(black.R + black.G + black.B, 0, 3);
 
+        // Out-of-gamut colours land in 0..255, as Little CMS 1.x gave them.
         RGB red = new Lab(53.2, 80.1, 67.2).TosRGB();
-        Assert.InRange(red.R, 245, 255);
-        // Double formats are not clipped: out-of-gamut channels may come out a little below 0.
-        Assert.InRange(red.G, -30, 30);
-        Assert.InRange(red.B, -30, 30);
+        Assert.InRange(red.R, 250, 255);
+        Assert.Equal(0, red.G);
+        Assert.InRange(red.B, 0, 30);
+        RGB blue = ColorTransform.LabTosRGB(new Lab(32.30, 79.19, -107.86));
+        Assert.Equal((0, 255), (blue.G, blue.B));
 
         // The cached transform is reused and gives the same answer again.
         CMS.LABTosRGB(100, 0, 0, out double r2, out double g2, out double b2);
