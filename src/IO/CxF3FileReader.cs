@@ -351,25 +351,23 @@ namespace Zalterix.ColorLibrary.IO
                         {
                             try
                             {
-                                 // A failed parse sets tolerances to null. Tolerance reading then
-                                 // stops for this and every later resource, and the result carries
-                                 // null in place of the dictionary.
+                                 // A resource that is not one QualityControl document holds
+                                 // no tolerances; the tolerances of other resources stay.
                                  qc = CxF3_QualityControl2.LoadFromString(res.Node.InnerXml);
                             }
                             catch (XmlException)
                             {
-                                tolerances = null;
+                                qc = null;
                             }
 
-                            if(tolerances != null)
+                            if(qc != null)
                             {
                                 // Files with no qualitycontrol root are tried again after their
                                 // tolerancing namespace and prefixes are renamed into the
-                                // qualitycontrol form. The rewrite always uses the first custom
-                                // resource, whichever resource is being read.
+                                // qualitycontrol form.
                                 if (qc.QualityControl.Count == 0)
                                 {
-                                    string newXml = cxf.CxF.First.CustomResources.First.Node.InnerXml;
+                                    string newXml = res.Node.InnerXml;
                                     if (newXml.Contains("eXactTolerancing"))
                                     {
                                         newXml = newXml.Replace("CxF3-eXactTolerancing", "CxF3-qualitycontrol");
@@ -384,14 +382,11 @@ namespace Zalterix.ColorLibrary.IO
                                         }
                                         catch(XmlException)
                                         {
-                                            tolerances = null;
+                                            // qc keeps this resource's empty result.
                                         }
                                     }
                                 }
 
-                                // If the rewritten text fails to parse, tolerances is null while
-                                // qc still holds the earlier result, so the loop below reads it
-                                // and calls into a null dictionary.
                                 foreach (QualityControlType qcType in qc.QualityControl)
                                 {
                                     foreach(sqc.QCSetType qcSet in qcType.QCSet)
@@ -416,6 +411,7 @@ namespace Zalterix.ColorLibrary.IO
                                 // Each spot-ink characterisation is cut out by its closing tag and
                                 // parsed on its own. Whatever follows the last closing tag is also
                                 // parsed, with a closing tag appended.
+                                spotInks.Clear();
                                 string[] stringInks = res.Node.InnerXml.Split(new string[] { "</sic:SpotInkCharacterisation>" }, StringSplitOptions.RemoveEmptyEntries);
 
                                 foreach (string stringInk in stringInks)
@@ -429,9 +425,6 @@ namespace Zalterix.ColorLibrary.IO
                                     }
                                 }
 
-                                // spotInks builds up across resources and is converted again for
-                                // each one, so inks from an earlier resource are added to the
-                                // result again.
                                 foreach (SpotInkCharacterisationType sic in spotInks)
                                 {
                                     SpotInk spotInk = new SpotInk();
@@ -478,9 +471,7 @@ namespace Zalterix.ColorLibrary.IO
                             }
                             catch (XmlException)
                             {
-                                // After a parse failure spotInks is null, so the next resource's
-                                // Add throws, and the whole read ends in the outer catch.
-                                spotInks = null;
+                                // A resource that holds no spot ink adds none.
                             }
                         }
                     }

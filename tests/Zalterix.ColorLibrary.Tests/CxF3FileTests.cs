@@ -138,7 +138,7 @@ public class CxF3FileTests : IDisposable
     }
 
     [Fact]
-    public void SpotInkCharacterisationsReadBack()
+    public void SpotInksReadBackBesideEXactTolerances()
     {
         var (sets, specs, _, _, _) = Read(FileReaderTests.DataFile("sample.cxf"));
         SpotInk ink = new SpotInk { SpotInkName = "Orange 021", SubstrateName = "Coated", SubstrateType = "Paper", PrintProcess = "OffsetLithography" };
@@ -146,15 +146,21 @@ public class CxF3FileTests : IDisposable
         measSet.SpotMeasurements.Add(new SpotMeas { TintLevel = 100, ObjectRef = "c1", ReflectanceSpectrumNameRef = "Cyan M1" });
         measSet.SpotMeasurements.Add(new SpotMeas { TintLevel = 50, ObjectRef = "m1" });
         ink.MeasurementSet.Add(measSet);
+        SpotInk second = new SpotInk { SpotInkName = "Green 354" };
+        second.MeasurementSet.Add(new SpotInkMeasSet { Background = "Black" });
         string path = Path.Combine(m_dir, "ink.cxf");
-        CxF3FileWriter.SaveFile(sets, specs, null, null, new List<SpotInk> { ink }, path);
+        CxF3FileWriter.SaveFile(sets, specs, Tolerances(), new Dictionary<string, string>(), new List<SpotInk> { ink, second }, path, null, true);
 
-        SpotInk back = Assert.Single(Read(path).Item5);
-        Assert.Equal((ink.SpotInkName, ink.SubstrateName, ink.SubstrateType, ink.PrintProcess), (back.SpotInkName, back.SubstrateName, back.SubstrateType, back.PrintProcess));
+        var (_, _, tolerances, _, inks) = Read(path);
+        Assert.Single(Assert.Single(tolerances).Value);
+        Assert.Equal(new[] { "Orange 021", "Green 354" }, inks.Select(i => i.SpotInkName));
+        SpotInk back = inks[0];
+        Assert.Equal((ink.SubstrateName, ink.SubstrateType, ink.PrintProcess), (back.SubstrateName, back.SubstrateType, back.PrintProcess));
         SpotInkMeasSet setBack = Assert.Single(back.MeasurementSet);
         Assert.Equal("Substrate", setBack.Background);
         Assert.Equal(new[] { (100.0, "c1", "Cyan M1"), (50.0, "m1", null) },
             setBack.SpotMeasurements.Select(m => (m.TintLevel, m.ObjectRef, m.ReflectanceSpectrumNameRef)));
+        Assert.Equal("Black", Assert.Single(inks[1].MeasurementSet).Background);
     }
 
     [Fact]
