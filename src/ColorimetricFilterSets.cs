@@ -13,9 +13,9 @@ namespace Zalterix.ColorLibrary
     }
 
     /// <summary>
-    /// The new standard, as ASTM E308 does it for a 400-700 nm measurement: the weights of 380-390
-    /// nm are folded into the 400 nm band and those of 710-780 nm into the 700 nm band, so the
-    /// white points equal the full-range (380-780 nm) ones.
+    /// The new standard, as ASTM E308 does it for a 400-700 nm measurement at 10 nm: the weights
+    /// gather the 5 nm data, those of 380-395 nm go to the 400 nm band and those of 705-780 nm to
+    /// the 700 nm band, so the white points equal the full-range (380-780 nm) ones.
     /// </summary>
     public class ColorimetricFilterSetNewStandard : ColorimetricFilterSet
     {
@@ -26,13 +26,14 @@ namespace Zalterix.ColorLibrary
     }
 
     /// <summary>
-    /// Filters for MeasureField spectra: 41 weights, 380-780 nm in 10 nm steps.
+    /// Filters for MeasureField spectra: 41 weights, 380-780 nm in 10 nm steps, gathered from the
+    /// 5 nm data as the new standard does.
     /// </summary>
     public class ColorimetricFilterSetMF : ColorimetricFilterSet
     {
         public ColorimetricFilterSetMF()
         {
-            ColorimetricTables.AddFilters(this, 0, MFSpectrum.CoefficientsCount, false, true);
+            ColorimetricTables.AddFilters(this, 0, MFSpectrum.CoefficientsCount, true, true);
         }
     }
 }

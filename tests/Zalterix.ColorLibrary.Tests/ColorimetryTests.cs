@@ -36,17 +36,23 @@ public class ColorimetryTests
         }
     }
 
-    [Fact]
-    public void OldAndNewFilterSetsDifferOnlyByTheLightOutside400To700()
+    // The full-range CIE white points of A, C, D50, D65, F2, F7 and F11, as DotPercentage holds them.
+    [Theory]
+    [InlineData(ObserverType.O2, new[] { 109.85, 98.074, 96.422, 95.047, 99.186, 95.041, 100.962 }, new[] { 35.585, 118.232, 82.521, 108.883, 67.393, 108.747, 64.35 })]
+    [InlineData(ObserverType.O10, new[] { 111.144, 97.285, 96.72, 94.811, 103.279, 95.792, 103.863 }, new[] { 35.2, 116.145, 81.427, 107.304, 69.027, 107.686, 65.607 })]
+    public void NewStandardWhitePointsAreTheFullRangeCieOnes(ObserverType ob, double[] xn, double[] zn)
     {
-        ColorimetricFilter oldD50 = new ColorimetricFilterSetOldStandard().getColorimetricFilter(IlluminantType.D50, ObserverType.O2);
-        ColorimetricFilter newD50 = new ColorimetricFilterSetNewStandard().getColorimetricFilter(IlluminantType.D50, ObserverType.O2);
-        // Full-range (380-780 nm) D50/2° white point: 96.42, 100, 82.5.
-        Assert.InRange(newD50.XWhitePoint, 96.35, 96.5);
-        Assert.InRange(newD50.ZWhitePoint, 82.3, 82.6);
-        Assert.NotEqual(oldD50.XWhitePoint, newD50.XWhitePoint, 3);
-        Assert.Equal(100.0, oldD50.YWhitePoint, 9);
-        Assert.Equal(41, new ColorimetricFilterSetMF().getColorimetricFilter(IlluminantType.A, ObserverType.O10).XCoefficients.Length);
+        ColorimetricFilterSet newSet = new ColorimetricFilterSetNewStandard();
+        for (IlluminantType ill = IlluminantType.A; ill <= IlluminantType.F11; ill++)
+        {
+            ColorimetricFilter filter = newSet.getColorimetricFilter(ill, ob);
+            Assert.Equal(xn[(int)ill], filter.XWhitePoint, 0.03);
+            Assert.Equal(zn[(int)ill], filter.ZWhitePoint, 0.03);
+            Assert.Equal((filter.XWhitePoint, filter.ZWhitePoint), (ColorConverter.XnLW[(int)ob, (int)ill + 1], ColorConverter.ZnLW[(int)ob, (int)ill + 1]));
+        }
+        // The old standard leaves out the light outside 400-700 nm.
+        ColorimetricFilter oldD50 = new ColorimetricFilterSetOldStandard().getColorimetricFilter(IlluminantType.D50, ob);
+        Assert.NotEqual(xn[(int)IlluminantType.D50], oldD50.XWhitePoint, 2);
     }
 
     [Fact]
