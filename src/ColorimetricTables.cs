@@ -259,9 +259,9 @@ namespace Zalterix.ColorLibrary
         {
             for (int ill = 0; ill < (int)IlluminantType.MAX; ill++)
             {
+                double[] power = IlluminantSpectrum((IlluminantType)ill);
                 for (int ob = 0; ob < (int)ObserverType.MAX; ob++)
                 {
-                    double[] power = IlluminantSpectrum((IlluminantType)ill);
                     double[][] cmf = ob == (int)ObserverType.O2 ? new[] { X2, Y2, Z2 } : new[] { X10, Y10, Z10 };
                     double[][] weights = new double[3][];
                     double[] white = new double[3];
@@ -270,10 +270,10 @@ namespace Zalterix.ColorLibrary
                         weights[c] = new double[count];
                         for (int i = 0; i < power.Length; i++)
                         {
-                            // Band k (at 10 nm, from first) and the share of this 5 nm point in it.
+                            // The share of this 5 nm point in each band k (at 10 nm, from first) it lies in.
+                            double share = i % 2 == 0 ? 1.0 : 0.5;
                             for (int k = i / 2 - first; k <= (i + 1) / 2 - first; k++)
                             {
-                                double share = i % 2 == 0 ? 1.0 : 0.5;
                                 if ((share < 1.0 || k < 0 || k >= count) && !fiveNm)
                                 {
                                     continue;
