@@ -245,32 +245,41 @@ namespace Zalterix.ColorLibrary
 		private static IntPtr hLabProfile = IntPtr.Zero;
 		private static IntPtr hSRGBProfile = IntPtr.Zero;
 		private static IntPtr hLabToSRGBTransform = IntPtr.Zero;
+		/// <summary>
+		/// Held while the shared handles are built, used or released, so a finalizer never frees
+		/// them while another thread's LABTosRGB is using them.
+		/// </summary>
+		private static readonly object handleLock = new object();
 
 		/// <summary>
-		/// Any CMS instance being finalized releases the shared static handles. A later LABTosRGB
-		/// call rebuilds them, because each handle is reset to zero.
+		/// Any CMS instance being finalized releases the shared static handles, once no LABTosRGB
+		/// call is using them. A later LABTosRGB call rebuilds them, because each handle is reset
+		/// to zero.
 		/// </summary>
 		~CMS()
 		{
-			// The transform is deleted before the profiles it was built from are closed.
-			if (hLabToSRGBTransform != IntPtr.Zero)
+			lock (handleLock)
 			{
-				cmsDeleteTransform(hLabToSRGBTransform);
-				// Resetting to zero lets lazy creation rebuild the handle, and stops a second
-				// finalizer run from releasing it again.
-				hLabToSRGBTransform = IntPtr.Zero;
-			}
+				// The transform is deleted before the profiles it was built from are closed.
+				if (hLabToSRGBTransform != IntPtr.Zero)
+				{
+					cmsDeleteTransform(hLabToSRGBTransform);
+					// Resetting to zero lets lazy creation rebuild the handle, and stops a second
+					// finalizer run from releasing it again.
+					hLabToSRGBTransform = IntPtr.Zero;
+				}
 
-			if (hLabProfile != IntPtr.Zero)
-			{
-				cmsCloseProfile(hLabProfile);
-				hLabProfile = IntPtr.Zero;
-			}
+				if (hLabProfile != IntPtr.Zero)
+				{
+					cmsCloseProfile(hLabProfile);
+					hLabProfile = IntPtr.Zero;
+				}
 
-			if (hSRGBProfile != IntPtr.Zero)
-			{
-				cmsCloseProfile(hSRGBProfile);
-				hSRGBProfile = IntPtr.Zero;
+				if (hSRGBProfile != IntPtr.Zero)
+				{
+					cmsCloseProfile(hSRGBProfile);
+					hSRGBProfile = IntPtr.Zero;
+				}
 			}
 		}
 
@@ -302,35 +311,38 @@ namespace Zalterix.ColorLibrary
 			dblSource[1] = a;
 			dblSource[2] = b;
 
-			// A zero white-point pointer leaves the choice of white point to the engine.
-			if (hLabProfile == IntPtr.Zero)
-				hLabProfile = cmsCreateLabProfile(IntPtr.Zero);
+			lock (handleLock)
+			{
+				// A zero white-point pointer leaves the choice of white point to the engine.
+				if (hLabProfile == IntPtr.Zero)
+					hLabProfile = cmsCreateLabProfile(IntPtr.Zero);
 
-			if (hSRGBProfile == IntPtr.Zero)
-				hSRGBProfile = cmsCreate_sRGBProfile();
+				if (hSRGBProfile == IntPtr.Zero)
+					hSRGBProfile = cmsCreate_sRGBProfile();
 
-			// Built once with the perceptual intent and no flags, then reused on every later call.
-			if (hLabToSRGBTransform == IntPtr.Zero)
-				hLabToSRGBTransform = cmsCreateTransform(hLabProfile, TYPE_Lab_DBL, hSRGBProfile, TYPE_RGB_DBL, (Int16)INTENT_PERCEPTUAL, 0);
+				// Built once with the perceptual intent and no flags, then reused on every later call.
+				if (hLabToSRGBTransform == IntPtr.Zero)
+					hLabToSRGBTransform = cmsCreateTransform(hLabProfile, TYPE_Lab_DBL, hSRGBProfile, TYPE_RGB_DBL, (Int16)INTENT_PERCEPTUAL, 0);
 
-			// Pinning stops the garbage collector from moving the arrays while native code reads
-			// and writes through the raw pointers.
-			GCHandle hP1 = GCHandle.Alloc(dblSource, GCHandleType.Pinned);
-			GCHandle hP2 = GCHandle.Alloc(dblTarget, GCHandleType.Pinned);
-			IntPtr SourcePtr = Marshal.UnsafeAddrOfPinnedArrayElement(dblSource, 0);
-			IntPtr TargetPtr = Marshal.UnsafeAddrOfPinnedArrayElement(dblTarget, 0);
+				// Pinning stops the garbage collector from moving the arrays while native code reads
+				// and writes through the raw pointers.
+				GCHandle hP1 = GCHandle.Alloc(dblSource, GCHandleType.Pinned);
+				GCHandle hP2 = GCHandle.Alloc(dblTarget, GCHandleType.Pinned);
+				IntPtr SourcePtr = Marshal.UnsafeAddrOfPinnedArrayElement(dblSource, 0);
+				IntPtr TargetPtr = Marshal.UnsafeAddrOfPinnedArrayElement(dblTarget, 0);
 
-			// One pixel: three Lab doubles are read and three RGB doubles are written.
-			cmsDoTransform(hLabToSRGBTransform, SourcePtr, TargetPtr, 1);
+				// One pixel: three Lab doubles are read and three RGB doubles are written.
+				cmsDoTransform(hLabToSRGBTransform, SourcePtr, TargetPtr, 1);
 
-			// The engine produces RGB in 0..1 for double formats, so multiplying by 255 gives
-			// screen values.
-			R = dblTarget[0] * 255;
-			G = dblTarget[1] * 255;
-			B = dblTarget[2] * 255;
-			// Until freed, the arrays stay pinned and the collector cannot compact around them.
-			hP1.Free();
-			hP2.Free();
+				// The engine produces RGB in 0..1 for double formats, so multiplying by 255 gives
+				// screen values.
+				R = dblTarget[0] * 255;
+				G = dblTarget[1] * 255;
+				B = dblTarget[2] * 255;
+				// Until freed, the arrays stay pinned and the collector cannot compact around them.
+				hP1.Free();
+				hP2.Free();
+			}
 		}
 	}
 }

@@ -266,7 +266,7 @@ namespace Zalterix.ColorLibrary
             }
         }
 
-        public string ToString()
+        public override string ToString()
         {
             // Three decimals per ink, separated by spaces, such as "1.200 0.300 0.200 0.100". The
             // decimal separator follows the current culture.

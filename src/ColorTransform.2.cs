@@ -294,7 +294,8 @@ namespace Zalterix.ColorLibrary
 					ftyp = (int)fil;
 					if (coefficients[ftyp, i, j + w_offset] != 0.0)
 					{
-						val[i] = val[i] + value[j] * coefficients[(int)fil, i, j + w_offset];
+						// MF spectra start at 380 nm, so the 400 nm weight pairs with sample 2.
+						val[i] = val[i] + value[j + 2] * coefficients[(int)fil, i, j + w_offset];
 					}
 				}
 				val[i] = (double)-System.Math.Log10(val[i]);
@@ -437,9 +438,10 @@ namespace Zalterix.ColorLibrary
 
 			double[] gd = graphD.Values;
 
+			// MF densities start at 380 nm, so 400 nm is sample 2.
 			for (j = 0; j < 31; j++)
 			{
-				remission[j] = (double)System.Math.Pow(10, -gd[j]);
+				remission[j] = (double)System.Math.Pow(10, -gd[j + 2]);
 			}
 
 			for (i = 0; i <= 3; i++)
@@ -451,7 +453,7 @@ namespace Zalterix.ColorLibrary
 					if (ColorConverter.DensityCoeff[ftyp, i, j + w_offset] != 0.0)
 					{
 						cmykValue[i] = cmykValue[i] + remission[j] * ColorConverter.DensityCoeff[ftyp, i, j + w_offset];
-						cmykMeasured[i] = cmykMeasured[i] + rem.Values[j] * ColorConverter.DensityCoeff[ftyp, i, j + w_offset];
+						cmykMeasured[i] = cmykMeasured[i] + rem.Values[j + 2] * ColorConverter.DensityCoeff[ftyp, i, j + w_offset];
 					}
 				}
 				cmykValue[i] = (double)-System.Math.Log10(cmykValue[i]);
@@ -528,8 +530,7 @@ namespace Zalterix.ColorLibrary
 		/// <returns></returns>
 		public static Luv XYZToLuv(XYZ xyz)
 		{
-			// A black sample with X = Y = Z = 0 makes the chromaticity denominators zero, so u and
-			// v come out NaN.
+			// A black sample with X = Y = Z = 0 has no chromaticity; u and v are 0 there, as L is.
 			double Xn = FilterSet.getColorimetricFilter(xyz.Illuminant, xyz.Observer).XWhitePoint;
 			double Yn = FilterSet.getColorimetricFilter(xyz.Illuminant, xyz.Observer).YWhitePoint;
 			double Zn = FilterSet.getColorimetricFilter(xyz.Illuminant, xyz.Observer).ZWhitePoint;
@@ -548,8 +549,9 @@ namespace Zalterix.ColorLibrary
 				{
 					luv.L = 116 * System.Math.Pow(xyz.Y / Yn, 1.0 / 3.0) - 16;
 				}
-				double varu_ = 4 * xyz.X / (xyz.X + 15 * xyz.Y + 3 * xyz.Z);
-				double varv_ = 9 * xyz.Y / (xyz.X + 15 * xyz.Y + 3 * xyz.Z);
+				double sum = xyz.X + 15 * xyz.Y + 3 * xyz.Z;
+				double varu_ = sum == 0.0 ? 0.0 : 4 * xyz.X / sum;
+				double varv_ = sum == 0.0 ? 0.0 : 9 * xyz.Y / sum;
 				double uref = 4 * Xn / (Xn + 15 * Yn + 3 * Zn);
 				double vref = 9 * Yn / (Xn + 15 * Yn + 3 * Zn);
 				luv.u = 13 * luv.L * (varu_ - uref);
@@ -910,9 +912,10 @@ namespace Zalterix.ColorLibrary
 				double b = -5 * xyz.Y;
 				double c = -1.0 / 3.0;
 				double d = xyz.Y * (39 * luv.L / (luv.v + 13 * luv.L * vref) - 5);
-                // a - c simplifies to 52·L / (3·(u + 13·L·uref)), which is zero at L = 0, where X
-                // would divide by zero. That case returns zeros marked invalid.
-                if (a - c == 0.0)
+                // a - c simplifies to 52·L / (3·(u + 13·L·uref)), which is zero at L = 0, or 0/0
+                // (NaN) when u is zero as well, where X would divide by zero. That case returns
+                // zeros marked invalid.
+                if (a - c == 0.0 || double.IsNaN(a - c))
 				{
 					xyz.X = 0.0;
 					xyz.Y = 0.0;

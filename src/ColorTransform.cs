@@ -77,10 +77,11 @@ namespace Zalterix.ColorLibrary
             double xxmin = xmin;
 
             // The limits 0.4 and 1.6 are replaced inside findBestFactor anyway. xxmin receives the
-            // best factor, but xmin keeps 1.0.
+            // best factor, which is handed back in xmin.
             double bestdE = findBestDeltaE(0.4f, 1.6f, 0.1f, ref xxmin, filter,
                 whiteRef, deFormula, deFormulaParams, densityDeCurve,
                 ref bestRemissionNoPolAbs, ref densResult);
+            xmin = xxmin;
 
             return bestdE;
         }
@@ -283,7 +284,7 @@ namespace Zalterix.ColorLibrary
                 deFormulaParams.Length == 2)
             {
                 mindE = (float)tmpLab.DeltaE(m_LabReference,
-                    m_deltaEFormula, (double)deFormulaParams[0],
+                    deFormula, (double)deFormulaParams[0],
                     (double)deFormulaParams[1]);
             }
             else if (
@@ -292,13 +293,13 @@ namespace Zalterix.ColorLibrary
                 deFormulaParams.Length == 3)
             {
                 mindE = (float)tmpLab.DeltaE(m_LabReference,
-                    m_deltaEFormula, (double)deFormulaParams[0],
+                    deFormula, (double)deFormulaParams[0],
                     (double)deFormulaParams[2], (double)deFormulaParams[1]);
             }
             else
             {
                 mindE = (float)tmpLab.DeltaE(m_LabReference,
-                    m_deltaEFormula);
+                    deFormula);
             }
 
             if (elChan != _BLACK)
@@ -431,7 +432,7 @@ namespace Zalterix.ColorLibrary
                         deFormulaParams.Length == 2)
                     {
                         v = (float)tmpLab.DeltaE(m_LabReference,
-                            m_deltaEFormula, (double)deFormulaParams[0],
+                            deFormula, (double)deFormulaParams[0],
                             (double)deFormulaParams[1]);
                     }
                     else if (
@@ -440,13 +441,13 @@ namespace Zalterix.ColorLibrary
                         deFormulaParams.Length == 3)
                     {
                         v = (float)tmpLab.DeltaE(m_LabReference,
-                            m_deltaEFormula, (double)deFormulaParams[0],
+                            deFormula, (double)deFormulaParams[0],
                             (double)deFormulaParams[2], (double)deFormulaParams[1]);
                     }
                     else
                     {
                         v = (float)tmpLab.DeltaE(m_LabReference,
-                            m_deltaEFormula);
+                            deFormula);
                     }
 
                     // Factors within threshold of an existing entry are skipped so the spline does

@@ -12,6 +12,7 @@ namespace Zalterix.ColorLibrary
 			GraphD gd = new GraphD(this);
 			// The array is copied, so the clone does not share values with this object.
 			gd.Values = (double[])graphD_.Clone();
+			gd.IsValid = isValid;
 			return gd;
 		}
 
@@ -196,8 +197,8 @@ namespace Zalterix.ColorLibrary
 				return temp;
 			}
 
-			// Any exception leaves temp with whichever channels were set before it, instead of
-			// propagating.
+			// Any exception leaves temp with whichever channels were set before it, marked invalid,
+			// instead of propagating.
 			try
 			{
 				for (j = 0; j < 31; j++)
@@ -239,6 +240,7 @@ namespace Zalterix.ColorLibrary
 			}
 			catch (Exception)
 			{
+				temp.IsValid = false;
 			}
 
 			return temp;

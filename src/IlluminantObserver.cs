@@ -130,10 +130,8 @@ namespace Zalterix.ColorLibrary
 		/// Ueberschreibt die Standard ToString()-Methode.
 		/// </summary>
 		/// <returns></returns>
-		public string ToString()
+		public override string ToString()
 		{
-			// Declared without override, so this hides object.ToString and runs only through an
-			// IlluminantObserver-typed reference. That is why callers cast to this type first.
 			string ill = ill_.ToString();
 			string ob = ob_.ToString();
 			// Every capital O is removed from the observer name before the degree sign is added.

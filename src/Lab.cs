@@ -478,11 +478,11 @@ namespace Zalterix.ColorLibrary
 
             double Hmp;
 
-            // Mean hue across the 0/360 wrap. Since 360 is always added here, Hmp can exceed 360:
-            // 350° and 100° give 405°, which the cosine terms in T treat like 45°.
+            // Mean hue across the 0/360 wrap, kept in [0, 360): 350° and 100° give 45°, 10° and
+            // 200° give 285°.
             if (System.Math.Abs(hap - hbp) > 180)
             {
-                Hmp = (hap + hbp + 360) / 2;
+                Hmp = (hap + hbp + (hap + hbp < 360 ? 360 : -360)) / 2;
             }
             else
             {
@@ -807,7 +807,7 @@ namespace Zalterix.ColorLibrary
         /// Erstellt einen Text.
         /// </summary>
         /// <returns>In Textform gebrachter Farbwert.</returns>
-        public string ToString()
+        public override string ToString()
         {
             // Two decimals in the current culture, so the decimal separator may be a comma.
             return String.Format("{0:f2} {1:f2} {2:f2}", m_douL, m_doua, m_doub);

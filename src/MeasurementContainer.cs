@@ -78,7 +78,7 @@ namespace Zalterix.ColorLibrary
         /// Get a string representation of the measurement container.
         /// </summary>
         /// <returns>String representation of the container.</returns>
-        public string ToString()
+        public override string ToString()
         {
             // Builds one tab-separated line. Each block appears only when its key is present, in
             // the fixed order Lab, XYZ, Remission.
@@ -89,21 +89,21 @@ namespace Zalterix.ColorLibrary
             {
                 // The stored object must really be a Lab, or the cast throws InvalidCastException.
                 Lab lab = ((Lab)m_values["Lab"]);
-                // The casts pick each level's own ToString, because those methods hide rather than
-                // override. A plain lab.ToString would give the three numbers instead.
-                sb.Append("\t" + ((IlluminantObserver)lab).ToString() + "/" + ((PolarizationFilter)lab).ToString() + "/" + ((WhiteReference)lab).ToString());
+                // Copies at each level give that level's own text, because lab.ToString gives the
+                // three numbers.
+                sb.Append("\t" + new IlluminantObserver(lab).ToString() + "/" + new PolarizationFilter(lab).ToString() + "/" + new WhiteReference(lab).ToString());
                 sb.AppendFormat("\tL*: {0:f2} a*: {1:f2} b*: {2:f2}", lab.L, lab.a, lab.b);
             }
             if (this.Values.Contains("XYZ"))
             {
                 XYZ xyz = ((XYZ)m_values["XYZ"]);
-                sb.Append("\t" + xyz.ToString() + "/" + ((PolarizationFilter)xyz).ToString() + "/" + ((WhiteReference)xyz).ToString());
+                sb.Append("\t" + new IlluminantObserver(xyz).ToString() + "/" + new PolarizationFilter(xyz).ToString() + "/" + new WhiteReference(xyz).ToString());
                 sb.AppendFormat("\tX: {0:f2} Y: {1:f2} Z: {2:f2}", xyz.X, xyz.Y, xyz.Z);
             }
             if (this.Values.Contains("Remission"))
             {
                 Remission r = ((Remission)m_values["Remission"]);
-                sb.Append("\t" + ((PolarizationFilter)r).ToString() + "/" + ((WhiteReference)r).ToString());
+                sb.Append("\t" + new PolarizationFilter(r).ToString() + "/" + new WhiteReference(r).ToString());
                 sb.Append("\tRem: ");
                 // Prints only the first 31 entries. A shorter Values throws while indexing.
                 for( int i = 0; i < 31; i++)

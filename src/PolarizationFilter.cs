@@ -75,10 +75,8 @@ namespace Zalterix.ColorLibrary
 		/// Override the standard ToString() method.
 		/// </summary>
 		/// <returns>Returns a string representing the PolarizationFilter object.</returns>
-		public string ToString()
+		public override string ToString()
 		{
-			// Hides object.ToString, so this text appears only through a PolarizationFilter-typed
-			// reference, as in MeasurementContainer.ToString.
 			if (this.m_polfilter)
 			{
 				return "POL";

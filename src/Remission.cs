@@ -10,12 +10,14 @@ namespace Zalterix.ColorLibrary
     {
         /// <summary>
         /// The copy constructor brings over the white reference and polarization state. The sample
-        /// array is then cloned so the copy and the original never share samples.
+        /// array is then cloned so the copy and the original never share samples, and the validity
+        /// is carried over.
         /// </summary>
         public object Clone()
         {
             Remission rem = new Remission(this);
             rem.Values = (double[])rem_.Clone();
+            rem.IsValid = isValid;
 
             return rem;
         }
@@ -442,11 +444,10 @@ namespace Zalterix.ColorLibrary
         }
 
         /// <summary>
-        /// This hides object.ToString rather than overriding it. Each sample is written to 4
-        /// decimals in the current culture, followed by a space. An invalid spectrum gives an empty
-        /// string.
+        /// Each sample is written to 4 decimals in the current culture, followed by a space. An
+        /// invalid spectrum gives an empty string.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {
             string value = "";
 

@@ -30,10 +30,10 @@ namespace Zalterix.ColorLibrary
         }
 
         /// <summary>
-        /// This hides object.ToString. Names other than NONE that are longer than three characters
-        /// are cut to their first three.
+        /// Names other than NONE that are longer than three characters are cut to their first
+        /// three.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {
             string ret = m_whiteReference.ToString();
             if (ret != "NONE" && ret.Length > 3)

@@ -29,6 +29,28 @@ public class CmsTests
     }
 
     [Fact]
+    public void CmsFinalizedWhileConvertingLeavesTheSharedTransformWorking()
+    {
+        DateTime stop = DateTime.Now.AddSeconds(1);
+        Thread finalizing = new Thread(() =>
+        {
+            while (DateTime.Now < stop)
+            {
+                new CMS();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
+        });
+        finalizing.Start();
+        while (DateTime.Now < stop)
+        {
+            CMS.LABTosRGB(100, 0, 0, out double r, out _, out _);
+            Assert.InRange(r, 253, 256);
+        }
+        finalizing.Join();
+    }
+
+    [Fact]
     public void InvalidLabGivesBlackWithoutTheEngine()
     {
         RGB rgb = ColorTransform.LabTosRGB(new Lab(100, 0, 0) { IsValid = false });

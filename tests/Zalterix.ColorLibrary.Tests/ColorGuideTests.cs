@@ -59,11 +59,32 @@ public class ColorGuideTests
             DeltaEFormulaType.CIELAB, new float[0], curve, densities);
 
         Assert.InRange(bestDeltaE, 0.0, 0.5);
+        // The best factor comes back in the ref argument.
+        Assert.Equal(0.8, factor, 1);
         Assert.InRange(curve.Count, 40, 60);
         // The curve's minimum lies at the best factor, where deltaE is close to 0.
         Assert.InRange(curve.Min(p => p.Value), -0.5, 0.5);
         // Spectral channel chosen: the peak density lies in the red, relative to paper.
         Assert.NotEqual(100f, densities[2]);
         Assert.InRange(densities[3], 600, 700);
+    }
+
+    [Fact]
+    public void EstimateBestColor2UsesTheRequestedFormulaAndItsParameters()
+    {
+        GraphD paper = Paper();
+        Lab reference = LighterCyan(paper);
+        reference.L -= 3;
+        reference.b += 4;
+        // The guide was made for CIELAB; the call asks for CMC 2:1.
+        ColorGuide guide = new ColorGuide(new Remission("CYAN"), reference, paper, DeltaEFormulaType.CIELAB);
+        Remission best = null;
+        double factor = 0;
+
+        double bestDeltaE = guide.EstimateBestColor2(ref best, ref factor, FilterType.ISO_T, WhiteRefType.PAPER,
+            DeltaEFormulaType.CMC, new float[] { 2, 1 }, new List<KeyValuePair<GraphD, double>>(), new float[4]);
+
+        Lab bestLab = ColorTransform.RemissionToLab(best, IlluminantType.D50, ObserverType.O2);
+        Assert.Equal(bestLab.DeltaE(reference, DeltaEFormulaType.CMC, 2, 1), bestDeltaE, 3);
     }
 }

@@ -98,6 +98,26 @@ public class ColorimetryTests
     }
 
     [Fact]
+    public void MeasureFieldSpectraGiveTheDensitiesOfTheir400To700Range()
+    {
+        // MF samples run from 380 nm in 10 nm steps; those outside 400..700 nm must not count.
+        Remission cyan = new Remission("CYAN");
+        MFRemission mf = new MFRemission();
+        double[] values = new double[MFSpectrum.RemissionCount];
+        Array.Fill(values, 0.5);
+        Array.Copy(cyan.Values, 0, values, 2, Spectrum.RemissionCount);
+        mf.Values = values;
+
+        CMYK expected = ColorTransform.RemissionToCMYK(cyan, FilterType.ISO_T);
+        CMYK fromRemission = ColorTransform.RemissionToCMYK(mf, FilterType.ISO_T);
+        CMYK fromGraphD = ColorTransform.GraphDToCMYK(ColorTransform.RemissionToGraphD(mf), FilterType.ISO_T, null, mf);
+        foreach (CMYK d in new[] { fromRemission, fromGraphD })
+        {
+            Assert.Equal((expected.C, expected.M, expected.Y, expected.K), (d.C, d.M, d.Y, d.K));
+        }
+    }
+
+    [Fact]
     public void PerfectWhiteHasDensityZeroThroughEveryFilterAndPath()
     {
         Remission white = new Remission("WHITE");
@@ -124,6 +144,20 @@ public class ColorimetryTests
         CMYK cmyk = ColorTransform.RemissionToCMYK(rem, FilterType.ISO_T);
         Assert.False(cmyk.IsValid);
         Assert.Equal(0.0, cmyk.C);
+        // Copies stay invalid.
+        Assert.False(((Remission)rem.Clone()).IsValid);
+        Assert.False(((GraphD)ColorTransform.RemissionToGraphD(rem).Clone()).IsValid);
+    }
+
+    [Fact]
+    public void ColoursFormatTheSameThroughAnyReference()
+    {
+        Lab lab = new Lab(50.0, 10.0, -20.0);
+        CMYK cmyk = new CMYK(1.2, 0.3, 0.2, 0.1);
+        object io = new IlluminantObserver(IlluminantType.D65, ObserverType.O10, WhiteRefType.PAPER, true);
+        Assert.Equal(lab.ToString(), ((object)lab).ToString());
+        Assert.Equal(cmyk.ToString(), $"{cmyk}");
+        Assert.Equal("D65/10°", io.ToString());
     }
 
     [Fact]
@@ -142,6 +176,12 @@ public class ColorimetryTests
             AssertLab(xyz.ToLab(), lab.L, lab.a, lab.b, 0.01);
             Assert.Equal(xyz.X, lab.ToXYZ().X, 6);
         }
+        // Black is L = u = v = 0, and back gives zeros marked invalid, not NaN.
+        IlluminantObserver d50 = new IlluminantObserver(IlluminantType.D50, ObserverType.O2, WhiteRefType.ABSOLUTE, false);
+        Luv blackLuv = ColorTransform.XYZToLuv(new XYZ(0.0, 0.0, 0.0, d50));
+        Assert.Equal((0.0, 0.0, 0.0), (blackLuv.L, blackLuv.u, blackLuv.v));
+        XYZ black = ColorTransform.LuvToXYZ(new Luv(0.0, 0.0, 0.0, d50));
+        Assert.Equal((0.0, 0.0, 0.0, false), (black.X, black.Y, black.Z, black.IsValid));
     }
 
     [Theory]
