@@ -74,9 +74,11 @@ namespace Zalterix.ColorLibrary.IO
                     {
                         foreach (TagType t in cxf.CxF.First.FileInformation.First.Tag)
                         {
-                            // A duplicate metadata tag name throws here and ends the whole read
-                            // with null.
-                            metaData.Add(t.Name.Value, t.Value2.Value);
+                            // The first tag of a name wins; a repeated name is passed over.
+                            if (!metaData.ContainsKey(t.Name.Value))
+                            {
+                                metaData.Add(t.Name.Value, t.Value2.Value);
+                            }
                         }
                     }
 
@@ -124,11 +126,12 @@ namespace Zalterix.ColorLibrary.IO
                             {
                                 ColorSpec.HasSpectralData = true;
                             }
-                            if (spCol.ColorSpecification[i].MeasurementSpec.First.GeometryChoice.Exists)
+                            // Only a single-angle geometry is read; a multi-angle one leaves
+                            // GeometryChoice unset.
+                            if (spCol.ColorSpecification[i].MeasurementSpec.First.GeometryChoice.Exists
+                                && spCol.ColorSpecification[i].MeasurementSpec.First.GeometryChoice.First.SingleAngle.Exists)
                             {
                                 GeoChoice geoChoice = new GeoChoice();
-                                // All three angle fields are read from the single-angle element
-                                // without checking that it exists.
                                 geoChoice.SingleAngleConfiguration =
                                     spCol.ColorSpecification[i].MeasurementSpec.First.GeometryChoice.First.SingleAngle.First.SingleAngleConfiguration.First.Value;
                                 geoChoice.MeasurementAngle =
@@ -193,9 +196,11 @@ namespace Zalterix.ColorLibrary.IO
 
                             foreach (TagType tag in tagType.Tag)
                             {
-                                // Dictionary.Add throws on a repeated tag name, and the outer
-                                // catch then turns the whole read into a null result.
-                                tagCollection.Add(tag.Name.Value, tag.Value2.Value);
+                                // The first tag of a name wins; a repeated name is passed over.
+                                if (!tagCollection.ContainsKey(tag.Name.Value))
+                                {
+                                    tagCollection.Add(tag.Name.Value, tag.Value2.Value);
+                                }
                             }
                             Tuple<string, Dictionary<string, string>> tuple = new Tuple<string, Dictionary<string, string>>(tagType.Name.Value
                                 , tagCollection);
@@ -230,19 +235,18 @@ namespace Zalterix.ColorLibrary.IO
 
                                 if(cl.ColorCIEXYZ.Count >= 1)
                                 {
-                                    // The XYZ values are paired with the specification of the
-                                    // first Lab entry, not with a specification of their own. This
-                                    // needs at least one ColorCIELab entry to be present.
-                                    ColorSpecification cs = FindColorSpecification(specifications, cl.ColorCIELab.First.ColorSpecification.Value);
+                                    // The XYZ values are paired with their own specification.
+                                    ColorSpecification cs = FindColorSpecification(specifications, cl.ColorCIEXYZ[0].ColorSpecification.Value);
                                     XYZ xyz = new XYZ(cs.IllObs);
                                     xyz.X = cl.ColorCIEXYZ[0].X[0].Value;
                                     xyz.Y = cl.ColorCIEXYZ[0].Y[0].Value;
                                     xyz.Z = cl.ColorCIEXYZ[0].Z[0].Value;
 
-                                    // This is an unconditional Add, unlike the guarded Lab entry,
-                                    // so an XYZ value in a second ColorValues element on the same
-                                    // object would collide with the first.
-                                    container.Values.Add(ColorContent.XYZ.ToString(), xyz);
+                                    // As with Lab, only the first XYZ value is stored.
+                                    if (!container.GetContentList().Contains(ColorContent.XYZ.ToString()))
+                                    {
+                                        container.Values.Add(ColorContent.XYZ.ToString(), xyz);
+                                    }
 
                                     if (!container.GetContentList().Contains(ColorContent.MeasurementCondition.ToString()))
                                     {
@@ -258,18 +262,25 @@ namespace Zalterix.ColorLibrary.IO
                                         ColorSpecification cs = FindColorSpecification(specifications, cl.ReflectanceSpectrum.At(i).ColorSpecification.Value);
                                         // The polarization key uses the spectrum's position in
                                         // this ColorValues element. A second ColorValues element
-                                        // on the same object would repeat the key.
+                                        // on the same object repeats the key; the first entry
+                                        // stays.
                                         string key = ColorContent.Polarization.ToString() + i.ToString();
-                                        container.Values.Add(key, cs.PolFilter);
+                                        if (!container.Values.Contains(key))
+                                        {
+                                            container.Values.Add(key, cs.PolFilter);
+                                        }
 
                                         if (cl.ReflectanceSpectrum[i].Name.Exists())
                                         {
                                             // The name key is built from the measurement
-                                            // condition, not the loop index, so two named spectra
-                                            // under the same condition give the same key, and Add
-                                            // would then fail.
+                                            // condition, not the loop index, so of two named
+                                            // spectra under the same condition the first name
+                                            // stays, as its spectrum does.
                                             string key2 = ColorContent.SpectrumName.ToString() + ((int)cs.MCondition).ToString();
-                                            container.Values.Add(key2, cl.ReflectanceSpectrum[i].Name.Value);
+                                            if (!container.Values.Contains(key2))
+                                            {
+                                                container.Values.Add(key2, cl.ReflectanceSpectrum[i].Name.Value);
+                                            }
                                         }
 
                                         // Only spectra that cover 400 nm at a 10 nm step are read;
@@ -327,8 +338,7 @@ namespace Zalterix.ColorLibrary.IO
                                     }
                                     container.Values.Add(ColorContent.CustomColorSpaces.ToString(), cst);
                                 }
-                                // Only entries whose ID matches the first entry are removed. Later
-                                // duplicates that differ from the first are kept.
+                                // Each ID is kept once, at its first place.
                                 removeDuplicates(experimentalSpecifications);
 
                                 // The first ColorValues element fixes the specification list for
@@ -409,13 +419,17 @@ namespace Zalterix.ColorLibrary.IO
                             try
                             {
                                 // Each spot-ink characterisation is cut out by its closing tag and
-                                // parsed on its own. Whatever follows the last closing tag is also
-                                // parsed, with a closing tag appended.
+                                // parsed on its own. A piece with no spot-ink start tag, such as
+                                // what follows the last closing tag, is passed over.
                                 spotInks.Clear();
                                 string[] stringInks = res.Node.InnerXml.Split(new string[] { "</sic:SpotInkCharacterisation>" }, StringSplitOptions.RemoveEmptyEntries);
 
                                 foreach (string stringInk in stringInks)
                                 {
+                                    if (!stringInk.Contains("<sic:SpotInkCharacterisation"))
+                                    {
+                                        continue;
+                                    }
                                     CxF4_Core2 spotInk = CxF4_Core.sic.CxF4_Core2.LoadFromString(stringInk + "</sic:SpotInkCharacterisation>");
 
                                     if (spotInk.SpotInkCharacterisation.Exists)
@@ -487,7 +501,7 @@ namespace Zalterix.ColorLibrary.IO
         }
 
         /// <summary>
-        /// Takes out entries that share the first entry's ID, one at a time, starting the scan
+        /// Takes out entries that share an earlier entry's ID, one at a time, starting the scan
         /// again after each removal. An empty list is left as it is.
         /// </summary>
         private static void removeDuplicates(List<ColorSpecification> colSpecs)
@@ -500,14 +514,17 @@ namespace Zalterix.ColorLibrary.IO
             do
             {
                 retry = false;
-                ColorSpecification prev = colSpecs[0];
-                for(int i = 1; i< colSpecs.Count; i++)
+                for (int k = 0; k < colSpecs.Count && !retry; k++)
                 {
-                    if (colSpecs[i].ID == prev.ID)
+                    ColorSpecification prev = colSpecs[k];
+                    for(int i = k + 1; i< colSpecs.Count; i++)
                     {
-                        retry = true;
-                        colSpecs.RemoveAt(i);
-                        break;
+                        if (colSpecs[i].ID == prev.ID)
+                        {
+                            retry = true;
+                            colSpecs.RemoveAt(i);
+                            break;
+                        }
                     }
                 }
             } while (retry);

@@ -444,55 +444,53 @@ namespace Zalterix.ColorLibrary.IO
 
                             foreach (var set1 in set.CIELabTolerances)
                             {
-                                // When one source entry holds several delta-E kinds, each present
-                                // kind appends its own element, but only the last one appended
-                                // (dETol has the last word) receives the dE, kL, kC and kH values.
-                                SingleDEToleranceType sd = null;
-                                SingleDEToleranceType setToAccessTolValues = null;
+                                // Each delta-E kind the source entry holds appends its own element,
+                                // paired with the source it takes dE, kL, kC and kH from; an entry
+                                // with none of the four kinds appends nothing.
+                                var appended = new List<Tuple<SingleDEToleranceType, SingleDEToleranceType>>();
                                 if (set1.dEcmcTol.Count > 0)
                                 {
-                                    sd = labTol.dEcmcTol.Append();
-                                    setToAccessTolValues = set1.dEcmcTol.First;
+                                    appended.Add(Tuple.Create(labTol.dEcmcTol.Append(), set1.dEcmcTol.First));
                                 }
 
                                 if (set1.dE94Tol.Count > 0)
                                 {
-                                    sd = labTol.dE94Tol.Append();
-                                    setToAccessTolValues = set1.dE94Tol.First;
+                                    appended.Add(Tuple.Create(labTol.dE94Tol.Append(), set1.dE94Tol.First));
                                 }
 
                                 if (set1.dE2000Tol.Count > 0)
                                 {
-                                    sd = labTol.dE2000Tol.Append();
-                                    setToAccessTolValues = set1.dE2000Tol.First;
+                                    appended.Add(Tuple.Create(labTol.dE2000Tol.Append(), set1.dE2000Tol.First));
                                 }
 
                                 if (set1.dETol.Count > 0)
                                 {
-                                    sd = labTol.dETol.Append();
-                                    setToAccessTolValues = set1.dETol.First;
+                                    appended.Add(Tuple.Create(labTol.dETol.Append(), set1.dETol.First));
                                 }
 
-                                // An entry with none of the four delta-E kinds leaves both
-                                // variables null and throws a NullReferenceException here.
-                                if (setToAccessTolValues.dE.Value != null)
+                                foreach (var pair in appended)
                                 {
-                                    sd.dE.Value = setToAccessTolValues.dE.Value;
-                                }
+                                    SingleDEToleranceType sd = pair.Item1;
+                                    SingleDEToleranceType setToAccessTolValues = pair.Item2;
+                                    if (setToAccessTolValues.dE.Value != null)
+                                    {
+                                        sd.dE.Value = setToAccessTolValues.dE.Value;
+                                    }
 
-                                if (setToAccessTolValues.kL.Value != null)
-                                {
-                                    sd.kL.Value = setToAccessTolValues.kL.Value;
-                                }
+                                    if (setToAccessTolValues.kL.Value != null)
+                                    {
+                                        sd.kL.Value = setToAccessTolValues.kL.Value;
+                                    }
 
-                                if (setToAccessTolValues.kC.Value != null)
-                                {
-                                    sd.kC.Value = setToAccessTolValues.kC.Value;
-                                }
+                                    if (setToAccessTolValues.kC.Value != null)
+                                    {
+                                        sd.kC.Value = setToAccessTolValues.kC.Value;
+                                    }
 
-                                if (setToAccessTolValues.kH.Value != null)
-                                {
-                                    sd.kH.Value = setToAccessTolValues.kH.Value;
+                                    if (setToAccessTolValues.kH.Value != null)
+                                    {
+                                        sd.kH.Value = setToAccessTolValues.kH.Value;
+                                    }
                                 }
                             }
                         }
@@ -567,13 +565,17 @@ namespace Zalterix.ColorLibrary.IO
         private static void postProcessFileForExactManager(string filePath)
         {
             // Works on the saved text line by line, so it relies on SaveDocument writing each
-            // QualityControl start and end tag on its own line with tab indentation. If the file
-            // has no QualityControl section, FindIndex returns -1 and the indexing below throws.
+            // QualityControl start and end tag on its own line with tab indentation. A file with
+            // no QualityControl section is left as it is.
             var arr = new List<string>(File.ReadAllLines(filePath));
             // This search also matches the closing tag line, but the opening tag comes first in
             // the file, so the first hit is the start.
             var indQCStart = arr.FindIndex(x => x.Contains("cc:QualityControl"));
             var indQCEnd = arr.FindIndex(x => x.Contains("/cc:QualityControl"));
+            if (indQCStart < 0)
+            {
+                return;
+            }
 
             // Replace "QualityControl" with "eXactTolerancing" and colon namespace with et for exact
             arr[indQCStart] = arr[indQCStart].Replace("QualityControl", "eXactTolerancing");

@@ -3,6 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using Zalterix.ColorLibrary;
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace Zalterix.ColorLibrary.IO
 {
@@ -47,10 +48,11 @@ namespace Zalterix.ColorLibrary.IO
                 {
                     return null;
                 }
-                // CRLF is collapsed to CR so that the split on "\r" below yields one entry per
-                // line. Empty lines are dropped by that split, so indices count only non-empty
+                // CRLF and LF are turned into CR so that the split on "\r" below yields one entry
+                // per line. Empty lines are dropped by that split, so indices count only non-empty
                 // lines.
                 strError = strError.Replace("\r\n", "\r");
+                strError = strError.Replace("\n", "\r");
                 // Validierung der Dateiinhalte:
                 var isValid = true;
                 // These are plain substring checks anywhere in the text. Files missing any keyword
@@ -71,9 +73,9 @@ namespace Zalterix.ColorLibrary.IO
                 // Anzahl Spalten holen.
                 sZeile = GetZeile(zeilen, "NUMBER_OF_FIELDS");
                 if (sZeile.Length == 0) return null;
-                // If the value is not an integer, nummerDerFelder stays 0 and no field mappings
-                // are built.
+                // A value that is not an integer rejects the file.
                 isValid = isValid && (Int32.TryParse(GetValue(sZeile, 1), out nummerDerFelder));
+                if (!isValid) return null;
 
                 // Anfangszeile des Datenformates holen.
                 zeilenAnzahl = GetZeilenIndex(zeilen, "BEGIN_DATA_FORMAT");
@@ -279,15 +281,15 @@ namespace Zalterix.ColorLibrary.IO
         }
         private static string GetValue(string pZeile, int pColIndex)
         {
-            // Columns are split on spaces or tabs. A quoted value containing spaces therefore
-            // spans several columns.
-            string zeile2 = pZeile.Trim(new char[] { '\t', ' ', '"' });
-            string[] spalten = zeile2.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+            // Columns are split on spaces or tabs; a quoted value, spaces and all, is one column
+            // and keeps its quotes.
+            string zeile2 = pZeile.Trim(new char[] { '\t', ' ' });
+            MatchCollection spalten = Regex.Matches(zeile2, "\"[^\"]*\"|[^ \t]+");
 
             try
             {
                 // An index past the last column gives "" instead of throwing.
-                return spalten[pColIndex];
+                return spalten[pColIndex].Value;
             }
             catch (Exception)
             {

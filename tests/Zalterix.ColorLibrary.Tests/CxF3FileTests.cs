@@ -100,13 +100,21 @@ public class CxF3FileTests : IDisposable
         XYZ xyz = (XYZ)back.Values["XYZ"];
         Assert.Equal((20.5, 19.7, 60.1), (xyz.X, xyz.Y, xyz.Z));
         Assert.False(back.Values.Contains("Remission1"));
+
+        // XYZ alone, with no Lab beside it, reads under its own specification.
+        cyan.Values.Remove("Lab");
+        CxF3FileWriter.SaveFile(new List<ColorSet> { sets[0] }, specs, null, null, null, path);
+        back = Read(path).Item1[0].Measurements[0];
+        Assert.Equal(19.7, ((XYZ)back.Values["XYZ"]).Y);
+        Assert.False(back.Values.Contains("Lab"));
     }
 
-    private static Dictionary<Tuple<string, string>, List<ToleranceSetType>> Tolerances()
+    private static Dictionary<Tuple<string, string>, List<ToleranceSetType>> Tolerances(
+        string labTolerances = "<qc:dE2000Tol dE=\"2.5\" kL=\"1\" kC=\"1\" kH=\"1\"/>")
     {
         CxF3_QualityControl2 qc = CxF3_QualityControl2.LoadFromString(
             "<qc:QualityControl xmlns:qc=\"http://colorexchangeformat.com/CxF3-qualitycontrol\" Name=\"x\"><qc:QCSet Name=\"Job\" StandardRef=\"c1\">" +
-            "<qc:ToleranceSet ColorSpecification=\"CS_M1\"><qc:CIELabTolerances><qc:dE2000Tol dE=\"2.5\" kL=\"1\" kC=\"1\" kH=\"1\"/></qc:CIELabTolerances>" +
+            "<qc:ToleranceSet ColorSpecification=\"CS_M1\"><qc:CIELabTolerances>" + labTolerances + "</qc:CIELabTolerances>" +
             "<qc:CustomTolerances><qc:Tol Label=\"Density\"><qc:max>0.1</qc:max><qc:min>-0.1</qc:min></qc:Tol></qc:CustomTolerances></qc:ToleranceSet>" +
             "</qc:QCSet></qc:QualityControl>");
         ToleranceSetType set = qc.QualityControl.First.QCSet.First.ToleranceSet.First;
@@ -135,6 +143,18 @@ public class CxF3FileTests : IDisposable
         Assert.False(back.CIELabTolerances.First.dETol.Exists);
         CustomRangeToleranceType tol = back.CustomTolerances.First.Tol.First;
         Assert.Equal(("Density", 0.1, -0.1), (tol.Label.Value, tol.max.First.Value, tol.min.First.Value));
+
+        // Each delta-E kind of an entry keeps its values; an entry with none adds nothing.
+        string both = Path.Combine(m_dir, "both.cxf");
+        CxF3FileWriter.SaveFile(sets, specs, Tolerances("<qc:dE2000Tol dE=\"2.5\" kL=\"1\" kC=\"1\" kH=\"1\"/>" +
+            "<qc:dETol dE=\"4\" kL=\"1\" kC=\"1\" kH=\"1\"/></qc:CIELabTolerances><qc:CIELabTolerances>"), null, null, both);
+        text = File.ReadAllText(both);
+        Assert.Contains("<cc:dE2000Tol dE=\"2.5\" kL=\"1\" kC=\"1\" kH=\"1\" />", text);
+        Assert.Contains("<cc:dETol dE=\"4\" kL=\"1\" kC=\"1\" kH=\"1\" />", text);
+
+        // The eXact form of a file without tolerances is the plain file.
+        Assert.True(CxF3FileWriter.SaveFile(sets, specs, null, null, null, exact, null, true));
+        Assert.Empty(Read(exact).Item3);
     }
 
     [Fact]
@@ -150,6 +170,10 @@ public class CxF3FileTests : IDisposable
         second.MeasurementSet.Add(new SpotInkMeasSet { Background = "Black" });
         string path = Path.Combine(m_dir, "ink.cxf");
         CxF3FileWriter.SaveFile(sets, specs, Tolerances(), new Dictionary<string, string>(), new List<SpotInk> { ink, second }, path, null, true);
+        // Other content after the last spot ink is passed over.
+        string text = File.ReadAllText(path);
+        int end = text.LastIndexOf("</cc:CustomResources>");
+        File.WriteAllText(path, text.Substring(0, end) + "<!-- inks end -->" + text.Substring(end));
 
         var (_, _, tolerances, _, inks) = Read(path);
         Assert.Single(Assert.Single(tolerances).Value);
@@ -161,6 +185,31 @@ public class CxF3FileTests : IDisposable
         Assert.Equal(new[] { (100.0, "c1", "Cyan M1"), (50.0, "m1", null) },
             setBack.SpotMeasurements.Select(m => (m.TintLevel, m.ObjectRef, m.ReflectanceSpectrumNameRef)));
         Assert.Equal("Black", Assert.Single(inks[1].MeasurementSet).Background);
+    }
+
+    [Fact]
+    public void RepeatedSpectraAndOtherGeometriesDoNotStopTheRead()
+    {
+        string text = File.ReadAllText(FileReaderTests.DataFile("sample.cxf"));
+        string cyanSpectrum = text.Substring(text.IndexOf("<cc:ReflectanceSpectrum ColorSpecification=\"CS_M1\""));
+        cyanSpectrum = cyanSpectrum.Substring(0, cyanSpectrum.IndexOf("</cc:ReflectanceSpectrum>") + 25);
+        string geometry = text.Substring(text.IndexOf("<cc:SingleAngle>"));
+        geometry = geometry.Substring(0, geometry.IndexOf("</cc:SingleAngle>") + 17);
+        // A second named spectrum under Cyan's condition, a second ColorValues on Magenta, and a
+        // geometry that is not single-angle.
+        text = text.Replace(cyanSpectrum, cyanSpectrum + cyanSpectrum.Replace("Cyan M1", "Cyan again"))
+            .Replace("</cc:ColorValues>\n      </cc:Object>", "</cc:ColorValues><cc:ColorValues>" + cyanSpectrum + "</cc:ColorValues>\n      </cc:Object>")
+            .Replace(geometry, "<cc:MultiAngle/>");
+        string path = Path.Combine(m_dir, "repeated.cxf");
+        File.WriteAllText(path, text);
+
+        var (sets, specs, _, _, _) = Read(path);
+        MeasurementContainer cyan = sets[0].Measurements[0];
+        Assert.Equal("Cyan M1", cyan.Values["SpectrumName1"]);
+        MeasurementContainer magenta = sets[1].Measurements[0];
+        AssertSpectrum("MAGENTA", magenta.Values["Remission2"]);
+        AssertSpectrum("CYAN", magenta.Values["Remission1"]);
+        Assert.Null(specs.Single(s => s.ID == "CS_M1").GeometryChoice);
     }
 
     [Fact]

@@ -21,7 +21,21 @@ public class FileReaderTests
         // A decimal comma reads as well as a decimal point.
         Lab paper = (Lab)m[1].Values["Lab"];
         Assert.Equal((95.5, 0.5, -2.25), (paper.L, paper.a, paper.b));
-        Assert.Contains("L*: 55", m[0].ToString());
+        Assert.Contains("D50/2°/noPOL/ABS\tL*: 55", m[0].ToString());
+
+        // Line feeds alone end lines as well, and a quoted name may hold spaces.
+        string path = Path.GetTempFileName();
+        try
+        {
+            File.WriteAllText(path, File.ReadAllText(DataFile("lab.txt")).Replace("\r\n", "\n").Replace("\"Cyan\"", "\"Cyan 100 %\""));
+            MeasurementContainer named = Assert.Single(ISOFileReader.OpenFile(path)).Measurements[0];
+            Lab lab = (Lab)named.Values["Lab"];
+            Assert.Equal(("Cyan 100 %", 55.0, -37.0, -50.0), (named.Name, lab.L, lab.a, lab.b));
+        }
+        finally
+        {
+            File.Delete(path);
+        }
     }
 
     [Fact]
