@@ -17,12 +17,11 @@ namespace qc
 	{
 		#region Type Indices
 		/// <summary>
-		/// Namespace indices are positions in the namespaces array. 0 is the qc entry. 1 is used
-		/// for the xs types, but in that array position 1 holds the "et" entry and the xs entry is
-		/// at position 2.
+		/// Namespace indices are positions in the namespaces array. 0 is the qc entry, 1 the "et"
+		/// entry and 2 the xs entry.
 		/// </summary>
 		public static readonly int _altova_ni_qc= 0;
-		public static readonly int _altova_ni_xs= 1;	
+		public static readonly int _altova_ni_xs= 2;	
 		/// <summary>
 		/// Type indices are positions in the types array. The qc block starts at 0 and the xs block
 		/// follows it directly. Each constant below must equal the position of its TypeInfo in that
@@ -182,16 +181,19 @@ namespace qc
 		public static readonly int _altova_mi_qc_altova_RangeToleranceType_altova_min= _altova_mif_qc_altova_RangeToleranceType + 1;//http://colorexchangeformat.com/CxF3-qualitycontrol:RangeToleranceType/min
 		public static readonly int _altova_mil_qc_altova_RangeToleranceType= _altova_mif_qc_altova_RangeToleranceType + 2;	
 		/// <summary>
-		/// SingleDEToleranceType owns only 7 (unnamed content) and 8 (LRatio) in this slice, and
-		/// its mil is 9. Its kL, kC, kH and dE members are indexed at the end of the list instead,
-		/// at 40 to 43.
+		/// SingleDEToleranceType owns 7 (unnamed content), 8 (LRatio) and 9 to 12 (kL, kC, kH,
+		/// dE), and its mil is 13.
 		/// </summary>
 		public static readonly int _altova_mif_qc_altova_SingleDEToleranceType= _altova_mil_qc_altova_RangeToleranceType;
 		public static readonly int _altova_mi_qc_altova_SingleDEToleranceType_altova_unnamed = _altova_mif_qc_altova_SingleDEToleranceType + 0; //http://colorexchangeformat.com/CxF3-qualitycontrol:SingleDEToleranceType/unnamed
 		public static readonly int _altova_mi_qc_altova_SingleDEToleranceType_altova_LRatio = _altova_mif_qc_altova_SingleDEToleranceType + 1; //http://colorexchangeformat.com/CxF3-qualitycontrol:SingleDEToleranceType/@
-		public static readonly int _altova_mil_qc_altova_SingleDEToleranceType= _altova_mif_qc_altova_SingleDEToleranceType + 2;	
+		public static readonly int _altova_mi_qc_altova_SingleDEToleranceType_altova_kL = _altova_mif_qc_altova_SingleDEToleranceType + 2; //http://colorexchangeformat.com/CxF3-qualitycontrol:SingleDEToleranceType/@
+		public static readonly int _altova_mi_qc_altova_SingleDEToleranceType_altova_kC = _altova_mif_qc_altova_SingleDEToleranceType + 3; //http://colorexchangeformat.com/CxF3-qualitycontrol:SingleDEToleranceType/@
+		public static readonly int _altova_mi_qc_altova_SingleDEToleranceType_altova_kH = _altova_mif_qc_altova_SingleDEToleranceType + 4; //http://colorexchangeformat.com/CxF3-qualitycontrol:SingleDEToleranceType/@
+		public static readonly int _altova_mi_qc_altova_SingleDEToleranceType_altova_dE = _altova_mif_qc_altova_SingleDEToleranceType + 5; //http://colorexchangeformat.com/CxF3-qualitycontrol:SingleDEToleranceType/@
+		public static readonly int _altova_mil_qc_altova_SingleDEToleranceType= _altova_mif_qc_altova_SingleDEToleranceType + 6;	
 		/// <summary>
-		/// CxF3_QualityControl owns 9 through 15 (seven children, alphabetical), and its mil is 16.
+		/// CxF3_QualityControl owns 13 through 19 (seven children, alphabetical), and its mil is 20.
 		/// </summary>
 		public static readonly int _altova_mif_qc_altova_CxF3_QualityControl2= _altova_mil_qc_altova_SingleDEToleranceType;
 		public static readonly int _altova_mi_qc_altova_CxF3_QualityControl2_altova_CIELabTolerances = _altova_mif_qc_altova_CxF3_QualityControl2 + 0; //http://colorexchangeformat.com/CxF3-qualitycontrol:CxF3_QualityControl/CIELabTolerances
@@ -203,8 +205,8 @@ namespace qc
 		public static readonly int _altova_mi_qc_altova_CxF3_QualityControl2_altova_ToleranceSet = _altova_mif_qc_altova_CxF3_QualityControl2 + 6; //http://colorexchangeformat.com/CxF3-qualitycontrol:CxF3_QualityControl/ToleranceSet
 		public static readonly int _altova_mil_qc_altova_CxF3_QualityControl2= _altova_mif_qc_altova_CxF3_QualityControl2 + 7;	
 		/// <summary>
-		/// The anonymous CIELab tolerance type owns 16 through 24 (dLTol to dE2000Tol), and its mil
-		/// is 25. The first five members take a min/max range type and the last four take a single
+		/// The anonymous CIELab tolerance type owns 20 through 28 (dLTol to dE2000Tol), and its mil
+		/// is 29. The first five members take a min/max range type and the last four take a single
 		/// dE type. The MemberInfo entries follow the same order.
 		/// </summary>
 		public static readonly int _altova_mif_qc_altova_CIELabTolerancesType= _altova_mil_qc_altova_CxF3_QualityControl2;
@@ -219,20 +221,20 @@ namespace qc
 		public static readonly int _altova_mi_qc_altova_CIELabTolerancesType_altova_dE2000Tol = _altova_mif_qc_altova_CIELabTolerancesType + 8; //http://colorexchangeformat.com/CxF3-qualitycontrol:/dE2000Tol
 		public static readonly int _altova_mil_qc_altova_CIELabTolerancesType= _altova_mif_qc_altova_CIELabTolerancesType + 9;	
 		/// <summary>
-		/// The anonymous custom tolerance type owns the single repeated Tol member at 25, and its
-		/// mil is 26.
+		/// The anonymous custom tolerance type owns the single repeated Tol member at 29, and its
+		/// mil is 30.
 		/// </summary>
 		public static readonly int _altova_mif_qc_altova_CustomTolerancesType= _altova_mil_qc_altova_CIELabTolerancesType;
 		public static readonly int _altova_mi_qc_altova_CustomTolerancesType_altova_Tol = _altova_mif_qc_altova_CustomTolerancesType + 0; //http://colorexchangeformat.com/CxF3-qualitycontrol:/Tol
 		public static readonly int _altova_mil_qc_altova_CustomTolerancesType= _altova_mif_qc_altova_CustomTolerancesType + 1;	
 		/// <summary>
-		/// ObjType owns only the Id attribute at 26, and its mil is 27.
+		/// ObjType owns only the Id attribute at 30, and its mil is 31.
 		/// </summary>
 		public static readonly int _altova_mif_qc_altova_ObjType= _altova_mil_qc_altova_CustomTolerancesType;
 		public static readonly int _altova_mi_qc_altova_ObjType_altova_Id = _altova_mif_qc_altova_ObjType + 0; //http://colorexchangeformat.com/CxF3-qualitycontrol:ObjType/@
 		public static readonly int _altova_mil_qc_altova_ObjType= _altova_mif_qc_altova_ObjType + 1;	
 		/// <summary>
-		/// QCSetType owns 27 through 30, and its mil is 31. The attributes Name and StandardRef
+		/// QCSetType owns 31 through 34, and its mil is 35. The attributes Name and StandardRef
 		/// come before the elements ToleranceSet and SampleSet, matching the MemberInfo order.
 		/// </summary>
 		public static readonly int _altova_mif_qc_altova_QCSetType= _altova_mil_qc_altova_ObjType;
@@ -242,7 +244,7 @@ namespace qc
 		public static readonly int _altova_mi_qc_altova_QCSetType_altova_SampleSet = _altova_mif_qc_altova_QCSetType + 3; //http://colorexchangeformat.com/CxF3-qualitycontrol:QCSetType/SampleSet
 		public static readonly int _altova_mil_qc_altova_QCSetType= _altova_mif_qc_altova_QCSetType + 4;	
 		/// <summary>
-		/// ToleranceSetType owns 31 through 34, and its mil is 35. The attributes come first, then
+		/// ToleranceSetType owns 35 through 38, and its mil is 39. The attributes come first, then
 		/// the two tolerance children.
 		/// </summary>
 		public static readonly int _altova_mif_qc_altova_ToleranceSetType= _altova_mil_qc_altova_QCSetType;
@@ -252,14 +254,14 @@ namespace qc
 		public static readonly int _altova_mi_qc_altova_ToleranceSetType_altova_CustomTolerances = _altova_mif_qc_altova_ToleranceSetType + 3; //http://colorexchangeformat.com/CxF3-qualitycontrol:ToleranceSetType/CustomTolerances
 		public static readonly int _altova_mil_qc_altova_ToleranceSetType= _altova_mif_qc_altova_ToleranceSetType + 4;	
 		/// <summary>
-		/// SampleSetType owns the repeated Obj child at 35, and its mil is 36.
+		/// SampleSetType owns the repeated Obj child at 39, and its mil is 40.
 		/// </summary>
 		public static readonly int _altova_mif_qc_altova_SampleSetType= _altova_mil_qc_altova_ToleranceSetType;
 		public static readonly int _altova_mi_qc_altova_SampleSetType_altova_Obj = _altova_mif_qc_altova_SampleSetType + 0; //http://colorexchangeformat.com/CxF3-qualitycontrol:SampleSetType/Obj
 		public static readonly int _altova_mil_qc_altova_SampleSetType= _altova_mif_qc_altova_SampleSetType + 1;	
 		/// <summary>
-		/// QualityControlType owns 36 (Name) and 37 (QCSet), and its mil is 38. It is the last qc
-		/// type, so the xs member slices start at 38.
+		/// QualityControlType owns 40 (Name) and 41 (QCSet), and its mil is 42. It is the last qc
+		/// type, so the xs member slices start at 42.
 		/// </summary>
 		public static readonly int _altova_mif_qc_altova_QualityControlType= _altova_mil_qc_altova_SampleSetType;
 		public static readonly int _altova_mi_qc_altova_QualityControlType_altova_Name = _altova_mif_qc_altova_QualityControlType + 0; //http://colorexchangeformat.com/CxF3-qualitycontrol:QualityControlType/@
@@ -267,7 +269,7 @@ namespace qc
 		public static readonly int _altova_mil_qc_altova_QualityControlType= _altova_mif_qc_altova_QualityControlType + 2;	
 		/// <summary>
 		/// Every built-in xs type except anyType and doubleType has no members. Each of these pairs
-		/// therefore sets mif and mil to the same value, chaining 38 unchanged through the empty
+		/// therefore sets mif and mil to the same value, chaining 42 unchanged through the empty
 		/// types.
 		/// </summary>
 		public static readonly int _altova_mif_xs_altova_ENTITIES= _altova_mil_qc_altova_QualityControlType;
@@ -295,14 +297,14 @@ namespace qc
 		public static readonly int _altova_mif_xs_altova_anySimpleType= _altova_mil_xs_altova_QName;
 		public static readonly int _altova_mil_xs_altova_anySimpleType= _altova_mif_xs_altova_anySimpleType;
 		/// <summary>
-		/// anyType is the first xs type with a member. It owns 38 (its unnamed content), and its
-		/// mil is 39.
+		/// anyType is the first xs type with a member. It owns 42 (its unnamed content), and its
+		/// mil is 43.
 		/// </summary>
 		public static readonly int _altova_mif_xs_altova_anyType= _altova_mil_xs_altova_anySimpleType;
 		public static readonly int _altova_mi_xs_altova_anyType_altova_unnamed = _altova_mif_xs_altova_anyType + 0; //http://www.w3.org/2001/XMLSchema:anyType/unnamed
 		public static readonly int _altova_mil_xs_altova_anyType= _altova_mif_xs_altova_anyType + 1;	
 		/// <summary>
-		/// From anyURI to unsignedShort the slices are again empty and stay at 39.
+		/// From anyURI to unsignedShort the slices are again empty and stay at 43.
 		/// </summary>
 		public static readonly int _altova_mif_xs_altova_anyURI= _altova_mil_xs_altova_anyType;
 		public static readonly int _altova_mil_xs_altova_anyURI= _altova_mif_xs_altova_anyURI;
@@ -371,25 +373,12 @@ namespace qc
 		public static readonly int _altova_mif_xs_altova_unsignedShort= _altova_mil_xs_altova_unsignedLong;
 		public static readonly int _altova_mil_xs_altova_unsignedShort= _altova_mif_xs_altova_unsignedShort;
 		/// <summary>
-		/// doubleType owns 39 (its unnamed double content), and its mil is 40. This is the last
-		/// per-type slice.
+		/// doubleType owns 43 (its unnamed double content), and its mil is 44. This is the last
+		/// slice, so the members array holds 44 entries.
 		/// </summary>
 		public static readonly int _altova_mif_xs_altova_doubleType= _altova_mil_xs_altova_unsignedShort;
 		public static readonly int _altova_mi_xs_altova_doubleType_altova_unnamed = _altova_mif_xs_altova_doubleType + 0; //http://www.w3.org/2001/XMLSchema:/unnamed
 		public static readonly int _altova_mil_xs_altova_doubleType= _altova_mif_xs_altova_doubleType + 1;	
-		/// <summary>
-		/// These four SingleDEToleranceType attributes are indexed after every per-type slice: 40 +
-		/// 0 through 40 + 3, that is 40 to 43. They fall outside the 7..9 slice declared for that
-		/// type. Their MemberInfo entries must stay as the last four entries of the members array,
-		/// in this order.
-		/// </summary>
-		public static readonly int _altova_mi_qc_altova_SingleDEToleranceType_altova_kL = _altova_mil_xs_altova_doubleType + 0; //http://colorexchangeformat.com/CxF3-qualitycontrol:SingleDEToleranceType/@
-		public static readonly int _altova_mi_qc_altova_SingleDEToleranceType_altova_kC = _altova_mil_xs_altova_doubleType + 1; //http://colorexchangeformat.com/CxF3-qualitycontrol:SingleDEToleranceType/@
-		public static readonly int _altova_mi_qc_altova_SingleDEToleranceType_altova_kH = _altova_mil_xs_altova_doubleType + 2; //http://colorexchangeformat.com/CxF3-qualitycontrol:SingleDEToleranceType/@
-		/// <summary>
-		/// dE is the last member index, 43. The members array therefore holds 44 entries.
-		/// </summary>
-		public static readonly int _altova_mi_qc_altova_SingleDEToleranceType_altova_dE = _altova_mil_xs_altova_doubleType + 3; //http://colorexchangeformat.com/CxF3-qualitycontrol:SingleDEToleranceType/@
 		#endregion //Member Indices
 		/// <summary>
 		/// The binder must be declared before namespaces, types and members. C# runs static field
@@ -1188,6 +1177,46 @@ namespace qc
 			),
 			new MemberInfo(
 				binder,
+				"", //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType/@
+				"kL",
+				_altova_ti_qc_altova_SingleDEToleranceType, //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType
+				_altova_ti_xs_altova_double2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType/@
+				"kC",
+				_altova_ti_qc_altova_SingleDEToleranceType, //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType
+				_altova_ti_xs_altova_double2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType/@
+				"kH",
+				_altova_ti_qc_altova_SingleDEToleranceType, //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType
+				_altova_ti_xs_altova_double2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
+				"", //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType/@
+				"dE",
+				_altova_ti_qc_altova_SingleDEToleranceType, //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType
+				_altova_ti_xs_altova_double2,
+				MemberFlags.IsAttribute,
+				0,
+				1
+			),
+			new MemberInfo(
+				binder,
 				"http://colorexchangeformat.com/CxF3-qualitycontrol", //[http://colorexchangeformat.com/CxF3-qualitycontrol] CxF3_QualityControl/CIELabTolerances
 				"CIELabTolerances",
 				_altova_ti_qc_altova_CxF3_QualityControl2, //[http://colorexchangeformat.com/CxF3-qualitycontrol] CxF3_QualityControl
@@ -1494,46 +1523,6 @@ namespace qc
 				_altova_ti_xs_altova_double2,
 				MemberFlags.IsAttribute,
 				1,
-				1
-			),
-			new MemberInfo(
-				binder,
-				"", //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType/@
-				"kL",
-				_altova_ti_qc_altova_SingleDEToleranceType, //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType
-				_altova_ti_xs_altova_double2,
-				MemberFlags.IsAttribute,
-				0,
-				1
-			),
-			new MemberInfo(
-				binder,
-				"", //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType/@
-				"kC",
-				_altova_ti_qc_altova_SingleDEToleranceType, //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType
-				_altova_ti_xs_altova_double2,
-				MemberFlags.IsAttribute,
-				0,
-				1
-			),
-			new MemberInfo(
-				binder,
-				"", //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType/@
-				"kH",
-				_altova_ti_qc_altova_SingleDEToleranceType, //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType
-				_altova_ti_xs_altova_double2,
-				MemberFlags.IsAttribute,
-				0,
-				1
-			),
-			new MemberInfo(
-				binder,
-				"", //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType/@
-				"dE",
-				_altova_ti_qc_altova_SingleDEToleranceType, //[http://colorexchangeformat.com/CxF3-qualitycontrol] SingleDEToleranceType
-				_altova_ti_xs_altova_double2,
-				MemberFlags.IsAttribute,
-				0,
 				1
 			),
 		};
