@@ -1,1263 +1,956 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 
 namespace Zalterix.ColorLibrary
 {
-    /// <summary>
-    /// Estimates the best achievable color by scaling the density of a measurement.
-    /// </summary>
-    public class ColorGuide
-    {
-        private const uint _BLACK = 100;
-        #region Variables
-        // measured remission
-        private Remission m_NoPolAbsMeasurement = null;
-
-        private Lab m_LabReference = null;
-        private GraphD m_PapGraphD = null;
-
-        private IlluminantObserver m_illObs = null;
-
-        private DeltaEFormulaType m_deltaEFormula = DeltaEFormulaType.CIELAB;
-        #endregion
-        public ColorGuide(Remission MeasuredRemissionNoPolAbs, Lab labReference,
-            GraphD papGraphD, DeltaEFormulaType deltaFormula)
-        {
-            m_illObs = new IlluminantObserver(labReference.Illuminant,
-                labReference.Observer, labReference.Reference,
-                labReference.Polfilter);
-
-            m_NoPolAbsMeasurement = MeasuredRemissionNoPolAbs;
-            m_LabReference = labReference;
-            m_PapGraphD = papGraphD;
-            m_deltaEFormula = deltaFormula;
-        }
-
-        // calculates color that results in least deltaE
-        // returns deltaE for best color (this is always smaller than original color)
-        // inout: bestRemissionNoPolAbs - measurement that has least deltaE
-        //        xmin                  - scale factor used for best color
-        public double EstimateBestColor(ref Remission bestRemissionNoPolAbs, ref double xmin)
-        {
-            // Minimize3 does not use xmin as a starting value; it overwrites it.
-            xmin = 1.0f;
-            Brent.MinimizeFunction f = new Brent.MinimizeFunction(this.BestColorMinimize);
-
-            // Minimize3 scans from 1.5 down to 0.2 in steps of 0.01; the middle value 0.5 is
-            // ignored.
-            double bestdE = Brent.Minimize3(0.2, 0.5, 1.5, f, 0.01, ref xmin);
-            bestRemissionNoPolAbs = BestColorFactorMeasurement(m_NoPolAbsMeasurement,
-                m_PapGraphD,
-                xmin);
-            // Results below 0.01 are reported as an exact match.
-            if (bestdE < 0.01)
-            {
-                return 0.0f;
-            }
-
-            return bestdE;
-        }
-
-        // calculates color that results in least given deltaE
-        // returns deltaE for best color (this is always smaller than original color)
-        // inout: bestRemissionNoPolAbs - measurement that has least deltaE
-        //        xmin                  - scale factor used for best color
-        public double EstimateBestColor2(
-            ref Remission bestRemissionNoPolAbs,
-            ref double xmin,
-            FilterType filter,
-            WhiteRefType whiteRef,
-            DeltaEFormulaType deFormula,
-            float[] deFormulaParams,
-            List<KeyValuePair<GraphD, double>> densityDeCurve,
-            float[] densResult)
-        {
-            xmin = 1.0f;
-            double xxmin = xmin;
-
-            // The limits 0.4 and 1.6 are replaced inside findBestFactor anyway. xxmin receives the
-            // best factor, which is handed back in xmin.
-            double bestdE = findBestDeltaE(0.4f, 1.6f, 0.1f, ref xxmin, filter,
-                whiteRef, deFormula, deFormulaParams, densityDeCurve,
-                ref bestRemissionNoPolAbs, ref densResult);
-            xmin = xxmin;
-
-            return bestdE;
-        }
-
-
-        /// <summary>
-        /// calcs measurement with scale factor
-        /// </summary>
-        /// <param name="c">scale factor</param>
-        /// <returns>remission</returns>
-        private Remission BestColorFactorMeasurement(Remission patchrem, GraphD paperWhiteDens, double c)
-        {
-            GraphD gd = ColorTransform.RemissionToGraphD(patchrem);
-            GraphD gdNew = new GraphD();
-
-            gdNew.Reference = WhiteRefType.PAPER;
-
-            double[] gdValues = gd.Values;
-            double[] gdNewValues = gdNew.Values;
-            double[] paperWhiteValues = paperWhiteDens.Values;
-
-            // calc tint but make sure paper itself does not change
-            for (int i = 0; i < 31; i++)
-            {
-                gdNewValues[i] = gdValues[i];
-                gdNewValues[i] -= paperWhiteValues[i];   // relative to paper white
-                // Negative differences are clamped so that samples lighter than paper are never
-                // scaled below the paper density.
-                gdNewValues[i] = System.Math.Max(gdNewValues[i], 0);
-                gdNewValues[i] *= c;                    // apply factor
-                // gd is written back, not gdNew, so the result stays absolute density; gdNew only
-                // stores the intermediate tint values.
-                gdValues[i] = gdNewValues[i] + paperWhiteValues[i];
-            }
-            gd.Values = gdValues;
-
-            // calc remission G back
-            Remission remCalc = ColorTransform.GraphDToRemission(gd);
-
-            return remCalc;
-        }
-
-
-        /// <summary>
-        /// Minimize function for estimating the best color
-        /// </summary>
-        /// <param name="c">scale factor</param>
-        /// <returns>color difference</returns>
-        public double BestColorMinimize(double c)
-        {
-            Remission bestRemission = BestColorFactorMeasurement(
-                m_NoPolAbsMeasurement,
-                m_PapGraphD,
-                c);
-
-            Lab lab = ColorTransform.RemissionToLab(bestRemission, m_LabReference.Illuminant,
-                m_LabReference.Observer);
-
-            // This uses the formula chosen in the constructor and no formula parameters.
-            return m_LabReference.DeltaE(lab, m_deltaEFormula);
-        }
-
-        private float findBestDeltaE(
-            float startFactor,
-            float endFactor,
-            float increment,
-            ref double bestFactor,
-            FilterType filter,
-            WhiteRefType whiteRef,
-            DeltaEFormulaType deFormula,
-            float[] deFormulaParams,
-            List<KeyValuePair<GraphD, double>> densityDeCurve,
-            ref Remission bestRemissionNoPolAbs,
-            ref float[] densResult)
-        {
-            float[] gdarray = new float[31];
-
-            float maxDens;
-            uint maxChannel = 0;
-            float v;
-            Lab tmpLab;
-            float curDeltaE = -10000.0f;
-            uint elChan = 0;
-            int maxINDX = 0;
-
-            GraphD mGd = ColorTransform.RemissionToGraphD(m_NoPolAbsMeasurement);
-            CMYK mCMYK = ColorTransform.RemissionToCMYK(m_NoPolAbsMeasurement, filter);
-            CMYK paperCMYK = ColorTransform.GraphDToCMYK(m_PapGraphD, filter, null, m_NoPolAbsMeasurement);
-
-            // get maximum increase in density (compared to paper white)
-            for (uint i = 0; i < 31; i++)
-            {
-                // curDeltaE holds a density difference here, not a color difference; maxINDX
-                // becomes the sample with the largest increase over paper.
-                if (mGd.Values[i] - m_PapGraphD.Values[i] > curDeltaE)
-                {
-                    curDeltaE = (float)(mGd.Values[i] - m_PapGraphD.Values[i]);
-                    maxINDX = (int)i;
-                }
-            }
-
-            // get maximum in CMYK
-            maxDens = -10000.0f;
-            float minDens = 1000.0f;
-            if (mCMYK.K - paperCMYK.K > maxDens)
-            {
-                maxDens = (float)(mCMYK.K - paperCMYK.K);
-            }
-            if (mCMYK.K - paperCMYK.K < minDens)
-            {
-                minDens = (float)(mCMYK.K - paperCMYK.K);
-            }
-            if (mCMYK.C - paperCMYK.C > maxDens)
-            {
-                maxDens = (float)(mCMYK.C - paperCMYK.C);
-            }
-            if (mCMYK.C - paperCMYK.C < minDens)
-            {
-                minDens = (float)(mCMYK.C - paperCMYK.C);
-            }
-            if (mCMYK.M - paperCMYK.M > maxDens)
-            {
-                maxDens = (float)(mCMYK.M - paperCMYK.M);
-            }
-            if (mCMYK.M - paperCMYK.M < minDens)
-            {
-                minDens = (float)(mCMYK.M - paperCMYK.M);
-            }
-            if (mCMYK.Y - paperCMYK.Y > maxDens)
-            {
-                maxDens = (float)(mCMYK.Y - paperCMYK.Y);
-            }
-            if (mCMYK.Y - paperCMYK.Y < minDens)
-            {
-                minDens = (float)(mCMYK.Y - paperCMYK.Y);
-            }
-
-            // The black channel is used when the patch barely differs from paper (every CMYK
-            // density increase is below 0.03) or when every channel is above 1.5.
-            if (maxDens < 0.03)
-            {
-                elChan = _BLACK;
-            }
-            else if (minDens > 1.5)
-            {
-                elChan = _BLACK;
-            }
-            else if (maxDens > 1.66 * minDens)
-            {
-                // This assignment is overwritten once the loop has found the spectral peak.
-                elChan = maxChannel;
-                maxDens = -10000.0f;
-                for (uint i = 0; i < 31; i++)
-                {
-                    if (mGd.Values[i] - m_PapGraphD.Values[i] > maxDens)
-                    {
-                        maxDens = (float)(mGd.Values[i] - m_PapGraphD.Values[i]);
-                        maxChannel = i;
-                    }
-                }
-                elChan = maxChannel;
-            }
-            else
-            {
-                elChan = _BLACK;
-            }
-
-            double threshold = 0.001;
-            bool paper = (whiteRef == WhiteRefType.PAPER) ? true : false;
-            bestFactor = findBestFactor(startFactor, endFactor, increment, densityDeCurve,
-                threshold, paper, deFormula, deFormulaParams);
-            // findBestFactor returns -1 when the best factor falls outside 0.4..1.6; the caller
-            // receives -1 and densResult is left unfilled.
-            if (bestFactor < 0)
-            {
-                return -1.0f;
-            }
-            for (uint i = 0; i < 31; i++)
-            {
-                // calc graph D values
-                gdarray[i] = (float)mGd.Values[i];
-                gdarray[i] -= (float)m_PapGraphD.Values[i];
-                gdarray[i] *= (float)bestFactor;
-                gdarray[i] += (float)m_PapGraphD.Values[i];
-            }
-            GraphD gd = new GraphD();
-            for (uint i = 0; i < 31; i++)
-                gd.Values[i] = gdarray[i];
-            bestRemissionNoPolAbs = ColorTransform.GraphDToRemission(gd);
-
-            tmpLab = ColorTransform.RemissionToLab(bestRemissionNoPolAbs, m_illObs.Illuminant,
-                m_illObs.Observer);
-
-            float mindE;
-
-            // The parameters are used only when their count fits the formula: two for CMC, and
-            // three for CIE94 or CIE2000. For CIE94 and CIE2000 the second and third values are
-            // passed in swapped order. Other cases use the formula defaults.
-            if (deFormula == DeltaEFormulaType.CMC &&
-                deFormulaParams.Length == 2)
-            {
-                mindE = (float)tmpLab.DeltaE(m_LabReference,
-                    deFormula, (double)deFormulaParams[0],
-                    (double)deFormulaParams[1]);
-            }
-            else if (
-                (deFormula == DeltaEFormulaType.CIE2000 ||
-                deFormula == DeltaEFormulaType.CIE94) &&
-                deFormulaParams.Length == 3)
-            {
-                mindE = (float)tmpLab.DeltaE(m_LabReference,
-                    deFormula, (double)deFormulaParams[0],
-                    (double)deFormulaParams[2], (double)deFormulaParams[1]);
-            }
-            else
-            {
-                mindE = (float)tmpLab.DeltaE(m_LabReference,
-                    deFormula);
-            }
-
-            if (elChan != _BLACK)
-            {
-                if (whiteRef == WhiteRefType.PAPER)
-                {
-                    // For a spectral channel, v is the density at the peak sample after scaling,
-                    // measured relative to paper when whiteRef is PAPER and absolute otherwise.
-                    v = gdarray[maxINDX] - (float)m_PapGraphD.Values[maxINDX];
-                }
-                else
-                {
-                    v = gdarray[maxINDX];
-                }
-            }
-            else
-            {
-                // For the black channel, the scaled curve, made relative to paper if required, is
-                // converted to CMYK and its K value is used.
-                GraphD gdBlackValues = new GraphD();
-                for (uint i = 0; i < 31; i++)
-                {
-                    if (whiteRef == WhiteRefType.PAPER)
-                    {
-                        // This changes gdarray in place; it is not used again until the loop below
-                        // refills it from the unscaled measurement.
-                        gdarray[i] -= (float)m_PapGraphD.Values[i];
-                    }
-                    gdBlackValues.Values[i] = gdarray[i];
-                }
-                CMYK tmpCMYK = ColorTransform.GraphDToCMYK(
-                    gdBlackValues, filter, null, m_NoPolAbsMeasurement);
-                v = (float)tmpCMYK.K;
-            }
-            densResult[0] = v;
-            if (elChan != _BLACK)
-            {
-                if (whiteRef == WhiteRefType.PAPER)
-                {
-                    v = (float)(mGd.Values[maxINDX] - m_PapGraphD.Values[maxINDX]);
-                }
-                else
-                {
-                    v = (float)mGd.Values[maxINDX];
-                }
-            }
-            else
-            {
-                // gdarray is rebuilt from the unscaled measurement so that slot 1 compares the
-                // original density with the best scaled one.
-                for (uint i = 0; i < 31; i++)
-                {
-                    gdarray[i] = (float)mGd.Values[i];
-                    if (whiteRef == WhiteRefType.PAPER)
-                    {
-                        gdarray[i] -= (float)m_PapGraphD.Values[i];
-                    }
-                }
-                GraphD gdBlackValues = new GraphD();
-                for (uint i = 0; i < 31; i++)
-                    gdBlackValues.Values[i] = gdarray[i];
-                CMYK tmpCMYK = ColorTransform.GraphDToCMYK(
-                    gdBlackValues, filter, null, m_NoPolAbsMeasurement);
-                v = (float)tmpCMYK.K;
-            }
-
-            // Slot 1 is the change in density from the original measurement to the best scaled
-            // one, taken from the same sample or from K as slot 0.
-            densResult[1] = densResult[0] - v;
-            // Slot 2 holds the chosen channel: _BLACK (100), or the spectral index of the largest
-            // density increase.
-            densResult[2] = (float)elChan;
-            if (elChan != _BLACK)
-            {
-                densResult[3] = maxINDX * 10 + 400;
-            }
-            else
-            {
-                // The assignment also sets maxINDX to -1, so this slot reads -1 when the black
-                // channel was chosen; otherwise it holds 400 plus 10 times the index of the peak
-                // sample.
-                densResult[3] = maxINDX = -1;
-            }
-
-            return mindE;
-        }
-
-        private float findBestFactor(
-            float start_factor,
-            float stop_factor,
-            float increment,
-            List<KeyValuePair<GraphD, double>> densityDeCurve,
-            double threshold, bool paper,
-            DeltaEFormulaType deFormula,
-            float[] deFormulaParams)
-        {
-            float v, ret = -1.0f, tmp_min, minDE, factor = 0.0f;
-            minDE = 1e+6f;
-
-            // The range is fixed at 0.4..1.6 whatever the caller passes; only the increment is
-            // taken from the argument.
-            start_factor = 0.4f;
-            stop_factor = 1.6f;
-
-            Lab tmpLab;
-
-            float min_range = start_factor, max_range = stop_factor;
-
-            GraphD mGd = ColorTransform.RemissionToGraphD(m_NoPolAbsMeasurement);
-            GraphD bestGd = null;
-
-            // interpolate
-            List<KeyValuePair<KeyValuePair<float, GraphD>, double>> interList =
-                new List<KeyValuePair<KeyValuePair<float, GraphD>, double>>();
-            InterListComparer intComparer;
-
-            // coarsely at first, then refine around the best factor
-            for (int e = 0; e < 5; e++)
-            {
-                for (tmp_min = start_factor; tmp_min <= stop_factor; tmp_min += increment)
-                {
-                    GraphD thisGd = getScaledGraphD(tmp_min, mGd);
-                    tmpLab = ColorTransform.RemissionToLab(
-                        ColorTransform.GraphDToRemission(thisGd),
-                        m_illObs.Illuminant,
-                        m_illObs.Observer);
-
-                    // This selects parameters the same way as findBestDeltaE.
-                    if (deFormula == DeltaEFormulaType.CMC &&
-                        deFormulaParams.Length == 2)
-                    {
-                        v = (float)tmpLab.DeltaE(m_LabReference,
-                            deFormula, (double)deFormulaParams[0],
-                            (double)deFormulaParams[1]);
-                    }
-                    else if (
-                        (deFormula == DeltaEFormulaType.CIE2000 ||
-                        deFormula == DeltaEFormulaType.CIE94) &&
-                        deFormulaParams.Length == 3)
-                    {
-                        v = (float)tmpLab.DeltaE(m_LabReference,
-                            deFormula, (double)deFormulaParams[0],
-                            (double)deFormulaParams[2], (double)deFormulaParams[1]);
-                    }
-                    else
-                    {
-                        v = (float)tmpLab.DeltaE(m_LabReference,
-                            deFormula);
-                    }
-
-                    // Factors within threshold of an existing entry are skipped so the spline does
-                    // not get duplicate or near-duplicate x values.
-                    if (!factorExists(interList, tmp_min, threshold))
-                    {
-                        interList.Add(new KeyValuePair<KeyValuePair<float, GraphD>,
-                            double>(
-                            new KeyValuePair<float, GraphD>(tmp_min, thisGd),
-                            v));
-                        System.Diagnostics.Debug.WriteLine("Factor: " + tmp_min.ToString() + " Min dE: " + v.ToString());
-                    }
-                    if (v < minDE)
-                    {
-                        minDE = v;
-                        // ret holds the deltaE at the best factor of the latest pass. minDE is
-                        // reset after each pass, so each refinement picks its own best value.
-                        ret = v;
-                        factor = tmp_min;
-                        bestGd = thisGd;
-                    }
-                }
-
-                start_factor = factor - increment;
-                stop_factor = factor + increment;
-
-                minDE = 1e+6f;
-                increment /= 10.0f;
-            }
-
-            // The guard is needed because refinement can step just past 0.4 or 1.6 when the best
-            // value lies at an edge.
-            if (factor < 0.4 || factor > 1.6)
-            {
-                return -1.0f;
-            }
-
-            // The final best point may have been skipped by factorExists, so it is added here.
-            // Duplicate x values are filtered out again below.
-            interList.Add(new KeyValuePair<KeyValuePair<float, GraphD>,
-                double>(
-                new KeyValuePair<float, GraphD>(factor, bestGd),
-                ret));
-
-            intComparer = new InterListComparer();
-            interList.Sort(intComparer);
-            List<double> xValuesL = new List<double>(),
-                yValuesL = new List<double>();
-            foreach (KeyValuePair<KeyValuePair<float, GraphD>,
-                double> kvp in interList)
-            {
-                if (!xValuesL.Contains(kvp.Key.Key))
-                {
-                    xValuesL.Add(kvp.Key.Key);
-                    yValuesL.Add(kvp.Value);
-                }
-            }
-            Zalterix.Math.SplineInterpolation spline = new Zalterix.Math.SplineInterpolation(xValuesL.ToArray(),
-                yValuesL.ToArray());
-
-            double startval = xValuesL[0];
-            double stopval = xValuesL[xValuesL.Count - 1];
-            double iterVal;
-
-            // The curve is limited to where the interpolated deltaE stays below the best deltaE
-            // plus 5, rounded up. For example, a best of 2.3 gives a cutoff of 8.
-            double compareVal = System.Math.Ceiling(ret + 5);
-
-            double range1 = startval;
-            double range2 = stopval;
-            double r;
-            for (r = startval; r <= stopval; r += ((stopval - startval) / 1000.0))
-            {
-                iterVal = spline.GetValue(r);
-                // range1 is the first factor whose deltaE falls below the cutoff. After that,
-                // range2 is the first factor that rises above it again.
-                if (range1 == startval)
-                {
-                    if (iterVal < compareVal)
-                    {
-                        range1 = (float)r;
-                    }
-                }
-                else
-                {
-                    if (range2 == stopval && iterVal > compareVal)
-                    {
-                        range2 = (float)r;
-                    }
-                }
-            }
-            // add 50 entries on range
-            double segs = 50.0;
-            // About 51 points are sampled between range1 and range2, and are appended to the
-            // caller's densityDeCurve. Earlier content is kept.
-            for (r = range1; r <= range2; r += ((range2 - range1) / segs))
-            {
-                iterVal = spline.GetValue(r);
-                GraphD gd = getScaledGraphD((float)r, mGd);
-                if (paper)
-                {
-                    // remove paper impact
-                    for (int i = 0; i < 31; i++)
-                    {
-                        // With a paper white reference, the curve stores density above paper.
-                        // Otherwise it stores absolute density.
-                        gd.Values[i] -= m_PapGraphD.Values[i];
-                    }
-                }
-                densityDeCurve.Add(new KeyValuePair<GraphD, double>(gd, iterVal));
-            }
-
-            return factor;
-        }
-        private bool factorExists(List<KeyValuePair<KeyValuePair<float, GraphD>, double>> interList,
-            double factor, double threshold)
-        {
-            bool ret = false;
-            foreach (KeyValuePair<KeyValuePair<float, GraphD>, double> kvp in interList)
-            {
-                if (System.Math.Abs(kvp.Key.Key - factor) < threshold)
-                {
-                    ret = true;
-                    break;
-                }
-            }
-            return ret;
-        }
-
-        /// <summary>
-        /// Scales only the part of the density above paper, so factor 1 returns the measurement and
-        /// factor 0 returns paper white. Unlike BestColorFactorMeasurement, negative differences
-        /// are not clamped here.
-        /// </summary>
-        private GraphD getScaledGraphD(double factor, GraphD measGraphD)
-        {
-            float[] scaledValues = new float[31];
-            for (int i = 0; i < 31; i++)
-            {
-                scaledValues[i] = (float)measGraphD.Values[i];
-                scaledValues[i] -= (float)m_PapGraphD.Values[i];
-                scaledValues[i] *= (float)factor;
-                scaledValues[i] += (float)m_PapGraphD.Values[i];
-            }
-            GraphD scaledGd = new GraphD();
-            for (int i = 0; i < 31; i++)
-                scaledGd.Values[i] = scaledValues[i];
-            return scaledGd;
-        }
-    }
-
-
-
-    public class Brent
-    {
-        private const int ITMAX = 100;
-        private const double CGOLD = .381966;
-        private const double ZEPS = 1.0e-8;
-
-        public delegate double MinimizeFunction(double x);
-        public delegate double MinimizeFunction2(double x, FilterType filter, DeltaEFormulaType deFormula,
-            System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<GraphD, double>> densityDeCurve);
-
-        private static void Shift(ref double a, ref double b, ref double c, ref double d) { a = b; b = c; c = d; }
-
-        /// <summary>
-        /// The result has the size of a and the sign of b; b = 0 gives a negative value.
-        /// </summary>
-        private static double Sign(double a, double b)
-        {
-            if (b > 0)
-            {
-                return System.Math.Abs(a);
-            }
-            else
-            {
-                return -System.Math.Abs(a);
-            }
-        }
-
-        public Brent()
-        {
-        }
-
-        /// <summary>
-        /// Brent's method: parabolic steps with golden-section fallback inside [min(ax,cx),
-        /// max(ax,cx)], starting at bx. It throws after 100 iterations.
-        /// </summary>
-        public static double Minimize(double ax, double bx, double cx, MinimizeFunction f,
-            double tol, ref double xmin)
-        {
-            int iter;
-            double x, w, v, u, fx, fw, fv, fu, a, b, d;
-            double e = 0.0, etemp, p, q, r, tol1, tol2;
-
-            d = 0;
-
-            a = (ax < cx ? ax : cx);
-            b = (ax > cx ? ax : cx);
-            x = w = v = bx;
-            fw = fv = fx = f((bx));
-            for (iter = 1; iter <= ITMAX; iter++)
-            {
-                double xm = 0.5 * (a + b);
-                tol2 = 2.0 * (tol1 = tol * System.Math.Abs(x) + ZEPS);
-                // This stops once the bracket around x is within the tolerance, which is relative
-                // to |x| plus ZEPS so that it still works when x is 0.
-                if (System.Math.Abs(x - xm) <= (tol2 - 0.5 * (b - a)))
-                {
-                    xmin = x;
-                    return fx;
-                }
-                if (System.Math.Abs(e) > tol1)
-                {
-                    r = (x - w) * (fx - fv);
-                    q = (x - v) * (fx - fw);
-                    p = (x - v) * q - (x - w) * r;
-                    q = 2.0 * (q - r);
-                    if (q > 0.0)
-                    {
-                        p = -p;
-                    }
-                    q = System.Math.Abs(q);
-                    etemp = e;
-                    e = d;
-                    // The parabolic step is rejected if it is not smaller than half the step
-                    // before last, or if it lands outside the bracket.
-                    if (System.Math.Abs(p) >= System.Math.Abs(0.5 * q * etemp) || p <= q * (a - x)
-                        || p >= q * (b - x))
-                    {
-                        e = x >= xm ? a - x : b - x;
-                        d = CGOLD * e;
-                    }
-                    else
-                    {
-                        d = p / q;
-                        u = x + d;
-                        // This keeps f from being evaluated within tol2 of a bracket end.
-                        if (u - a < tol2 || b - u < tol2)
-                        {
-                            d = Sign(tol1, (xm - x));
-                        }
-                    }
-                }
-                else
-                {
-                    e = x >= xm ? a - x : b - x;
-                    d = CGOLD * e;
-                }
-                // A step is never smaller than tol1, so the next point always differs measurably
-                // from x.
-                u = System.Math.Abs(d) >= tol1 ? x + d : x + Sign(tol1, d);
-
-                fu = f(u);
-                if (fu <= fx)
-                {
-                    if (u >= x)
-                    {
-                        a = x;
-                    }
-                    else
-                    {
-                        b = x;
-                    }
-                    Shift(ref v, ref w, ref x, ref u);
-                    Shift(ref fv, ref fw, ref fx, ref fu);
-                }
-                else
-                {
-                    if (u < x)
-                    {
-                        a = u;
-                    }
-                    else
-                    {
-                        b = u;
-                    }
-                    if (fu <= fw || w == x)
-                    {
-                        v = w;
-                        w = u;
-                        fv = fw;
-                        fw = fu;
-                    }
-                    else if (fu <= fv || v == x || v == w)
-                    {
-                        v = u;
-                        fv = fu;
-                    }
-                }
-            }
-            throw (new Exception("Too many iterations in Brent.Minimize"));
-        }
-
-
-        /// <summary>
-        /// This is the same as Minimize, except that it returns the current best instead of
-        /// throwing after 100 iterations.
-        /// </summary>
-        public static double Minimize2(double ax, double bx, double cx, MinimizeFunction f,
-            double tol, ref double xmin)
-        {
-            int iter;
-            double x, w, v, u, fx, fw, fv, fu, a, b, d;
-            double e = 0.0, etemp, p, q, r, tol1, tol2;
-
-            d = 0;
-
-            a = (ax < cx ? ax : cx);
-            b = (ax > cx ? ax : cx);
-            x = w = v = bx;
-            fw = fv = fx = f(bx);
-            for (iter = 1; iter <= ITMAX; iter++)
-            {
-                double xm = 0.5 * (a + b);
-                tol2 = 2.0 * (tol1 = tol * System.Math.Abs(x) + ZEPS);
-                if (System.Math.Abs(x - xm) <= (tol2 - 0.5 * (b - a)))
-                {
-                    xmin = x;
-                    return fx;
-                }
-                if (System.Math.Abs(e) > tol1)
-                {
-                    r = (x - w) * (fx - fv);
-                    q = (x - v) * (fx - fw);
-                    p = (x - v) * q - (x - w) * r;
-                    q = 2.0 * (q - r);
-                    if (q > 0.0) p = -p;
-                    q = System.Math.Abs(q);
-                    etemp = e;
-                    e = d;
-                    if (System.Math.Abs(p) >= System.Math.Abs(0.5 * q * etemp) ||
-                        p <= q * (a - x) || p >= q * (b - x))
-                    {
-                        double fff = CGOLD;
-                        double fgg = x >= xm ? a - x : b - x;
-                        e = fgg;
-                        d = fff * fgg;
-                    }
-                    else
-                    {
-                        d = p / q;
-                        u = x + d;
-                        if (u - a < tol2 || b - u < tol2) d = Sign(tol1, (xm - x));
-                    }
-                }
-                else
-                {
-                    double fhh = CGOLD;
-                    double gfg = x >= xm ? a - x : b - x;
-                    e = gfg;
-                    d = fhh * gfg;
-                }
-                u = System.Math.Abs(d) >= tol1 ? x + d : x + Sign(tol1, d);
-
-                fu = f(u);
-                if (fu <= fx)
-                {
-                    if (u < x) b = x; else a = x;
-                    Shift(ref v, ref w, ref x, ref u);
-                    Shift(ref fv, ref fw, ref fx, ref fu);
-                }
-                else
-                {
-                    if (u < x) a = u; else b = u;
-                    if (fu <= fw || w == x)
-                    {
-                        v = w;
-                        w = u;
-                        fv = fw;
-                        fw = fu;
-                    }
-                    else if (fu <= fv || v == x || v == w)
-                    {
-                        v = u;
-                        fv = fu;
-                    }
-                }
-            }
-            xmin = x;
-            return fx;
-        }
-
-        /// <summary>
-        /// A brute-force scan from cx down to ax in steps of tol, with bx unused; it keeps the
-        /// first lowest value found. If cx &lt; ax, f is never called, and the method returns 1e10
-        /// with xmin = ax.
-        /// </summary>
-        public static double Minimize3(double ax, double bx, double cx, MinimizeFunction f,
-            double tol, ref double xmin)
-        {
-            double ret = 1e10;
-            xmin = ax;
-            double tmp;
-            for (double x = cx; x >= ax; x -= tol)
-            {
-                tmp = f(x);
-                if (tmp < ret)
-                {
-                    xmin = x;
-                    ret = tmp;
-                }
-            }
-            return ret;
-        }
-        public static double Minimize4(double ax, double bx, double cx, MinimizeFunction2 f,
-            double tol, ref double xmin, FilterType filter, DeltaEFormulaType deFormula,
-            System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<GraphD, double>> densityDeCurve)
-        {
-            double ret = 1e10;
-            xmin = ax;
-            double tmp;
-            for (double x = cx; x >= ax; x -= tol)
-            {
-                tmp = f(x, filter, deFormula, densityDeCurve);
-                if (tmp < ret)
-                {
-                    xmin = x;
-                    ret = tmp;
-                }
-            }
-            return ret;
-        }
-    }
-
-
-    /// <summary>
-    /// This orders entries by scale factor only. The spline below needs ascending x values.
-    /// </summary>
-    public class InterListComparer : IComparer, IComparer<KeyValuePair<KeyValuePair<float, GraphD>, double>>
-    {
-        public int Compare(KeyValuePair<KeyValuePair<float, GraphD>, double> a, KeyValuePair<KeyValuePair<float, GraphD>, double> b)
-        {
-            if (a.Key.Key > b.Key.Key)
-            {
-                return 1;
-            }
-            else if (a.Key.Key < b.Key.Key)
-            {
-                return -1;
-            }
-            else
-            {
-                return 0;
-            }
-        }
-        int IComparer.Compare(object q, object r)
-        {
-            return this.Compare((KeyValuePair<KeyValuePair<float, GraphD>, double>)q,
-                (KeyValuePair<KeyValuePair<float, GraphD>, double>)r);
-        }
-    }
-
-    /// <summary>
-    /// class for colorimetric filter values
-    /// </summary>
-    public class ColorimetricFilter
-    {
-        private double m_xWhitePoint;
-        private double m_yWhitePoint;
-        private double m_zWhitePoint;
-
-        private IlluminantType m_illuminantType = IlluminantType.NONE;
-        private ObserverType m_observerType = ObserverType.NONE;
-        /// <summary>
-        /// These default-length arrays remain in place until the properties are set.
-        /// </summary>
-        protected double[] m_XCoefficients = new double[Spectrum.RemissionCount];
-        protected double[] m_YCoefficients = new double[Spectrum.RemissionCount];
-        protected double[] m_ZCoefficients = new double[Spectrum.RemissionCount];
-        private double m_quotNorm = 1;
-
-        /// <summary>
-        /// default constructor
-        /// </summary>
-        public ColorimetricFilter()
-        {
-        }
-
-        /// <summary>
-        /// constructor with arguments
-        /// </summary>
-        public ColorimetricFilter(
-            IlluminantType illuminantType,
-            ObserverType observerType,
-            double[] xCoefficients,
-            double[] yCoefficients,
-            double[] zCoefficients,
-            double quotNorm,
-            double xWhite,
-            double yWhite,
-            double zWhite)
-        {
-            // Setting properties through virtual members means that subclasses apply their own
-            // length checks during construction.
-            this.IlluminantType = illuminantType;
-            this.ObserverType = observerType;
-            this.XCoefficients = xCoefficients;
-            this.YCoefficients = yCoefficients;
-            this.ZCoefficients = zCoefficients;
-            this.QuotNorm = quotNorm;
-            this.XWhitePoint = xWhite;
-            this.YWhitePoint = yWhite;
-            this.ZWhitePoint = zWhite;
-        }
-
-        /// <summary>
-        /// illuminant type accessor
-        /// </summary>
-        public IlluminantType IlluminantType
-        {
-            get
-            {
-                return m_illuminantType;
-            }
-            set
-            {
-                m_illuminantType = value;
-            }
-        }
-
-        /// <summary>
-        /// observer type accessor
-        /// </summary>
-        public ObserverType ObserverType
-        {
-            get
-            {
-                return m_observerType;
-            }
-            set
-            {
-                m_observerType = value;
-            }
-        }
-
-        /// <summary>
-        /// X coefficient vector accessor
-        /// </summary>
-        public virtual double[] XCoefficients
-        {
-            get
-            {
-                return m_XCoefficients;
-            }
-            set
-            {
-                if (value.Length != Spectrum.RemissionCount)
-                {
-                    throw (new InvalidArrayLength("Array for X coefficient needs to be of length Spectrum.RemissionCount!"));
-                }
-                m_XCoefficients = value;
-            }
-        }
-
-        /// <summary>
-        /// Y coefficient vector accessor
-        /// </summary>
-        public virtual double[] YCoefficients
-        {
-            get
-            {
-                return m_YCoefficients;
-            }
-            set
-            {
-                if (value.Length != Spectrum.RemissionCount)
-                {
-                    throw (new InvalidArrayLength("Array for Y coefficient needs to be of length Spectrum.RemissionCount!"));
-                }
-                m_YCoefficients = value;
-            }
-        }
-
-        /// <summary>
-        /// Z coefficient vector accessor
-        /// </summary>
-        public virtual double[] ZCoefficients
-        {
-            get
-            {
-                return m_ZCoefficients;
-            }
-            set
-            {
-                if (value.Length != Spectrum.RemissionCount)
-                {
-                    throw (new InvalidArrayLength("Array for Z coefficient needs to be of length Spectrum.RemissionCount!"));
-                }
-                m_ZCoefficients = value;
-            }
-        }
-
-        /// <summary>
-        /// quotient norm accessor
-        /// </summary>
-        public double QuotNorm
-        {
-            get
-            {
-                return m_quotNorm;
-            }
-            set
-            {
-                m_quotNorm = value;
-            }
-        }
-
-        /// <summary>
-        /// X white accessor
-        /// </summary>
-        public double XWhitePoint
-        {
-            get
-            {
-                return m_xWhitePoint;
-            }
-            set
-            {
-                m_xWhitePoint = value;
-            }
-        }
-
-        /// <summary>
-        /// Y white accessor
-        /// </summary>
-        public double YWhitePoint
-        {
-            get
-            {
-                return m_yWhitePoint;
-            }
-            set
-            {
-                m_yWhitePoint = value;
-            }
-        }
-
-        /// <summary>
-        /// Z white accessor
-        /// </summary>
-        public double ZWhitePoint
-        {
-            get
-            {
-                return m_zWhitePoint;
-            }
-            set
-            {
-                m_zWhitePoint = value;
-            }
-        }
-    }
-
-
-
-    /// <summary>
-    /// class for colorimetric filter values
-    /// </summary>
-    public class ColorimetricFilterMF : ColorimetricFilter
-    {
-        /// <summary>
-        /// default constructor
-        /// </summary>
-        public ColorimetricFilterMF()
-        {
-        }
-
-        /// <summary>
-        /// constructor with arguments
-        /// </summary>
-        public ColorimetricFilterMF(
-            IlluminantType illuminantType,
-            ObserverType observerType,
-            double[] xCoefficients,
-            double[] yCoefficients,
-            double[] zCoefficients,
-            double quotNorm,
-            double xWhite,
-            double yWhite,
-            double zWhite)
-            : base(illuminantType, observerType, xCoefficients, yCoefficients, zCoefficients,
-            quotNorm, xWhite, yWhite, zWhite)
-        {
-        }
-
-
-        /// <summary>
-        /// X coefficient vector accessor
-        /// </summary>
-        public override double[] XCoefficients
-        {
-            get
-            {
-                return base.XCoefficients;
-            }
-            set
-            {
-                // Multi-filter sets need 41 coefficients instead of Spectrum.RemissionCount. The
-                // base setter's check is bypassed by writing the field directly.
-                if (value.Length != 41)
-                {
-                    throw (new InvalidArrayLength("Array for X coefficient needs to be of length MFSpectrum.CoefficientsCount!"));
-                }
-                m_XCoefficients = value;
-            }
-        }
-
-        /// <summary>
-        /// Y coefficient vector accessor
-        /// </summary>
-        public override double[] YCoefficients
-        {
-            get
-            {
-                return base.YCoefficients;
-            }
-            set
-            {
-                if (value.Length != 41)
-                {
-                    throw
-                        (new
-                        InvalidArrayLength("Array for Y coefficient needs to be of length MFSpectrum.CoefficientsCount!"));
-                }
-                m_YCoefficients = value;
-            }
-        }
-
-        /// <summary>
-        /// Z coefficient vector accessor
-        /// </summary>
-        public override double[] ZCoefficients
-        {
-            get
-            {
-                return base.ZCoefficients;
-            }
-            set
-            {
-                if (value.Length != 41)
-                {
-                    throw (new InvalidArrayLength("Array for Z coefficient needs to be of length MFSpectrum.CoefficientsCount!"));
-                }
-                m_ZCoefficients = value;
-            }
-        }
-    }
-
-
-
-    /// <summary>
-    /// class for managing a collection of colorimetric filter values
-    /// </summary>
-    public class ColorimetricFilterSet
-    {
-        private Dictionary<string, ColorimetricFilter> m_colorimetricFilters = new Dictionary<string, ColorimetricFilter>();
-        /// <summary>
-        /// This array is indexed by the enum values, so an illuminant or observer value of 8 or
-        /// more, or 2 or more, throws IndexOutOfRangeException.
-        /// </summary>
-        private ColorimetricFilter[,] m_colorimetricFilterArray = new ColorimetricFilter[8, 2];
-
-        /// <summary>
-        /// default constructor
-        /// </summary>
-        public ColorimetricFilterSet()
-        {
-        }
-
-        /// <summary>
-        /// get a colorimetric filter
-        /// </summary>
-        /// <param name="illuminantType">illuminant type</param>
-        /// <param name="observerType">observer type</param>
-        /// <returns>an instance of ColorimetricFilter with the given characteristics</returns>
-        public ColorimetricFilter getColorimetricFilter(IlluminantType illuminantType, ObserverType observerType)
-        {
-            // The array is the fast path. The dictionary fallback throws KeyNotFoundException for
-            // a pair that was never added.
-            if (m_colorimetricFilterArray[(int)illuminantType, (int)observerType] != null)
-            {
-                return m_colorimetricFilterArray[(int)illuminantType, (int)observerType];
-            }
-            else
-            {
-                string s = getIlluminantObserverKey(illuminantType, observerType);
-                return this.m_colorimetricFilters[s];
-            }
-        }
-
-        /// <summary>
-        /// add colorimetric filter to set
-        /// </summary>
-        /// <param name="colorimetricFilter">instance of ColorimetricFilter</param>
-        public void addColorimetricFilter(ColorimetricFilter colorimetricFilter)
-        {
-            string s = getIlluminantObserverKey(colorimetricFilter.IlluminantType, colorimetricFilter.ObserverType);
-            // Dictionary.Add throws for a duplicate illuminant/observer pair, so a filter cannot
-            // be replaced; the array is updated only after the key proves unique.
-            m_colorimetricFilters.Add(s, colorimetricFilter);
-            m_colorimetricFilterArray[(int)colorimetricFilter.IlluminantType, (int)colorimetricFilter.ObserverType] = colorimetricFilter;
-        }
-
-        private string getIlluminantObserverKey(IlluminantType illuminantType, ObserverType observerType)
-        {
-            return illuminantType.ToString() + "/" + observerType.ToString();
-        }
-
-    }
 
-
+	/// <summary>
+	/// Stateless conversions between spectral, density and colour values. The active filter set is
+	/// one static field shared by every caller in the process. Switching it changes the white
+	/// points and weights for all later conversions, including XYZToLab, XYZToLuv, LabToXYZ and
+	/// LuvToXYZ.
+	/// </summary>
+	public static class ColorTransform
+	{
+		static private ColorimetricFilterSet m_oldFilterSet = new ColorimetricFilterSetOldStandard();
+		static private ColorimetricFilterSet m_newFilterSet = new ColorimetricFilterSetNewStandard();
+		static private ColorimetricFilterSet m_FilterSetMF = new ColorimetricFilterSetMF();
+		/// <summary>
+		/// Conversions use the new-standard filter set until a setter is called. The MF set is held
+		/// apart and never becomes the active one through these setters.
+		/// </summary>
+		static private ColorimetricFilterSet m_filterSet = m_newFilterSet;
+
+		public static ColorimetricFilterSet FilterSet
+		{
+			get { return m_filterSet; }
+			set { m_filterSet = value; }
+		}
+		public static void SetOldColorimetricFilterSet()
+		{
+			FilterSet = m_oldFilterSet;
+		}
+		public static void SetNewColorimetricFilterSet()
+		{
+			FilterSet = m_newFilterSet;
+		}
+
+		/// <summary>
+		/// Integrates 31 spectral reflectance values against the active filter set's weights, then
+		/// scales by QuotNorm. An invalid remission returns an XYZ whose illuminant, observer and
+		/// reference stay at their defaults, not the requested ones.
+		/// </summary>
+		public static XYZ RemissionToXYZ(Remission rem, IlluminantType illuminantType, ObserverType observerType)
+		{
+			double x, y, z;
+			ColorimetricFilter filter = m_filterSet.getColorimetricFilter(illuminantType, observerType);
+
+			double[] xCoeffs = filter.XCoefficients;
+			double[] yCoeffs = filter.YCoefficients;
+			double[] zCoeffs = filter.ZCoefficients;
+
+			double[] values = rem.Values;
+			XYZ xyz;
+
+			xyz = new XYZ();
+
+			x = 0.0;
+			y = 0.0;
+			z = 0.0;
+
+			if (!rem.IsValid)
+			{
+				xyz.IsValid = rem.IsValid;
+				return xyz;
+			}
+
+			// Both the values and each coefficient array must hold at least 31 entries.
+			for (int i = 0; i < 31; i++)
+			{
+				x += values[i] * xCoeffs[i];
+				y += values[i] * yCoeffs[i];
+				z += values[i] * zCoeffs[i];
+			}
+
+			x *= filter.QuotNorm;
+			y *= filter.QuotNorm;
+			z *= filter.QuotNorm;
+
+			xyz.Illuminant = illuminantType;
+			xyz.Observer = observerType;
+			xyz.Reference = rem.Reference;
+			xyz.X = x;
+			xyz.Y = y;
+			xyz.Z = z;
+
+			return xyz;
+		}
+
+		/// <summary>
+		/// Always uses the MF filter set, whatever FilterSet is. The loop length comes from the
+		/// coefficient array, so values must be at least that long. IsValid is not checked.
+		/// </summary>
+		public static XYZ RemissionToXYZ(MFRemission rem, IlluminantType illuminantType, ObserverType observerType)
+		{
+			double x, y, z;
+			ColorimetricFilter filter = m_FilterSetMF.getColorimetricFilter(illuminantType, observerType);
+
+			double[] xCoeffs = filter.XCoefficients;
+			double[] yCoeffs = filter.YCoefficients;
+			double[] zCoeffs = filter.ZCoefficients;
+
+			double[] values = rem.Values;
+			XYZ xyz;
+
+			xyz = new XYZ();
+
+			x = 0.0;
+			y = 0.0;
+			z = 0.0;
+
+			for (int i = 0; i < filter.XCoefficients.Length; i++)
+			{
+				x += values[i] * xCoeffs[i];
+				y += values[i] * yCoeffs[i];
+				z += values[i] * zCoeffs[i];
+			}
+
+			x *= filter.QuotNorm;
+			y *= filter.QuotNorm;
+			z *= filter.QuotNorm;
+
+			xyz.Illuminant = illuminantType;
+			xyz.Observer = observerType;
+			xyz.Reference = rem.Reference;
+			xyz.X = x;
+			xyz.Y = y;
+			xyz.Z = z;
+
+			return xyz;
+		}
+
+		public static Lab RemissionToLab(Remission rem, IlluminantType illuminantType, ObserverType observerType)
+		{
+			XYZ xyz = RemissionToXYZ(rem, illuminantType, observerType);
+			return XYZToLab(xyz);
+		}
+
+		public static Lab RemissionToLab(MFRemission rem, IlluminantType illuminantType, ObserverType observerType)
+		{
+			XYZ xyz = RemissionToXYZ(rem, illuminantType, observerType);
+			return XYZToLab(xyz);
+		}
+
+		/// <summary>
+		/// Density per wavelength is -log10(reflectance), so 0.1 gives 1.0 and 0.01 gives 2.0. A
+		/// reflectance of 0 gives positive infinity and a negative one gives NaN.
+		/// </summary>
+		public static GraphD RemissionToGraphD(Remission rem)
+		{
+			GraphD graphD = new GraphD(rem as WhiteReference);
+
+			if (!rem.IsValid)
+			{
+				graphD.IsValid = false;
+				return graphD;
+			}
+
+			double[] remValues = rem.Values;
+			double[] gdValues = graphD.Values;
+
+			for (int i = 0; i < 31; i++)
+				gdValues[i] = (double)-System.Math.Log10(remValues[i]);
+
+			graphD.Values = gdValues;
+			return graphD;
+		}
+
+		public static MFGraphD RemissionToGraphD(MFRemission rem)
+		{
+			MFGraphD graphD = new MFGraphD(rem as WhiteReference);
+
+			double[] remValues = rem.Values;
+			double[] gdValues = graphD.Values;
+
+			for (int i = 0; i < 73; i++)
+				gdValues[i] = (double)-System.Math.Log10(remValues[i]);
+
+			graphD.Values = gdValues;
+			return graphD;
+		}
+
+		/// <summary>
+		/// A slope of 1 in every channel leaves the densities unscaled.
+		/// </summary>
+		public static CMYK RemissionToCMYK(Remission rem, FilterType fil)
+		{
+			CMYK slope = new CMYK(1.0, 1.0, 1.0, 1.0);
+			return RemissionToCMYK(rem, fil, slope, ColorConverter.DensityCoeff);
+		}
+
+		public static CMYK RemissionToCMYK(MFRemission rem, FilterType fil)
+		{
+			CMYK slope = new CMYK(1.0, 1.0, 1.0, 1.0);
+			return RemissionToCMYK(rem, fil, slope, ColorConverter.DensityCoeff);
+		}
+
+		public static CMYK RemissionToCMYK(Remission rem, FilterType fil, CMYK slope)
+		{
+			return RemissionToCMYK(rem, fil, slope, ColorConverter.DensityCoeff);
+		}
+
+		public static CMYK RemissionToCMYK(MFRemission rem, FilterType fil, CMYK slope)
+		{
+			return RemissionToCMYK(rem, fil, slope, ColorConverter.DensityCoeff);
+		}
+
+		public static CMYK RemissionToCMYK(Remission rem, FilterType fil, double[,,] coefficients)
+		{
+			CMYK slope = new CMYK(1.0, 1.0, 1.0, 1.0);
+			return RemissionToCMYK(rem, fil, slope, coefficients);
+		}
+
+		/// <summary>
+		/// Each channel density is -log10 of the reflectance weighted by coefficients[filter,
+		/// channel, wavelength], with the FilterType's integer value as the first index. A weighted
+		/// sum of 0.01 gives density 2.0, and a sum of 0 gives positive infinity.
+		/// </summary>
+		public static CMYK RemissionToCMYK(Remission rem, FilterType fil, CMYK slope, double[,,] coefficients)
+		{
+			double[] val = new double[4];
+			int w_offset, i, j, ftyp;
+			DensityFilter df = new DensityFilter(fil, rem as WhiteReference);
+			df.Reference = rem.Reference;
+			CMYK temp = new CMYK(df);
+
+			w_offset = 0;
+
+			// Invalid input returns all four channels at 0 with IsValid false.
+			if (!rem.IsValid)
+			{
+				temp.C = val[0];
+				temp.M = val[1];
+				temp.Y = val[2];
+				temp.K = val[3];
+				temp.IsValid = rem.IsValid;
+				return temp;
+			}
+
+			double[] value = rem.Values;
+
+			for (i = 0; i <= 3; i++)
+			{
+				val[i] = 0.0;
+				for (j = 0; j < 31; j++)
+				{
+					ftyp = (int)fil;
+					// Zero weights are skipped, so an infinite or NaN reflectance at a wavelength
+					// the filter does not use cannot turn the sum into NaN through 0 times
+					// infinity.
+					if (coefficients[ftyp, i, j + w_offset] != 0.0)
+					{
+						val[i] = val[i] + value[j] * coefficients[(int)fil, i, j + w_offset];
+					}
+				}
+				val[i] = (double)-System.Math.Log10(val[i]);
+			}
+
+
+			temp.C = val[0];
+			temp.M = val[1];
+			temp.Y = val[2];
+			temp.K = val[3];
+			temp.IsValid = true;
+
+
+			// A null slope skips scaling. A zero slope component leaves that channel unscaled
+			// rather than zeroing it.
+			if (slope != null)
+			{
+				if (slope.C != 0) temp.C *= slope.C;
+				if (slope.M != 0) temp.M *= slope.M;
+				if (slope.Y != 0) temp.Y *= slope.Y;
+				if (slope.K != 0) temp.K *= slope.K;
+			}
+			return temp;
+		}
+
+		public static CMYK RemissionToCMYK(MFRemission rem, FilterType fil, CMYK slope, double[,,] coefficients)
+		{
+			double[] val = new double[4];
+			int w_offset, i, j, ftyp;
+			DensityFilter df = new DensityFilter(fil, rem as WhiteReference);
+			df.Reference = rem.Reference;
+			CMYK temp = new CMYK(df);
+
+			w_offset = 0;
+
+			double[] value = rem.Values;
+
+			for (i = 0; i <= 3; i++)
+			{
+				val[i] = 0.0;
+				for (j = 0; j < 31; j++)
+				{
+					ftyp = (int)fil;
+					if (coefficients[ftyp, i, j + w_offset] != 0.0)
+					{
+						// MF spectra start at 380 nm, so the 400 nm weight pairs with sample 2.
+						val[i] = val[i] + value[j + 2] * coefficients[(int)fil, i, j + w_offset];
+					}
+				}
+				val[i] = (double)-System.Math.Log10(val[i]);
+			}
+
+
+			temp.C = val[0];
+			temp.M = val[1];
+			temp.Y = val[2];
+			temp.K = val[3];
+			temp.IsValid = true;
+
+
+			if (slope != null)
+			{
+				if (slope.C != 0) temp.C *= slope.C;
+				if (slope.M != 0) temp.M *= slope.M;
+				if (slope.Y != 0) temp.Y *= slope.Y;
+				if (slope.K != 0) temp.K *= slope.K;
+			}
+			return temp;
+		}
+
+		/// <summary>
+		/// Inverse of RemissionToGraphD: reflectance is 10^-D, so D = 2.0 gives 0.01.
+		/// </summary>
+		public static Remission GraphDToRemission(GraphD graphD)
+		{
+			Remission rem = new Remission(graphD as WhiteReference);
+
+			if (!graphD.IsValid)
+			{
+				rem.IsValid = false;
+				return rem;
+			}
+
+			double[] remValues = graphD.Values;
+			double[] gdValues = rem.Values;
+
+			for (int i = 0; i < 31; i++)
+				gdValues[i] = (double)System.Math.Pow(10, -remValues[i]);
+
+			rem.Values = gdValues;
+			return rem;
+		}
+
+		public static MFRemission GraphDToRemission(MFGraphD graphD)
+		{
+			MFRemission rem = new MFRemission(graphD as WhiteReference);
+
+			double[] remValues = graphD.Values;
+			double[] gdValues = rem.Values;
+
+			for (int i = 0; i < 73; i++)
+				gdValues[i] = (double)System.Math.Pow(10, -remValues[i]);
+
+			rem.Values = gdValues;
+			return rem;
+		}
+
+		/// <summary>
+		/// Turns densities back into reflectance, then weights them with
+		/// ColorConverter.DensityCoeff as RemissionToCMYK does. rem is read inside the loop, so it
+		/// must be non-null and hold at least 31 values.
+		/// </summary>
+		public static CMYK GraphDToCMYK(GraphD graphD, FilterType fil, CMYK slope, Remission rem)
+		{
+			double[] cmykValue = new double[4];
+			double[] cmykMeasured = new double[4];
+			int w_offset, i, j, ftyp;
+			DensityFilter df = new DensityFilter(fil, graphD as WhiteReference);
+			CMYK temp = new CMYK(df);
+
+			w_offset = 0;
+			double[] remission = new double[31];
+
+			if (!graphD.IsValid)
+			{
+				temp.Filter = fil;
+				temp.C = 0.0;
+				temp.M = 0.0;
+				temp.Y = 0.0;
+				temp.K = 0.0;
+				temp.IsValid = graphD.IsValid;
+				return temp;
+			}
+
+			double[] gd = graphD.Values;
+
+			for (j = 0; j < 31; j++)
+			{
+				remission[j] = (double)System.Math.Pow(10, -gd[j]);
+			}
+
+			for (i = 0; i <= 3; i++)
+			{
+				cmykValue[i] = 0.0;
+				for (j = 0; j < 31; j++)
+				{
+					ftyp = (int)fil;
+					if (ColorConverter.DensityCoeff[ftyp, i, j + w_offset] != 0.0)
+					{
+						cmykValue[i] = cmykValue[i] + remission[j] * ColorConverter.DensityCoeff[ftyp, i, j + w_offset];
+						cmykMeasured[i] = cmykMeasured[i] + rem.Values[j] * ColorConverter.DensityCoeff[ftyp, i, j + w_offset];
+					}
+				}
+				cmykValue[i] = (double)-System.Math.Log10(cmykValue[i]);
+				cmykMeasured[i] = (double)-System.Math.Log10(cmykMeasured[i]);
+			}
+
+			temp.C = cmykValue[0];
+			temp.M = cmykValue[1];
+			temp.Y = cmykValue[2];
+			temp.K = cmykValue[3];
+
+
+			if (slope != null)
+			{
+				if (slope.C != 0) temp.C *= slope.C;
+				if (slope.M != 0) temp.M *= slope.M;
+				if (slope.Y != 0) temp.Y *= slope.Y;
+				if (slope.K != 0) temp.K *= slope.K;
+			}
+			return temp;
+		}
+
+		/// <summary>
+		/// There is no validity check here, and the same requirement on rem applies.
+		/// </summary>
+		public static CMYK GraphDToCMYK(MFGraphD graphD, FilterType fil, CMYK slope, MFRemission rem)
+		{
+			double[] cmykValue = new double[4];
+			double[] cmykMeasured = new double[4];
+			int w_offset, i, j, ftyp;
+			DensityFilter df = new DensityFilter(fil, graphD as WhiteReference);
+			CMYK temp = new CMYK(df);
+
+			w_offset = 0;
+			double[] remission = new double[31];
+
+			double[] gd = graphD.Values;
+
+			// MF densities start at 380 nm, so 400 nm is sample 2.
+			for (j = 0; j < 31; j++)
+			{
+				remission[j] = (double)System.Math.Pow(10, -gd[j + 2]);
+			}
+
+			for (i = 0; i <= 3; i++)
+			{
+				cmykValue[i] = 0.0;
+				for (j = 0; j < 31; j++)
+				{
+					ftyp = (int)fil;
+					if (ColorConverter.DensityCoeff[ftyp, i, j + w_offset] != 0.0)
+					{
+						cmykValue[i] = cmykValue[i] + remission[j] * ColorConverter.DensityCoeff[ftyp, i, j + w_offset];
+						cmykMeasured[i] = cmykMeasured[i] + rem.Values[j + 2] * ColorConverter.DensityCoeff[ftyp, i, j + w_offset];
+					}
+				}
+				cmykValue[i] = (double)-System.Math.Log10(cmykValue[i]);
+				cmykMeasured[i] = (double)-System.Math.Log10(cmykMeasured[i]);
+			}
+
+
+			temp.C = cmykValue[0];
+			temp.M = cmykValue[1];
+			temp.Y = cmykValue[2];
+			temp.K = cmykValue[3];
+
+
+			if (slope != null)
+			{
+				if (slope.C != 0) temp.C *= slope.C;
+				if (slope.M != 0) temp.M *= slope.M;
+				if (slope.Y != 0) temp.Y *= slope.Y;
+				if (slope.K != 0) temp.K *= slope.K;
+			}
+			return temp;
+		}
+		/// <summary>
+		/// Converts values of XYZ to L*a*b*
+		/// </summary>
+		/// <param name="xyz"></param>
+		/// <returns></returns>
+		public static Lab XYZToLab(XYZ xyz)
+		{
+			// The white point comes from the filter set active at this call, not necessarily the
+			// one that produced the XYZ.
+			double fx, fy, fz;
+			Lab lab = new Lab(xyz as IlluminantObserver);
+			lab.IsValid = xyz.IsValid;
+
+			if (!xyz.IsValid)
+			{
+				lab.Illuminant = xyz.Illuminant;
+				lab.Observer = xyz.Observer;
+				lab.Reference = xyz.Reference;
+				return lab;
+			}
+			ColorimetricFilter filter = m_filterSet.getColorimetricFilter(xyz.Illuminant, xyz.Observer);
+
+			// CIE lightness function: the cube root above the 0.008856 threshold, and the linear
+			// segment 7.787·t + 0.13793 (about 16/116) at or below it. A sample equal to the white
+			// point gives f = 1 in every channel, hence L = 100, a = 0, b = 0.
+			if (xyz.X / filter.XWhitePoint <= 0.008856)
+				fx = 7.787 * (xyz.X / filter.XWhitePoint) + 0.13793;
+			else
+				fx = System.Math.Pow(xyz.X / filter.XWhitePoint, 1.0 / 3.0);
+
+			if (xyz.Y / filter.YWhitePoint <= 0.008856)
+				fy = 7.787 * (xyz.Y / filter.YWhitePoint) + 0.13793;
+			else
+				fy = System.Math.Pow(xyz.Y / filter.YWhitePoint, 1.0 / 3.0);
+
+			if (xyz.Z / filter.ZWhitePoint <= 0.008856)
+				fz = 7.787 * (xyz.Z / filter.ZWhitePoint) + 0.13793;
+			else
+				fz = System.Math.Pow(xyz.Z / filter.ZWhitePoint, 1.0 / 3.0);
+
+			lab.L = 116 * fy - 16;
+			lab.a = 500 * (fx - fy);
+			lab.b = 200 * (fy - fz);
+
+			return lab;
+		}
+
+		/// <summary>
+		/// Converts values of XYZ to L*u*v*
+		/// </summary>
+		/// <param name="xyz"></param>
+		/// <returns></returns>
+		public static Luv XYZToLuv(XYZ xyz)
+		{
+			// A black sample with X = Y = Z = 0 has no chromaticity; u and v are 0 there, as L is.
+			double Xn = FilterSet.getColorimetricFilter(xyz.Illuminant, xyz.Observer).XWhitePoint;
+			double Yn = FilterSet.getColorimetricFilter(xyz.Illuminant, xyz.Observer).YWhitePoint;
+			double Zn = FilterSet.getColorimetricFilter(xyz.Illuminant, xyz.Observer).ZWhitePoint;
+			Luv luv = new Luv(xyz as IlluminantObserver);
+			luv.IsValid = xyz.IsValid;
+
+			if (xyz.IsValid) //If the color is not valid, still return a valid Color value, e.g., all 0.
+			{
+				// 903.3 is the slope of the linear segment. Both branches give L ≈ 8 at the
+				// 0.008856 threshold.
+				if (xyz.Y / Yn <= 0.008856)
+				{
+					luv.L = 903.3 * xyz.Y / Yn;
+				}
+				else
+				{
+					luv.L = 116 * System.Math.Pow(xyz.Y / Yn, 1.0 / 3.0) - 16;
+				}
+				double sum = xyz.X + 15 * xyz.Y + 3 * xyz.Z;
+				double varu_ = sum == 0.0 ? 0.0 : 4 * xyz.X / sum;
+				double varv_ = sum == 0.0 ? 0.0 : 9 * xyz.Y / sum;
+				double uref = 4 * Xn / (Xn + 15 * Yn + 3 * Zn);
+				double vref = 9 * Yn / (Xn + 15 * Yn + 3 * Zn);
+				luv.u = 13 * luv.L * (varu_ - uref);
+				luv.v = 13 * luv.L * (varv_ - vref);
+			}
+			else
+			{
+				luv.L = 0.0;
+				luv.u = 0.0;
+				luv.v = 0.0;
+			}
+
+			return luv;
+		}
+
+		/// <summary>
+		/// Converts values of XYZ to RGB
+		/// </summary>
+		/// <param name="xyz"></param>
+		/// <returns></returns>
+		public static RGB XYZToRGB(XYZ xyz)
+		{
+			RGB rgb = new RGB();
+			rgb.IsValid = xyz.IsValid;
+
+			if (xyz.IsValid) //If the color is not valid, still return a valid Color value, e.g., all 0.
+			{
+				double[,] conversion_matrix = new double[3, 3] {
+				{	 0.06974136,  -0.042679271, -0.019381613 },
+				{	-0.021440023,  0.029216847,  0.001333632 },
+				{	 0.004678703, -0.020765998,  0.044395063 } };
+
+				// The (int) cast truncates toward zero before Bound is applied.
+				rgb.R = (int)(255.0 * (conversion_matrix[0, 0] * xyz.X + conversion_matrix[0, 1] * xyz.Y + conversion_matrix[0, 2] * xyz.Z));
+				rgb.G = (int)(255.0 * (conversion_matrix[1, 0] * xyz.X + conversion_matrix[1, 1] * xyz.Y + conversion_matrix[1, 2] * xyz.Z));
+				rgb.B = (int)(255.0 * (conversion_matrix[2, 0] * xyz.X + conversion_matrix[2, 1] * xyz.Y + conversion_matrix[2, 2] * xyz.Z));
+
+				rgb.Bound();
+			}
+			else
+			{
+				rgb.R = 0;
+				rgb.G = 0;
+				rgb.B = 0;
+			}
+
+			return rgb;
+		}
+
+		/// <summary>
+		/// Converts values of XYZ to xyY
+		/// </summary>
+		/// <param name="xyz"></param>
+		/// <returns></returns>
+		public static xyY XYZToxyY(XYZ xyz)
+		{
+			xyY xyy = new xyY(xyz as IlluminantObserver);
+			xyy.IsValid = xyz.IsValid;
+
+
+			if (xyz.IsValid) //If the color is not valid, still return a valid Color value, e.g., all 0.
+			{
+				// A black sample with X + Y + Z = 0 gives NaN chromaticities.
+				xyy.x = xyz.X / (xyz.X + xyz.Y + xyz.Z);
+				xyy.y = xyz.Y / (xyz.X + xyz.Y + xyz.Z);
+				xyy.Y = xyz.Y;
+			}
+			else
+			{
+				xyy.x = 0;
+				xyy.y = 0;
+				xyy.Y = 0;
+			}
+			return xyy;
+		}
+
+		/// <summary>
+		/// Converts values of xyY to XYZ
+		/// </summary>
+		/// <param name="xyy"></param>
+		/// <returns></returns>
+		public static XYZ xyYToXYZ(xyY xyy)
+		{
+			XYZ xyz = new XYZ(xyy as IlluminantObserver);
+			xyz.IsValid = xyy.IsValid;
+
+
+			// A y of 0 is skipped to avoid dividing by zero, and X, Y and Z then keep their
+			// defaults.
+			if (xyy.IsValid && xyy.y != 0)
+			{
+				xyz.X = xyy.x * xyy.Y / xyy.y;
+				xyz.Y = xyy.Y;
+				xyz.Z = ((1 - xyy.x - xyy.y) * xyy.Y / xyy.y);
+			}
+            return xyz;
+		}
+
+		/// <summary>
+		/// Converts values of Lab to Lab99
+		/// </summary>
+		/// <param name="lab"></param>
+		/// <returns></returns>
+		public static Lab99 LabToLab99(Lab lab)
+		{
+			Lab99 lab99 = new Lab99(lab as IlluminantObserver);
+
+			if (lab.IsValid)
+			{
+				// a and b are rotated by 16 degrees (57.2957951 is degrees per radian), and the
+				// rotated b is scaled by 0.7 before chroma is compressed logarithmically.
+				double adash = lab.a * System.Math.Cos(16.0 / 57.2957951) + lab.b * System.Math.Sin(16.0 / 57.2957951);
+				double bdash = -0.7 * lab.a * System.Math.Sin(16.0 / 57.2957951) + 0.7 * lab.b * System.Math.Cos(16.0 / 57.2957951);
+				var cdash = System.Math.Sqrt(adash * adash + bdash * bdash);
+
+				// L = 100 maps to 105.51 · ln(2.58) ≈ 100, so white keeps its lightness.
+				lab99.L99 = 105.51 * System.Math.Log(1.0 + .0158 * lab.L);
+
+				double tmp = System.Math.Log(1 + 0.045 * cdash) / 0.045;
+				// Hue is returned in degrees, wrapped into the range 0 to 360.
+				var hdash = System.Math.Atan2(bdash, adash) * 57.2957951;
+				if (hdash < 0)
+				{
+					hdash += 360;
+				}
+
+				lab99.a99 = tmp * System.Math.Cos(hdash / 57.295795);
+				lab99.b99 = tmp * System.Math.Sin(hdash / 57.295795);
+			}
+			else
+			{
+				lab99.L99 = 0;
+				lab99.a99 = 0;
+				lab99.b99 = 0;
+			}
+
+			return lab99;
+		}
+
+		/// <summary>
+		/// Converts values of Lab to LChab
+		/// </summary>
+		/// <param name="lab"></param>
+		/// <returns></returns>
+		public static LChab LabToLChab(Lab lab)
+		{
+			LChab lch = new LChab(lab as IlluminantObserver);
+
+			if (lab.IsValid)
+			{
+				lch.L = lab.L;
+				lch.C = System.Math.Sqrt(lab.a * lab.a + lab.b * lab.b);
+				// Atan2 gives -180 to 180, and negative hues are shifted up, so a = 0, b = -10
+				// gives 270.
+				lch.h = System.Math.Atan2(lab.b, lab.a) * 180 / System.Math.PI;
+				if (lch.h < 0)
+					lch.h += 360;
+			}
+			else
+			{
+				lch.L = 0;
+				lch.C = 0;
+				lch.h = 0;
+			}
+            return lch;
+		}
+
+		/// <summary>
+		/// Converts values of Lab to LChab99
+		/// </summary>
+		/// <param name="lab"></param>
+		/// <returns></returns>
+		public static LChab99 LabToLChab99(Lab lab)
+		{
+			LChab99 lch = new LChab99(lab as IlluminantObserver);
+
+			if (lab.IsValid)
+			{
+				double adash = lab.a * System.Math.Cos(16.0 / 57.2957951) + lab.b * System.Math.Sin(16.0 / 57.2957951);
+				double bdash = -0.7 * lab.a * System.Math.Sin(16.0 / 57.2957951) + 0.7 * lab.b * System.Math.Cos(16.0 / 57.2957951);
+			    var cdash = System.Math.Sqrt(adash * adash + bdash * bdash);
+
+				lch.L99 = 105.51 * System.Math.Log(1.0 + .0158 * lab.L);
+				lch.C99 = System.Math.Log(1 + 0.045 * cdash) / 0.045;
+				lch.h99 = System.Math.Atan2(bdash, adash) * 57.2957951;
+                if (lch.h99 < 0)
+				{
+					lch.h99 += 360;
+				}
+			}
+			else
+			{
+				lch.L99 = 0;
+				lch.C99 = 0;
+				lch.h99 = 0;
+			}
+
+			return lch;
+		}
+
+		/// <summary>
+		/// CMS does the conversion. The (int) cast truncates fractional channel values toward zero.
+		/// </summary>
+		public static RGB LabTosRGB(Lab lab)
+		{
+			RGB rgb = new RGB();
+			rgb.IsValid = lab.IsValid;
+			if (lab.IsValid)
+			{
+				double r, g, b;
+				double L = lab.L;
+				double a = lab.a;
+				double b2 = lab.b;
+				CMS.LABTosRGB(L, a, b2, out r, out g, out b);
+				rgb.R = (int)r;
+				rgb.G = (int)g;
+				rgb.B = (int)b;
+			}
+			else
+			{
+				rgb.R = 0;
+                rgb.G = 0;
+				rgb.B = 0;
+			}
+			return rgb;
+		}
+
+		/// <summary>
+		/// Converts values of Lab to XYZ
+		/// </summary>
+		/// <param name="lab"></param>
+		/// <returns></returns>
+		public static XYZ LabToXYZ(Lab lab)
+		{
+			XYZ xyz = new XYZ(lab as IlluminantObserver);
+
+			double Y = 0;
+			// 7.9996248 is 903.3 · 0.008856, the lightness where the cube branch and the linear
+			// branch meet.
+			if (lab.L > 7.9996248)
+				Y = System.Math.Pow((lab.L + 16) / 116, 3);
+			else
+				Y = lab.L / 903.3;
+
+			double fy = 0;
+			if (Y > 0.008856)
+				fy = (lab.L + 16) / 116;
+			else
+				fy = (903.3 * Y + 16) / 116;
+
+			double fx = lab.a / 500 + fy;
+			double fz = fy - lab.b / 200;
+
+			// x and z use the same threshold on the cube of f, falling back to the linear inverse
+			// (116·f - 16) / 903.3.
+			double xr = 0;
+			if (System.Math.Pow(fx, 3) > 0.008856)
+				xr = System.Math.Pow(fx, 3);
+			else
+				xr = (116 * fx - 16) / 903.3;
+
+			double zr = 0;
+			if (System.Math.Pow(fz, 3) > 0.008856)
+				zr = System.Math.Pow(fz, 3);
+			else
+				zr = (116 * fz - 16) / 903.3;
+
+			// Relative values are scaled by the white point of the filter set active now, so Y
+			// equals YWhitePoint when L = 100.
+			xyz.X = FilterSet.getColorimetricFilter(lab.Illuminant, lab.Observer).XWhitePoint * xr;
+			xyz.Y = FilterSet.getColorimetricFilter(lab.Illuminant, lab.Observer).YWhitePoint * Y;
+			xyz.Z = FilterSet.getColorimetricFilter(lab.Illuminant, lab.Observer).ZWhitePoint * zr;
+
+            return xyz;
+		}
+
+		/// <summary>
+		/// Converts values of LChab to to Lab
+		/// </summary>
+		/// <param name="lchab"></param>
+		/// <returns></returns>
+		public static Lab LChabToLab(LChab lchab)
+		{
+			// An invalid input leaves L, a and b at their defaults.
+			Lab lab = new Lab(lchab as IlluminantObserver);
+
+			if (lchab.IsValid)
+			{
+				lab.L = lchab.L;
+				lab.a = lchab.C * System.Math.Cos(lchab.h * System.Math.PI / 180);
+				lab.b = lchab.C * System.Math.Sin(lchab.h * System.Math.PI / 180);
+			}
+
+			return lab;
+		}
+
+		/// <summary>
+		/// Converts values of Luv to LChuv
+		/// </summary>
+		/// <param name="luv"></param>
+		/// <returns></returns>
+		public static LChuv LuvToLChuv(Luv luv)
+		{
+			LChuv lchuv = new LChuv(luv as IlluminantObserver);
+			lchuv.IsValid = luv.IsValid;
+
+			if (luv.IsValid) //If the color is not valid, still return a valid Color value, e.g., all 0.
+			{
+				lchuv.L = luv.L;
+				lchuv.C = System.Math.Sqrt(luv.u * luv.u + luv.v * luv.v);
+				lchuv.h = System.Math.Atan2(luv.v, luv.u) * 180 / System.Math.PI;
+				if (lchuv.h < 0) lchuv.h += 360;
+			}
+			else
+			{
+				lchuv.L = 0;
+				lchuv.C = 0;
+				lchuv.h = 0;
+			}
+			return lchuv;
+		}
+
+		/// <summary>
+		/// Converts values of Luv to XYZ
+		/// </summary>
+		/// <param name="luv"></param>
+		/// <returns></returns>
+		public static XYZ LuvToXYZ(Luv luv)
+		{
+			// Y is computed on a 0 to 1 scale and all three results are multiplied by 100 at the
+			// end, so L = 100 gives Y = 100 regardless of YWhitePoint. The white point enters only
+			// through uref and vref.
+			XYZ xyz = new XYZ(luv as IlluminantObserver);
+			xyz.IsValid = luv.IsValid;
+
+			if (luv.IsValid)
+			{
+				double Xn = FilterSet.getColorimetricFilter(luv.Illuminant, luv.Observer).XWhitePoint;
+				double Yn = FilterSet.getColorimetricFilter(luv.Illuminant, luv.Observer).YWhitePoint;
+				double Zn = FilterSet.getColorimetricFilter(luv.Illuminant, luv.Observer).ZWhitePoint;
+
+				double epsilon = 0.008856;
+				double kappa = 903.3;
+				double uref = 4 * Xn / (Xn + 15 * Yn + 3 * Zn);
+				double vref = 9 * Yn / (Xn + 15 * Yn + 3 * Zn);
+
+				xyz.Y = 0.0;
+				if (luv.L > kappa * epsilon)
+				{
+					xyz.Y = System.Math.Pow((luv.L + 16) / 116, 3);
+				}
+				else
+				{
+					xyz.Y = luv.L / kappa;
+				}
+
+				double a = (52 * luv.L / (luv.u + 13 * luv.L * uref) - 1) / 3;
+				double b = -5 * xyz.Y;
+				double c = -1.0 / 3.0;
+				double d = xyz.Y * (39 * luv.L / (luv.v + 13 * luv.L * vref) - 5);
+                // a - c simplifies to 52·L / (3·(u + 13·L·uref)), which is zero at L = 0, or 0/0
+                // (NaN) when u is zero as well, where X would divide by zero. That case returns
+                // zeros marked invalid.
+                if (a - c == 0.0 || double.IsNaN(a - c))
+				{
+					xyz.X = 0.0;
+					xyz.Y = 0.0;
+					xyz.Z = 0.0;
+					xyz.IsValid = false;
+					return xyz;
+				}
+
+				xyz.X = (d - b) / (a - c);
+				xyz.Z = (xyz.X * a) + b;
+				xyz.X *= 100;
+				xyz.Y *= 100;
+				xyz.Z *= 100;
+			}
+
+			return xyz;
+		}
+
+		/// <summary>
+		/// Converts values of LChuv to to Luv
+		/// </summary>
+		/// <param name="lchuv"></param>
+		/// <returns></returns>
+		public static Luv LChuvToLuv(LChuv lchuv)
+		{
+			Luv luv = new Luv(lchuv as IlluminantObserver);
+
+			if (lchuv.IsValid)
+			{
+				luv.L = lchuv.L;
+				luv.u = lchuv.C * System.Math.Cos(lchuv.h * System.Math.PI / 180);
+				luv.v = lchuv.C * System.Math.Sin(lchuv.h * System.Math.PI / 180);
+			}
+
+			return luv;
+		}
+	}
 }
