@@ -782,10 +782,8 @@ namespace Zalterix.ColorLibrary
                     if (System.Math.Abs(p) >= System.Math.Abs(0.5 * q * etemp) ||
                         p <= q * (a - x) || p >= q * (b - x))
                     {
-                        double fff = CGOLD;
-                        double fgg = x >= xm ? a - x : b - x;
-                        e = fgg;
-                        d = fff * fgg;
+                        e = x >= xm ? a - x : b - x;
+                        d = CGOLD * e;
                     }
                     else
                     {
@@ -796,10 +794,8 @@ namespace Zalterix.ColorLibrary
                 }
                 else
                 {
-                    double fhh = CGOLD;
-                    double gfg = x >= xm ? a - x : b - x;
-                    e = gfg;
-                    d = fhh * gfg;
+                    e = x >= xm ? a - x : b - x;
+                    d = CGOLD * e;
                 }
                 u = System.Math.Abs(d) >= tol1 ? x + d : x + Sign(tol1, d);
 

@@ -48,12 +48,12 @@ namespace Zalterix.ColorLibrary
 
 		public static double CalcSCTVValue(XYZ solid, XYZ paper, XYZ screen, IlluminantObserver illObs)
 		{
-			int der = (int)illObs.Observer;
-			int der_ill = (int)illObs.Illuminant;
+			int observer = (int)illObs.Observer;
+			int illuminant = (int)illObs.Illuminant;
 
-			double Xn = Xn_L_W[der][der_ill];
+			double Xn = Xn_L_W[observer][illuminant];
 			double Yn = 100.0;
-			double Zn = Zn_L_W[der][der_ill];
+			double Zn = Zn_L_W[observer][illuminant];
 			double[] Y_p = new double[3];
 			Y_p[0] = calc_v_SCTV(paper.X, Xn);
 			Y_p[1] = calc_v_SCTV(paper.Y, Yn);

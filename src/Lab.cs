@@ -203,7 +203,7 @@ namespace Zalterix.ColorLibrary
         }
 
         /// <summary>
-        /// Zalculates the Lab99 values for Lab
+        /// Calculates the Lab99 values for Lab
         /// </summary>
         /// <returns>Lab99</returns>
         [Obsolete]
@@ -453,25 +453,25 @@ namespace Zalterix.ColorLibrary
 
             double hap, hbp;
 
-            double @tbool = rad2deg(System.Math.Atan2(bb, aap));
+            double angle = rad2deg(System.Math.Atan2(bb, aap));
             // Hue kept in [0, 360). Atan2(0, 0) is 0, so achromatic colors get hue 0.
-            if (@tbool >= 0)
+            if (angle >= 0)
             {
-                hap = @tbool;
+                hap = angle;
             }
             else
             {
-                hap = @tbool + 360;
+                hap = angle + 360;
             }
 
-            @tbool = rad2deg(System.Math.Atan2(bn, anp)); 
-            if (@tbool >= 0)
+            angle = rad2deg(System.Math.Atan2(bn, anp)); 
+            if (angle >= 0)
             {
-                hbp = @tbool;
+                hbp = angle;
             }
             else
             {
-                hbp = @tbool + 360;
+                hbp = angle + 360;
             }
 
 
@@ -498,12 +498,12 @@ namespace Zalterix.ColorLibrary
             double deltahp;
             // Signed hue step from reference to this, kept in [−180, 180]. 350° to 10° gives 10 −
             // 350 + 360 = 20.
-            @tbool = System.Math.Abs(hbp - hap);
-			if(@tbool <= 180)
+            angle = System.Math.Abs(hbp - hap);
+			if(angle <= 180)
             {
 				deltahp = hbp - hap;
             }
-			else if( ((@tbool > 180 ) && (hbp <= hap)) )
+			else if( ((angle > 180 ) && (hbp <= hap)) )
             {
 				deltahp = hbp - hap + 360;
             }

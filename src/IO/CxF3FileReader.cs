@@ -65,7 +65,7 @@ namespace Zalterix.ColorLibrary.IO
                 Dictionary<Tuple<string, string>, List<ToleranceSetType>> tolerances = new Dictionary<Tuple<string, string>, List<ToleranceSetType>>();
                 Dictionary<string, string> metaData= new Dictionary<string, string>();
                 List<SpotInkCharacterisationType> spotInks = new List<SpotInkCharacterisationType>();
-                List<SpotInk> test = new List<SpotInk>();
+                List<SpotInk> readSpotInks = new List<SpotInk>();
                 
 
                 if (cxf.CxF.Exists)
@@ -92,14 +92,14 @@ namespace Zalterix.ColorLibrary.IO
 
                         // Defaults of D50 and 2 degrees apply when no tristimulus spec is given,
                         // and also for unrecognised illuminant or observer names.
-                        IlluminantObserver ileuminantObserver = new IlluminantObserver(IlluminantType.D50, ObserverType.O2, WhiteRefType.ABSOLUTE, false);
+                        IlluminantObserver illuminantObserver = new IlluminantObserver(IlluminantType.D50, ObserverType.O2, WhiteRefType.ABSOLUTE, false);
                         if (colSpec.TristimulusSpec.Count > 0)
                         {
-                            ileuminantObserver.Illuminant = ReadIlluminantType(colSpec.TristimulusSpec.First.Illuminant.First.Value);
-                            ileuminantObserver.Observer = ReadObserverType(colSpec.TristimulusSpec.First.Observer.First.Value);
+                            illuminantObserver.Illuminant = ReadIlluminantType(colSpec.TristimulusSpec.First.Illuminant.First.Value);
+                            illuminantObserver.Observer = ReadObserverType(colSpec.TristimulusSpec.First.Observer.First.Value);
                             EAstmTableTypeType e = colSpec.TristimulusSpec.First.Method.First;
                         }
-                        ColorSpec.IllObs = ileuminantObserver;
+                        ColorSpec.IllObs = illuminantObserver;
 
                         if (spCol.ColorSpecification[i].MeasurementSpec.Exists)
                         {
@@ -111,8 +111,8 @@ namespace Zalterix.ColorLibrary.IO
                             if (spCol.ColorSpecification[i].MeasurementSpec.First.Device.Exists &&
                                 spCol.ColorSpecification[i].MeasurementSpec.First.Device.First.DevicePolarization.Exists)
                             {
-                                bool polZattr = spCol.ColorSpecification[i].MeasurementSpec.First.Device.First.DevicePolarization.First.Value;
-                                if (polZattr)
+                                bool polarized = spCol.ColorSpecification[i].MeasurementSpec.First.Device.First.DevicePolarization.First.Value;
+                                if (polarized)
                                 {
                                     ColorSpec.PolFilter = PolarizationFilterType.ON;
                                 }
@@ -405,12 +405,12 @@ namespace Zalterix.ColorLibrary.IO
                                         foreach(sqc.ToleranceSetType toleranceSet in qcSet.ToleranceSet)
                                         {
                                             string colSpecId = toleranceSet.ColorSpecification.Value;
-                                            Tuple<string, string> TtoleranceInfo = new Tuple<string, string>(qcSetId, colSpecId);
-                                            if (!tolerances.ContainsKey(TtoleranceInfo))
+                                            Tuple<string, string> toleranceKey = new Tuple<string, string>(qcSetId, colSpecId);
+                                            if (!tolerances.ContainsKey(toleranceKey))
                                             {
-                                                tolerances.Add(TtoleranceInfo, new List<ToleranceSetType>());
+                                                tolerances.Add(toleranceKey, new List<ToleranceSetType>());
                                             }
-                                            tolerances[TtoleranceInfo].Add(toleranceSet);
+                                            tolerances[toleranceKey].Add(toleranceSet);
                                         }
                                     }
                                 }
@@ -480,7 +480,7 @@ namespace Zalterix.ColorLibrary.IO
                                             measSet.SpotMeasurements.Add(spotMeas);
                                         }
                                     }
-                                    test.Add(spotInk);
+                                    readSpotInks.Add(spotInk);
                                 }
                             }
                             catch (XmlException)
@@ -491,7 +491,7 @@ namespace Zalterix.ColorLibrary.IO
                     }
                 }
                 return new Tuple<List<ColorSet>, List<ColorSpecification>, Dictionary<Tuple<string, string>, List<ToleranceSetType>>, Dictionary<string, string>,
-                    List<SpotInk>>(rtn, new List<ColorSpecification>(specifications.Values), tolerances, metaData, test);
+                    List<SpotInk>>(rtn, new List<ColorSpecification>(specifications.Values), tolerances, metaData, readSpotInks);
             }
             catch (Exception e)
             {
@@ -533,7 +533,7 @@ namespace Zalterix.ColorLibrary.IO
 
         private static Remission ReadRemission(ColorSpecification cs, string remission)
         {
-            CultureInfo oldCulture = new CultureInfo("en-US");
+            CultureInfo culture = new CultureInfo("en-US");
             Remission d = new Remission();
             remission = remission.Trim();
             string[] array = remission.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
@@ -558,12 +558,12 @@ namespace Zalterix.ColorLibrary.IO
                     // loop.
                     if (array[i + offset].Contains(","))
                     {
-                        oldCulture.NumberFormat.NumberDecimalSeparator = ",";
+                        culture.NumberFormat.NumberDecimalSeparator = ",";
                     }
                     double tmp = 0.0;
                     // NumberStyles.Any also admits group separators and currency signs, so a
                     // sample that fails to parse keeps its initial value and the loop moves on.
-                    if (double.TryParse(array[i + offset], NumberStyles.Any, oldCulture, out tmp))
+                    if (double.TryParse(array[i + offset], NumberStyles.Any, culture, out tmp))
                     {
                         // Floor first, then round, truncates to four decimals instead of rounding.
                         // Example: 0.123456 becomes 1234 / 10000.0 = 0.1234, never 0.1235.

@@ -120,9 +120,9 @@ namespace Zalterix.ColorLibrary.IO
             var resources = cxf.Resources.Append();
             var objectCollection = resources.ObjectCollection.Append();
             var allColorIDs = new List<string>();
-            foreach (var coloSet in colorSets)
+            foreach (var colorSet in colorSets)
             {
-                foreach (var value in coloSet.Measurements)
+                foreach (var value in colorSet.Measurements)
                 {
                     var o = objectCollection.Object2.Append();
                     o.ObjectType2.Value = "Standard";
@@ -137,25 +137,25 @@ namespace Zalterix.ColorLibrary.IO
 
                     var colorValues = o.ColorValues.Append();
 
-                    var remisss = Array.FindAll(value.GetContentList().ToArray(), m => m.Contains("Remission"));
-                    var remisssList = new List<string>(remisss);
+                    var remissionKeys = Array.FindAll(value.GetContentList().ToArray(), m => m.Contains("Remission"));
+                    var remissionKeyList = new List<string>(remissionKeys);
                     // When both "Remission" and "Remission0" exist, the second is dropped so the
                     // same spectrum is not written twice.
-                    if (remisssList.Contains("Remission") && remisssList.Contains("Remission0"))
+                    if (remissionKeyList.Contains("Remission") && remissionKeyList.Contains("Remission0"))
                     {
-                        remisssList.Remove("Remission0");
+                        remissionKeyList.Remove("Remission0");
                     }
 
                     // en-US formatting forces a dot as the decimal separator whatever the machine
                     // culture is.
                     var ciInvariant = new System.Globalization.CultureInfo("en-US");
-                    if (remisssList.Count > 0)
+                    if (remissionKeyList.Count > 0)
                     {
                         // The n-th remission entry pairs with the n-th colour specification, so
                         // the measurement needs at least as many specifications as remission
                         // entries.
                         var cci = 0;
-                        foreach (var remission in remisssList)
+                        foreach (var remission in remissionKeyList)
                         {
                             var reflectanceSpectrum = colorValues.ReflectanceSpectrum.Append();
                             reflectanceSpectrum.ColorSpecification.Value =
@@ -234,8 +234,8 @@ namespace Zalterix.ColorLibrary.IO
             var specificationCollection = resources.ColorSpecificationCollection.Append();
             foreach (var value in colorSpecifications)
             {
-                var timSp = specificationCollection.ColorSpecification.Append();
-                var tristSp = timSp.TristimulusSpec.Append();
+                var colorSpec = specificationCollection.ColorSpecification.Append();
+                var tristSp = colorSpec.TristimulusSpec.Append();
 
                 var illType = tristSp.Illuminant.Append();
                 // mapToType returns Invalid for illuminants it does not map, while the text value
@@ -273,9 +273,9 @@ namespace Zalterix.ColorLibrary.IO
                     calcType.Value = EAstmTableTypeType.EnumValues.E308_Table5.ToString();
                 }
 
-                timSp.Id.Value = value.ID;
+                colorSpec.Id.Value = value.ID;
 
-                var measurSpec = timSp.MeasurementSpec.Append();
+                var measurSpec = colorSpec.MeasurementSpec.Append();
                 var measurType = measurSpec.MeasurementType.Append();
                 if (value.HasSpectralData)
                 {
@@ -304,10 +304,10 @@ namespace Zalterix.ColorLibrary.IO
                     var enumAng = singAngle.SingleAngleConfiguration.Append();
                     enumAng.EnumerationValue = ESingleAngleConfigurationTypeType.EnumValues.Annular;
                     enumAng.Value = ESingleAngleConfigurationTypeType.EnumValues.Annular.ToString();
-                    var i = singAngle.IlluminationAngle.Append();
-                    i.Value = 45;
-                    var i1 = singAngle.MeasurementAngle.Append();
-                    i1.Value = 0;
+                    var illuminationAngle = singAngle.IlluminationAngle.Append();
+                    illuminationAngle.Value = 45;
+                    var measurementAngle = singAngle.MeasurementAngle.Append();
+                    measurementAngle.Value = 0;
                 }
 
                 // Only the start and increment are written, with no end or count, so the length of
@@ -325,10 +325,10 @@ namespace Zalterix.ColorLibrary.IO
                 }
 
                 // The filter element is always appended, but with NoFilterType it is left empty.
-                var addFiterType = true;
+                var addFilterType = true;
                 if (options != null && options.Contains("NoFilterType"))
                 {
-                    addFiterType = false;
+                    addFilterType = false;
                 }
 
                 var dev = devspec.DeviceFilter.Append();
@@ -337,7 +337,7 @@ namespace Zalterix.ColorLibrary.IO
                 switch (value.MCondition)
                 {
                     case MeasurementConditionType.M0:
-                        if (addFiterType)
+                        if (addFilterType)
                         {
                             dev.EnumerationValue = EFilterTypeType.EnumValues.Filter_None;
                             dev.Value = EFilterTypeType.EnumValues.Filter_None.ToString();
@@ -351,7 +351,7 @@ namespace Zalterix.ColorLibrary.IO
                         devspec.DevicePolarization.Append().Value = false;
                         break;
                     case MeasurementConditionType.M1:
-                        if (addFiterType)
+                        if (addFilterType)
                         {
                             dev.EnumerationValue = EFilterTypeType.EnumValues.Filter_UVD65;
                             dev.Value = EFilterTypeType.EnumValues.Filter_UVD65.ToString();
@@ -366,7 +366,7 @@ namespace Zalterix.ColorLibrary.IO
                         devspec.DevicePolarization.Append().Value = false;
                         break;
                     case MeasurementConditionType.M2:
-                        if (addFiterType)
+                        if (addFilterType)
                         {
                             dev.EnumerationValue = EFilterTypeType.EnumValues.Filter_UVExcluded;
                             dev.Value = EFilterTypeType.EnumValues.Filter_UVExcluded.ToString();
@@ -381,7 +381,7 @@ namespace Zalterix.ColorLibrary.IO
                         devspec.DevicePolarization.Append().Value = false;
                         break;
                     case MeasurementConditionType.M3:
-                        if (addFiterType)
+                        if (addFilterType)
                         {
                             dev.EnumerationValue = EFilterTypeType.EnumValues.Filter_None;
                             dev.Value = EFilterTypeType.EnumValues.Filter_None.ToString();

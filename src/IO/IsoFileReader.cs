@@ -30,7 +30,7 @@ namespace Zalterix.ColorLibrary.IO
                 int nummerDerFelder = 0;
                 int nummerDerSaetze = 0;
 
-                string strError = "";
+                string strText = "";
 
                 List<ColorSet> readSets = new List<ColorSet>();
                 // All rows go into this single ColorSet, so the returned list always holds exactly
@@ -42,7 +42,7 @@ namespace Zalterix.ColorLibrary.IO
                 // Die gesammte Datei
                 try
                 {
-                    strError = System.IO.File.ReadAllText(filename);
+                    strText = System.IO.File.ReadAllText(filename);
                 }
                 catch (Exception)
                 {
@@ -51,25 +51,25 @@ namespace Zalterix.ColorLibrary.IO
                 // CRLF and LF are turned into CR so that the split on "\r" below yields one entry
                 // per line. Empty lines are dropped by that split, so indices count only non-empty
                 // lines.
-                strError = strError.Replace("\r\n", "\r");
-                strError = strError.Replace("\n", "\r");
+                strText = strText.Replace("\r\n", "\r");
+                strText = strText.Replace("\n", "\r");
                 // Validierung der Dateiinhalte:
                 var isValid = true;
                 // These are plain substring checks anywhere in the text. Files missing any keyword
                 // are rejected before line parsing.
-                isValid = isValid && (strError.IndexOf("NUMBER_OF_FIELDS") >= 0);
-                isValid = isValid && (strError.IndexOf("BEGIN_DATA_FORMAT") >= 0);
-                isValid = isValid && (strError.IndexOf("END_DATA_FORMAT") >= 0);
-                isValid = isValid && (strError.IndexOf("NUMBER_OF_SETS") >= 0);
-                isValid = isValid && (strError.IndexOf("BEGIN_DATA") >= 0);
-                isValid = isValid && (strError.IndexOf("END_DATA") >= 0);
+                isValid = isValid && (strText.IndexOf("NUMBER_OF_FIELDS") >= 0);
+                isValid = isValid && (strText.IndexOf("BEGIN_DATA_FORMAT") >= 0);
+                isValid = isValid && (strText.IndexOf("END_DATA_FORMAT") >= 0);
+                isValid = isValid && (strText.IndexOf("NUMBER_OF_SETS") >= 0);
+                isValid = isValid && (strText.IndexOf("BEGIN_DATA") >= 0);
+                isValid = isValid && (strText.IndexOf("END_DATA") >= 0);
                 if (!isValid) return null;
 
                 string[] zeilen;
-                zeilen = strError.Split(new string[] { "\r" }, StringSplitOptions.RemoveEmptyEntries);
+                zeilen = strText.Split(new string[] { "\r" }, StringSplitOptions.RemoveEmptyEntries);
                 // Descriptor holen
                 sZeile = GetZeile(zeilen, "DESCRIPTOR");
-                string desriptor = GetValue(sZeile, 1);
+                string descriptor = GetValue(sZeile, 1);
                 // Anzahl Spalten holen.
                 sZeile = GetZeile(zeilen, "NUMBER_OF_FIELDS");
                 if (sZeile.Length == 0) return null;
