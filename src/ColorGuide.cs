@@ -104,7 +104,7 @@ namespace Zalterix.ColorLibrary
             double[] paperWhiteValues = paperWhiteDens.Values;
 
             // calc tint but make sure paper itself does not change
-            for (int i = 0; i < 31; i++)
+            for (int i = 0; i < Spectrum.RemissionCount; i++)
             {
                 gdNewValues[i] = gdValues[i];
                 gdNewValues[i] -= paperWhiteValues[i];   // relative to paper white
@@ -157,7 +157,7 @@ namespace Zalterix.ColorLibrary
             ref Remission bestRemissionNoPolAbs,
             ref float[] densResult)
         {
-            float[] gdarray = new float[31];
+            float[] gdarray = new float[Spectrum.RemissionCount];
 
             float maxDens;
             uint maxChannel = 0;
@@ -172,7 +172,7 @@ namespace Zalterix.ColorLibrary
             CMYK paperCMYK = ColorTransform.GraphDToCMYK(m_PapGraphD, filter, null, m_NoPolAbsMeasurement);
 
             // get maximum increase in density (compared to paper white)
-            for (uint i = 0; i < 31; i++)
+            for (uint i = 0; i < Spectrum.RemissionCount; i++)
             {
                 // curDeltaE holds a density difference here, not a color difference; maxINDX
                 // becomes the sample with the largest increase over paper.
@@ -234,7 +234,7 @@ namespace Zalterix.ColorLibrary
                 // This assignment is overwritten once the loop has found the spectral peak.
                 elChan = maxChannel;
                 maxDens = -10000.0f;
-                for (uint i = 0; i < 31; i++)
+                for (uint i = 0; i < Spectrum.RemissionCount; i++)
                 {
                     if (mGd.Values[i] - m_PapGraphD.Values[i] > maxDens)
                     {
@@ -259,7 +259,7 @@ namespace Zalterix.ColorLibrary
             {
                 return -1.0f;
             }
-            for (uint i = 0; i < 31; i++)
+            for (uint i = 0; i < Spectrum.RemissionCount; i++)
             {
                 // calc graph D values
                 gdarray[i] = (float)mGd.Values[i];
@@ -268,7 +268,7 @@ namespace Zalterix.ColorLibrary
                 gdarray[i] += (float)m_PapGraphD.Values[i];
             }
             GraphD gd = new GraphD();
-            for (uint i = 0; i < 31; i++)
+            for (uint i = 0; i < Spectrum.RemissionCount; i++)
                 gd.Values[i] = gdarray[i];
             bestRemissionNoPolAbs = ColorTransform.GraphDToRemission(gd);
 
@@ -320,7 +320,7 @@ namespace Zalterix.ColorLibrary
                 // For the black channel, the scaled curve, made relative to paper if required, is
                 // converted to CMYK and its K value is used.
                 GraphD gdBlackValues = new GraphD();
-                for (uint i = 0; i < 31; i++)
+                for (uint i = 0; i < Spectrum.RemissionCount; i++)
                 {
                     if (whiteRef == WhiteRefType.PAPER)
                     {
@@ -350,7 +350,7 @@ namespace Zalterix.ColorLibrary
             {
                 // gdarray is rebuilt from the unscaled measurement so that slot 1 compares the
                 // original density with the best scaled one.
-                for (uint i = 0; i < 31; i++)
+                for (uint i = 0; i < Spectrum.RemissionCount; i++)
                 {
                     gdarray[i] = (float)mGd.Values[i];
                     if (whiteRef == WhiteRefType.PAPER)
@@ -359,7 +359,7 @@ namespace Zalterix.ColorLibrary
                     }
                 }
                 GraphD gdBlackValues = new GraphD();
-                for (uint i = 0; i < 31; i++)
+                for (uint i = 0; i < Spectrum.RemissionCount; i++)
                     gdBlackValues.Values[i] = gdarray[i];
                 CMYK tmpCMYK = ColorTransform.GraphDToCMYK(
                     gdBlackValues, filter, null, m_NoPolAbsMeasurement);
@@ -374,7 +374,7 @@ namespace Zalterix.ColorLibrary
             densResult[2] = (float)elChan;
             if (elChan != _BLACK)
             {
-                densResult[3] = maxINDX * 10 + 400;
+                densResult[3] = maxINDX * Spectrum.RemissionStep + Spectrum.RemissionFrom;
             }
             else
             {
@@ -550,7 +550,7 @@ namespace Zalterix.ColorLibrary
                 if (paper)
                 {
                     // remove paper impact
-                    for (int i = 0; i < 31; i++)
+                    for (int i = 0; i < Spectrum.RemissionCount; i++)
                     {
                         // With a paper white reference, the curve stores density above paper.
                         // Otherwise it stores absolute density.
@@ -584,8 +584,8 @@ namespace Zalterix.ColorLibrary
         /// </summary>
         private GraphD getScaledGraphD(double factor, GraphD measGraphD)
         {
-            float[] scaledValues = new float[31];
-            for (int i = 0; i < 31; i++)
+            float[] scaledValues = new float[Spectrum.RemissionCount];
+            for (int i = 0; i < Spectrum.RemissionCount; i++)
             {
                 scaledValues[i] = (float)measGraphD.Values[i];
                 scaledValues[i] -= (float)m_PapGraphD.Values[i];
@@ -593,7 +593,7 @@ namespace Zalterix.ColorLibrary
                 scaledValues[i] += (float)m_PapGraphD.Values[i];
             }
             GraphD scaledGd = new GraphD();
-            for (int i = 0; i < 31; i++)
+            for (int i = 0; i < Spectrum.RemissionCount; i++)
                 scaledGd.Values[i] = scaledValues[i];
             return scaledGd;
         }

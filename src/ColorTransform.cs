@@ -64,7 +64,7 @@ namespace Zalterix.ColorLibrary
 			}
 
 			// Both the values and each coefficient array must hold at least 31 entries.
-			for (int i = 0; i < 31; i++)
+			for (int i = 0; i < Spectrum.RemissionCount; i++)
 			{
 				x += values[i] * xCoeffs[i];
 				y += values[i] * yCoeffs[i];
@@ -157,7 +157,7 @@ namespace Zalterix.ColorLibrary
 			double[] remValues = rem.Values;
 			double[] gdValues = graphD.Values;
 
-			for (int i = 0; i < 31; i++)
+			for (int i = 0; i < Spectrum.RemissionCount; i++)
 				gdValues[i] = (double)-System.Math.Log10(remValues[i]);
 
 			graphD.Values = gdValues;
@@ -171,7 +171,7 @@ namespace Zalterix.ColorLibrary
 			double[] remValues = rem.Values;
 			double[] gdValues = graphD.Values;
 
-			for (int i = 0; i < 73; i++)
+			for (int i = 0; i < MFSpectrum.RemissionCount; i++)
 				gdValues[i] = (double)-System.Math.Log10(remValues[i]);
 
 			graphD.Values = gdValues;
@@ -240,7 +240,7 @@ namespace Zalterix.ColorLibrary
 			for (i = 0; i <= 3; i++)
 			{
 				val[i] = 0.0;
-				for (j = 0; j < 31; j++)
+				for (j = 0; j < Spectrum.RemissionCount; j++)
 				{
 					ftyp = (int)fil;
 					// Zero weights are skipped, so an infinite or NaN reflectance at a wavelength
@@ -289,7 +289,7 @@ namespace Zalterix.ColorLibrary
 			for (i = 0; i <= 3; i++)
 			{
 				val[i] = 0.0;
-				for (j = 0; j < 31; j++)
+				for (j = 0; j < Spectrum.RemissionCount; j++)
 				{
 					ftyp = (int)fil;
 					if (coefficients[ftyp, i, j + w_offset] != 0.0)
@@ -335,7 +335,7 @@ namespace Zalterix.ColorLibrary
 			double[] remValues = graphD.Values;
 			double[] gdValues = rem.Values;
 
-			for (int i = 0; i < 31; i++)
+			for (int i = 0; i < Spectrum.RemissionCount; i++)
 				gdValues[i] = (double)System.Math.Pow(10, -remValues[i]);
 
 			rem.Values = gdValues;
@@ -349,7 +349,7 @@ namespace Zalterix.ColorLibrary
 			double[] remValues = graphD.Values;
 			double[] gdValues = rem.Values;
 
-			for (int i = 0; i < 73; i++)
+			for (int i = 0; i < MFSpectrum.RemissionCount; i++)
 				gdValues[i] = (double)System.Math.Pow(10, -remValues[i]);
 
 			rem.Values = gdValues;
@@ -370,7 +370,7 @@ namespace Zalterix.ColorLibrary
 			CMYK temp = new CMYK(df);
 
 			w_offset = 0;
-			double[] remission = new double[31];
+			double[] remission = new double[Spectrum.RemissionCount];
 
 			if (!graphD.IsValid)
 			{
@@ -385,7 +385,7 @@ namespace Zalterix.ColorLibrary
 
 			double[] gd = graphD.Values;
 
-			for (j = 0; j < 31; j++)
+			for (j = 0; j < Spectrum.RemissionCount; j++)
 			{
 				remission[j] = (double)System.Math.Pow(10, -gd[j]);
 			}
@@ -393,7 +393,7 @@ namespace Zalterix.ColorLibrary
 			for (i = 0; i <= 3; i++)
 			{
 				cmykValue[i] = 0.0;
-				for (j = 0; j < 31; j++)
+				for (j = 0; j < Spectrum.RemissionCount; j++)
 				{
 					ftyp = (int)fil;
 					if (ColorConverter.DensityCoeff[ftyp, i, j + w_offset] != 0.0)
@@ -434,12 +434,12 @@ namespace Zalterix.ColorLibrary
 			CMYK temp = new CMYK(df);
 
 			w_offset = 0;
-			double[] remission = new double[31];
+			double[] remission = new double[Spectrum.RemissionCount];
 
 			double[] gd = graphD.Values;
 
 			// MF densities start at 380 nm, so 400 nm is sample 2.
-			for (j = 0; j < 31; j++)
+			for (j = 0; j < Spectrum.RemissionCount; j++)
 			{
 				remission[j] = (double)System.Math.Pow(10, -gd[j + 2]);
 			}
@@ -447,7 +447,7 @@ namespace Zalterix.ColorLibrary
 			for (i = 0; i <= 3; i++)
 			{
 				cmykValue[i] = 0.0;
-				for (j = 0; j < 31; j++)
+				for (j = 0; j < Spectrum.RemissionCount; j++)
 				{
 					ftyp = (int)fil;
 					if (ColorConverter.DensityCoeff[ftyp, i, j + w_offset] != 0.0)

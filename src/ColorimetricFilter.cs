@@ -249,7 +249,7 @@ namespace Zalterix.ColorLibrary
             {
                 // Multi-filter sets need 41 coefficients instead of Spectrum.RemissionCount. The
                 // base setter's check is bypassed by writing the field directly.
-                if (value.Length != 41)
+                if (value.Length != MFSpectrum.CoefficientsCount)
                 {
                     throw (new InvalidArrayLength("Array for X coefficient needs to be of length MFSpectrum.CoefficientsCount!"));
                 }
@@ -268,7 +268,7 @@ namespace Zalterix.ColorLibrary
             }
             set
             {
-                if (value.Length != 41)
+                if (value.Length != MFSpectrum.CoefficientsCount)
                 {
                     throw
                         (new
@@ -289,7 +289,7 @@ namespace Zalterix.ColorLibrary
             }
             set
             {
-                if (value.Length != 41)
+                if (value.Length != MFSpectrum.CoefficientsCount)
                 {
                     throw (new InvalidArrayLength("Array for Z coefficient needs to be of length MFSpectrum.CoefficientsCount!"));
                 }
@@ -310,7 +310,7 @@ namespace Zalterix.ColorLibrary
         /// This array is indexed by the enum values, so an illuminant or observer value of 8 or
         /// more, or 2 or more, throws IndexOutOfRangeException.
         /// </summary>
-        private ColorimetricFilter[,] m_colorimetricFilterArray = new ColorimetricFilter[8, 2];
+        private ColorimetricFilter[,] m_colorimetricFilterArray = new ColorimetricFilter[(int)IlluminantType.MAX, (int)ObserverType.MAX];
 
         /// <summary>
         /// default constructor

@@ -16,7 +16,7 @@ namespace Zalterix.ColorLibrary
 			return gd;
 		}
 
-		private double[] graphD_ = new double[31];
+		private double[] graphD_ = new double[Spectrum.RemissionCount];
 		private bool isValid = true;
 
 		public double[] Values
@@ -47,7 +47,7 @@ namespace Zalterix.ColorLibrary
 			GraphD gd = new GraphD(g1);
 			gd.IsValid = g1.IsValid & g2.IsValid;
 
-			for (int i = 0; i < 31; i++)
+			for (int i = 0; i < Spectrum.RemissionCount; i++)
 			{
 				gd.Values[i] = g1.Values[i] - g2.Values[i];
 			}
@@ -66,7 +66,7 @@ namespace Zalterix.ColorLibrary
 			GraphD gd = new GraphD(g1);
 			gd.IsValid = g1.IsValid & g2.IsValid;
 
-			for (int i = 0; i < 31; i++)
+			for (int i = 0; i < Spectrum.RemissionCount; i++)
 			{
 				gd.Values[i] = g1.Values[i] + g2.Values[i];
 			}
@@ -82,7 +82,7 @@ namespace Zalterix.ColorLibrary
 		{
 			double max = double.MinValue;
 
-			for (int i = 4; i < 31; i++)
+			for (int i = 4; i < Spectrum.RemissionCount; i++)
 				max = System.Math.Max(max, Values[i]);
 
 			return max;
@@ -100,7 +100,7 @@ namespace Zalterix.ColorLibrary
 			int lambda = 440;
 			int lambdaMax = -1;
 
-			for (int i = 4; i < 31; i++)
+			for (int i = 4; i < Spectrum.RemissionCount; i++)
 			{
 				if (Values[i] > max)
 				{
@@ -127,7 +127,7 @@ namespace Zalterix.ColorLibrary
 			double sum1 = 0.0;
 			double sum2 = 0.0;
 
-			for (int i = 0; i < 31; i++)
+			for (int i = 0; i < Spectrum.RemissionCount; i++)
 			{
 				product = product + Values[i] * g.Values[i];
 				sum1 = sum1 + Values[i] * Values[i];
@@ -151,7 +151,7 @@ namespace Zalterix.ColorLibrary
 		{
 			Remission rem = new Remission(this);
 
-			for (int i = 0; i < 31; i++)
+			for (int i = 0; i < Spectrum.RemissionCount; i++)
 			{
 				if (isValid)
 				{
@@ -184,7 +184,7 @@ namespace Zalterix.ColorLibrary
 			CMYK temp = new CMYK(df);
 
 			w_offset = 0;
-			double[] remission = new double[31];
+			double[] remission = new double[Spectrum.RemissionCount];
 
 			// Invalid input returns zero densities.
 			if (!isValid)
@@ -201,7 +201,7 @@ namespace Zalterix.ColorLibrary
 			// instead of propagating.
 			try
 			{
-				for (j = 0; j < 31; j++)
+				for (j = 0; j < Spectrum.RemissionCount; j++)
 				{
 					remission[j] = (double)System.Math.Pow(10.0, -Values[j]);
 				}
@@ -209,7 +209,7 @@ namespace Zalterix.ColorLibrary
 				for (i = 0; i <= 3; i++)
 				{
 					cmykValue[i] = 0.0;
-					for (j = 0; j < 31; j++)
+					for (j = 0; j < Spectrum.RemissionCount; j++)
 					{
 						ftyp = (int)fil;
 						// Unlike ColorTransform.GraphDToCMYK, weights at or below 0.00001 are

@@ -106,7 +106,7 @@ namespace Zalterix.ColorLibrary
                 sb.Append("\t" + new PolarizationFilter(r).ToString() + "/" + new WhiteReference(r).ToString());
                 sb.Append("\tRem: ");
                 // Prints only the first 31 entries. A shorter Values throws while indexing.
-                for( int i = 0; i < 31; i++)
+                for( int i = 0; i < Spectrum.RemissionCount; i++)
                 {
                     sb.AppendFormat(" {0:f4}", r.Values[i]);
                 }

@@ -66,7 +66,7 @@ namespace Zalterix.ColorLibrary
         /// Every instance starts with its own 31-element array. The operators below write into this
         /// fresh array, so they never change their operands.
         /// </summary>
-        private double[] rem_ = new double[31];
+        private double[] rem_ = new double[Spectrum.RemissionCount];
         private bool isValid = true;
 
         public Remission() 
@@ -90,7 +90,7 @@ namespace Zalterix.ColorLibrary
             switch (colorname.ToUpperInvariant())
             {
                 case "WHITE":
-                    for (int i = 0; i < 31; i++)
+                    for (int i = 0; i < Spectrum.RemissionCount; i++)
                     {
                         Values[i] = 1.0;
                     }
@@ -143,18 +143,18 @@ namespace Zalterix.ColorLibrary
             SplineInterpolation sp = new SplineInterpolation(wavelength, densityValues);
 
             // 3. Interpolate the density values to obtain 31 values between 400nm and 700nm
-            double[] interpolatedDensityValues = new double[31];
-            for (int i = 0; i < 31; i++)
+            double[] interpolatedDensityValues = new double[Spectrum.RemissionCount];
+            for (int i = 0; i < Spectrum.RemissionCount; i++)
             {
-                double wl = 400 + i * 10;
+                double wl = Spectrum.RemissionFrom + i * Spectrum.RemissionStep;
                 // Limiting density to ±3.2 bounds any spline overshoot. Reflectance therefore
                 // stays between about 0.0006 and 1585 once converted back.
                 interpolatedDensityValues[i] = Math.Max(-3.2F, Math.Min(3.2F, sp.GetValue(wl)));
             }
 
             // 4. Convert the interpolated density values back to reflectance
-            double[] interpolatedReflectanceValues = new double[31];
-            for (int i = 0; i < 31; i++)
+            double[] interpolatedReflectanceValues = new double[Spectrum.RemissionCount];
+            for (int i = 0; i < Spectrum.RemissionCount; i++)
             {
                 // Example: density 0.30103 gives 10^-0.30103 = 0.5, rounded to 4 decimals.
                 interpolatedReflectanceValues[i] = Math.Round(Math.Pow(10.0, -interpolatedDensityValues[i]), 4);
@@ -172,7 +172,7 @@ namespace Zalterix.ColorLibrary
         public double[] ToRemission16(double[] wavelength)
         {
             // Returns null unless exactly 31 wavelengths are given.
-            if (wavelength.Length != 31) { return null; }
+            if (wavelength.Length != Spectrum.RemissionCount) { return null; }
 
             SplineInterpolation spl = new SplineInterpolation(wavelength, Values);
 

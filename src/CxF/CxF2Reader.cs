@@ -159,9 +159,9 @@ namespace Zalterix.ColorLibrary.CxF
 
             // Reads 31 fixed points from 400 to 700 nm in 10 nm steps, e.g. i = 5 gives 450 nm;
             // wavelengths outside this grid are ignored and missing ones keep their default.
-            for (int i = 0; i < 31; i++)
+            for (int i = 0; i < Spectrum.RemissionCount; i++)
             {
-                int waveLength = 400 + i * 10;
+                int waveLength = Spectrum.RemissionFrom + i * Spectrum.RemissionStep;
                 // The wavelength is matched as text, so "450.0" in the file would not match "450".
                 string nodeString = string.Format("CxF:ReflectancePoint[@Wavelength=\"{0}\"]", waveLength);
                 XmlNode waveLengthNode = remissionNode.SelectSingleNode(nodeString, nsmgr);

@@ -286,7 +286,7 @@ namespace Zalterix.ColorLibrary.IO
                                         // Only spectra that cover 400 nm at a 10 nm step are read;
                                         // every other spectrum is skipped, although its
                                         // polarization entry and name were already added above.
-                                        if (cs.SpectrumStart <= 400 && cs.SpectrumStep == 10)
+                                        if (cs.SpectrumStart <= Spectrum.RemissionFrom && cs.SpectrumStep == Spectrum.RemissionStep)
                                         {
                                             string remissionStr = cl.ReflectanceSpectrum[i].Value;
                                             Remission remission = ReadRemission(cs, remissionStr);
@@ -538,20 +538,20 @@ namespace Zalterix.ColorLibrary.IO
             remission = remission.Trim();
             string[] array = remission.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
             int offset = 0;
-            if (cs.SpectrumStep == 10)
+            if (cs.SpectrumStep == Spectrum.RemissionStep)
             {
                 // Number of leading samples to skip so that index 0 lands on 400 nm. Example:
                 // start 380, step 10 gives (400 - 380) / 10 = 2, so array[2] is 400 nm and 31
                 // values run to 700 nm. A start above 400 gives a negative offset, so array[i +
                 // offset] can go below zero.
-                offset = (400 - cs.SpectrumStart) / cs.SpectrumStep;
+                offset = (Spectrum.RemissionFrom - cs.SpectrumStart) / cs.SpectrumStep;
             }
             // Readings shorter than 31 samples past the offset are not parsed, and the returned
             // Remission keeps its initial values.
-            if (array.Length >= 31 + offset)
+            if (array.Length >= Spectrum.RemissionCount + offset)
             {
 
-                for (int i = 0; i < 31; i++)
+                for (int i = 0; i < Spectrum.RemissionCount; i++)
                 {
                     // A comma anywhere switches the decimal separator for this and every later
                     // sample of the spectrum, because the culture object is shared across the
@@ -697,8 +697,8 @@ namespace Zalterix.ColorLibrary.IO
             }
             ColorSpecification spec = new ColorSpecification();
             spec.IllObs = new IlluminantObserver(IlluminantType.D50, ObserverType.O2,WhiteRefType.ABSOLUTE, false);
-            spec.SpectrumStart = 400;
-            spec.SpectrumStep = 10;
+            spec.SpectrumStart = Spectrum.RemissionFrom;
+            spec.SpectrumStep = Spectrum.RemissionStep;
             return spec;
         }
     }

@@ -313,8 +313,8 @@ namespace Zalterix.ColorLibrary.IO
                 // Only the start and increment are written, with no end or count, so the length of
                 // each spectrum string gives the range.
                 var ranges = measurSpec.WavelengthRange.Append();
-                ranges.StartWL.Value = 400;
-                ranges.Increment.Value = 10;
+                ranges.StartWL.Value = Spectrum.RemissionFrom;
+                ranges.Increment.Value = Spectrum.RemissionStep;
 
                 var devspec = measurSpec.Device.Append();
 
