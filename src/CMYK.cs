@@ -209,13 +209,13 @@ namespace Zalterix.ColorLibrary
             }
             //スミ版がほとんど全面べた　又はインク濃度がななめてい
 
-            if (MinDen > (float)(1.5))//全体が濃い
+            if (MinDen > 1.5f)//全体が濃い
             {
                 // All inks above 1.5 means a dense solid, so K is reported.
                 m_mainDensity = this.K;
                 MaxDenIndex = 3;
             }
-            else if (MaxDen < (float)(0.03))//全体が淡い
+            else if (MaxDen < 0.03f)//全体が淡い
             {
                 // Every ink below 0.03 counts as near paper, so K is reported.
                 m_mainDensity = this.K;

@@ -250,7 +250,7 @@ namespace Zalterix.ColorLibrary
             }
 
             double threshold = 0.001;
-            bool paper = (whiteRef == WhiteRefType.PAPER) ? true : false;
+            bool paper = whiteRef == WhiteRefType.PAPER;
             bestFactor = findBestFactor(startFactor, endFactor, increment, densityDeCurve,
                 threshold, paper, deFormula, deFormulaParams);
             // findBestFactor returns -1 when the best factor falls outside 0.4..1.6; the caller
@@ -284,8 +284,8 @@ namespace Zalterix.ColorLibrary
                 deFormulaParams.Length == 2)
             {
                 mindE = (float)tmpLab.DeltaE(m_LabReference,
-                    deFormula, (double)deFormulaParams[0],
-                    (double)deFormulaParams[1]);
+                    deFormula, deFormulaParams[0],
+                    deFormulaParams[1]);
             }
             else if (
                 (deFormula == DeltaEFormulaType.CIE2000 ||
@@ -293,8 +293,8 @@ namespace Zalterix.ColorLibrary
                 deFormulaParams.Length == 3)
             {
                 mindE = (float)tmpLab.DeltaE(m_LabReference,
-                    deFormula, (double)deFormulaParams[0],
-                    (double)deFormulaParams[2], (double)deFormulaParams[1]);
+                    deFormula, deFormulaParams[0],
+                    deFormulaParams[2], deFormulaParams[1]);
             }
             else
             {
@@ -371,7 +371,7 @@ namespace Zalterix.ColorLibrary
             densResult[1] = densResult[0] - v;
             // Slot 2 holds the chosen channel: _BLACK (100), or the spectral index of the largest
             // density increase.
-            densResult[2] = (float)elChan;
+            densResult[2] = elChan;
             if (elChan != _BLACK)
             {
                 densResult[3] = maxINDX * Spectrum.RemissionStep + Spectrum.RemissionFrom;
@@ -432,8 +432,8 @@ namespace Zalterix.ColorLibrary
                         deFormulaParams.Length == 2)
                     {
                         v = (float)tmpLab.DeltaE(m_LabReference,
-                            deFormula, (double)deFormulaParams[0],
-                            (double)deFormulaParams[1]);
+                            deFormula, deFormulaParams[0],
+                            deFormulaParams[1]);
                     }
                     else if (
                         (deFormula == DeltaEFormulaType.CIE2000 ||
@@ -441,8 +441,8 @@ namespace Zalterix.ColorLibrary
                         deFormulaParams.Length == 3)
                     {
                         v = (float)tmpLab.DeltaE(m_LabReference,
-                            deFormula, (double)deFormulaParams[0],
-                            (double)deFormulaParams[2], (double)deFormulaParams[1]);
+                            deFormula, deFormulaParams[0],
+                            deFormulaParams[2], deFormulaParams[1]);
                     }
                     else
                     {

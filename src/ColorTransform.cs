@@ -158,7 +158,7 @@ namespace Zalterix.ColorLibrary
 			double[] gdValues = graphD.Values;
 
 			for (int i = 0; i < Spectrum.RemissionCount; i++)
-				gdValues[i] = (double)-System.Math.Log10(remValues[i]);
+				gdValues[i] = -System.Math.Log10(remValues[i]);
 
 			graphD.Values = gdValues;
 			return graphD;
@@ -172,7 +172,7 @@ namespace Zalterix.ColorLibrary
 			double[] gdValues = graphD.Values;
 
 			for (int i = 0; i < MFSpectrum.RemissionCount; i++)
-				gdValues[i] = (double)-System.Math.Log10(remValues[i]);
+				gdValues[i] = -System.Math.Log10(remValues[i]);
 
 			graphD.Values = gdValues;
 			return graphD;
@@ -251,7 +251,7 @@ namespace Zalterix.ColorLibrary
 						val[i] = val[i] + value[j] * coefficients[(int)fil, i, j + w_offset];
 					}
 				}
-				val[i] = (double)-System.Math.Log10(val[i]);
+				val[i] = -System.Math.Log10(val[i]);
 			}
 
 
@@ -298,7 +298,7 @@ namespace Zalterix.ColorLibrary
 						val[i] = val[i] + value[j + 2] * coefficients[(int)fil, i, j + w_offset];
 					}
 				}
-				val[i] = (double)-System.Math.Log10(val[i]);
+				val[i] = -System.Math.Log10(val[i]);
 			}
 
 
@@ -336,7 +336,7 @@ namespace Zalterix.ColorLibrary
 			double[] gdValues = rem.Values;
 
 			for (int i = 0; i < Spectrum.RemissionCount; i++)
-				gdValues[i] = (double)System.Math.Pow(10, -remValues[i]);
+				gdValues[i] = System.Math.Pow(10, -remValues[i]);
 
 			rem.Values = gdValues;
 			return rem;
@@ -350,7 +350,7 @@ namespace Zalterix.ColorLibrary
 			double[] gdValues = rem.Values;
 
 			for (int i = 0; i < MFSpectrum.RemissionCount; i++)
-				gdValues[i] = (double)System.Math.Pow(10, -remValues[i]);
+				gdValues[i] = System.Math.Pow(10, -remValues[i]);
 
 			rem.Values = gdValues;
 			return rem;
@@ -387,7 +387,7 @@ namespace Zalterix.ColorLibrary
 
 			for (j = 0; j < Spectrum.RemissionCount; j++)
 			{
-				remission[j] = (double)System.Math.Pow(10, -gd[j]);
+				remission[j] = System.Math.Pow(10, -gd[j]);
 			}
 
 			for (i = 0; i <= 3; i++)
@@ -402,8 +402,8 @@ namespace Zalterix.ColorLibrary
 						cmykMeasured[i] = cmykMeasured[i] + rem.Values[j] * ColorConverter.DensityCoeff[ftyp, i, j + w_offset];
 					}
 				}
-				cmykValue[i] = (double)-System.Math.Log10(cmykValue[i]);
-				cmykMeasured[i] = (double)-System.Math.Log10(cmykMeasured[i]);
+				cmykValue[i] = -System.Math.Log10(cmykValue[i]);
+				cmykMeasured[i] = -System.Math.Log10(cmykMeasured[i]);
 			}
 
 			temp.C = cmykValue[0];
@@ -441,7 +441,7 @@ namespace Zalterix.ColorLibrary
 			// MF densities start at 380 nm, so 400 nm is sample 2.
 			for (j = 0; j < Spectrum.RemissionCount; j++)
 			{
-				remission[j] = (double)System.Math.Pow(10, -gd[j + 2]);
+				remission[j] = System.Math.Pow(10, -gd[j + 2]);
 			}
 
 			for (i = 0; i <= 3; i++)
@@ -456,8 +456,8 @@ namespace Zalterix.ColorLibrary
 						cmykMeasured[i] = cmykMeasured[i] + rem.Values[j + 2] * ColorConverter.DensityCoeff[ftyp, i, j + w_offset];
 					}
 				}
-				cmykValue[i] = (double)-System.Math.Log10(cmykValue[i]);
-				cmykMeasured[i] = (double)-System.Math.Log10(cmykMeasured[i]);
+				cmykValue[i] = -System.Math.Log10(cmykValue[i]);
+				cmykMeasured[i] = -System.Math.Log10(cmykMeasured[i]);
 			}
 
 
@@ -762,10 +762,7 @@ namespace Zalterix.ColorLibrary
 			if (lab.IsValid)
 			{
 				double r, g, b;
-				double L = lab.L;
-				double a = lab.a;
-				double b2 = lab.b;
-				CMS.LABTosRGB(L, a, b2, out r, out g, out b);
+				CMS.LABTosRGB(lab.L, lab.a, lab.b, out r, out g, out b);
 				rgb.R = (int)r;
 				rgb.G = (int)g;
 				rgb.B = (int)b;

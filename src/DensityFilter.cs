@@ -17,7 +17,6 @@ namespace Zalterix.ColorLibrary
 		/// </summary>
 		public static FilterType getFilterTypeFromString(string filterstring)
 		{
-			FilterType ft = FilterType.NONE;
 			string[] names = Enum.GetNames(typeof(FilterType));
 			int[] values = (int[])Enum.GetValues(typeof(FilterType));
 
@@ -30,7 +29,7 @@ namespace Zalterix.ColorLibrary
 				}
 				i++;
 			}
-			return ft;
+			return FilterType.NONE;
 		}
 
 

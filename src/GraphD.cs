@@ -136,7 +136,7 @@ namespace Zalterix.ColorLibrary
 
 			if (sum1 > 0 && sum2 > 0)
 			{
-				double correl = product / (double)System.Math.Sqrt(sum1) / (double)System.Math.Sqrt(sum2);
+				double correl = product / System.Math.Sqrt(sum1) / System.Math.Sqrt(sum2);
 				return correl;
 			}
 			return 0;
@@ -155,7 +155,7 @@ namespace Zalterix.ColorLibrary
 			{
 				if (isValid)
 				{
-					rem.Values[i] = (double)System.Math.Pow(10.0, -Values[i]);
+					rem.Values[i] = System.Math.Pow(10.0, -Values[i]);
 				}
 				else
 				{
@@ -203,7 +203,7 @@ namespace Zalterix.ColorLibrary
 			{
 				for (j = 0; j < Spectrum.RemissionCount; j++)
 				{
-					remission[j] = (double)System.Math.Pow(10.0, -Values[j]);
+					remission[j] = System.Math.Pow(10.0, -Values[j]);
 				}
 
 				for (i = 0; i <= 3; i++)
@@ -220,8 +220,8 @@ namespace Zalterix.ColorLibrary
 							cmykMeasured[i] = cmykMeasured[i] + rem.Values[j] * ColorConverter.DensityCoeff[ftyp, i, j + w_offset];
 						}
 					}
-					cmykValue[i] = (double)-System.Math.Log10(cmykValue[i]);
-					cmykMeasured[i] = (double)-System.Math.Log10(cmykMeasured[i]);
+					cmykValue[i] = -System.Math.Log10(cmykValue[i]);
+					cmykMeasured[i] = -System.Math.Log10(cmykMeasured[i]);
 				}
 
 				temp.C = cmykValue[0];

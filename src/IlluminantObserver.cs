@@ -25,7 +25,6 @@ namespace Zalterix.ColorLibrary
         public static IlluminantType getIlluminantTypeFromString(string illuminantstring)
         {
             // The match is exact and case-sensitive. Null, empty or unknown strings yield NONE.
-            IlluminantType ret = IlluminantType.NONE;
             string [] IlluminantStrings = Enum.GetNames(typeof(IlluminantType));
             int[] IlluminantInts = (int[])Enum.GetValues(typeof(IlluminantType));
             int i = 0;
@@ -36,7 +35,7 @@ namespace Zalterix.ColorLibrary
                 if (str == illuminantstring) return (IlluminantType)IlluminantInts[i];
                 i++;
             }
-            return ret;
+            return IlluminantType.NONE;
         }
         /// <summary>
         /// Gets an <see cref="ObserverType"/>  from a string.
@@ -45,7 +44,6 @@ namespace Zalterix.ColorLibrary
         /// <returns></returns>
         public static ObserverType getObserverTypeFromString(string observerstring)
         {
-            ObserverType ret = ObserverType.NONE;
             string[] ObserverStrings = Enum.GetNames(typeof(ObserverType));
             int[] ObserverInts = (int[])Enum.GetValues(typeof(ObserverType));
             int i = 0;
@@ -55,7 +53,7 @@ namespace Zalterix.ColorLibrary
                 if (str == observerstring) return (ObserverType)ObserverInts[i];
                 i++;
             }
-            return ret;
+            return ObserverType.NONE;
         }
         #region Constructor
 		/// <summary>

@@ -175,15 +175,15 @@ namespace Zalterix.ColorLibrary
             {
                 // Rotates (a, b) by the fixed angle 0.2792526043503671 rad and scales the rotated
                 // b by 0.7 before chroma is taken.
-                double a99 = (double)(this.m_doua * System.Math.Cos(0.2792526043503671) + this.m_doub * System.Math.Sin(0.2792526043503671));
-                double b99 = (double)(-0.7 * this.m_doua * System.Math.Sin(0.2792526043503671) + 0.7 * this.m_doub * System.Math.Cos(0.2792526043503671));
+                double a99 = this.m_doua * System.Math.Cos(0.2792526043503671) + this.m_doub * System.Math.Sin(0.2792526043503671);
+                double b99 = -0.7 * this.m_doua * System.Math.Sin(0.2792526043503671) + 0.7 * this.m_doub * System.Math.Cos(0.2792526043503671);
                 double Cab99 = ZalterixMath.Sqrt(a99 * a99 + b99 * b99);
                 // Logarithmic lightness: L = 100 gives 105.51 · ln(2.58) ≈ 100.0, and L = 0 gives
                 // 0.
-                temp.L99 = (double)(105.51 * System.Math.Log(1 + 0.0158 * this.m_douL));
+                temp.L99 = 105.51 * System.Math.Log(1 + 0.0158 * this.m_douL);
                 // Compresses chroma: Cab99 = 20 gives ln(1.9) / 0.045 ≈ 14.26. Zero stays zero.
-                temp.C99 = (double)(System.Math.Log(1 + 0.045 * Cab99) / 0.045);
-                temp.h99 = (double)(System.Math.Atan2(b99, a99) * 57.2957951);
+                temp.C99 = System.Math.Log(1 + 0.045 * Cab99) / 0.045;
+                temp.h99 = System.Math.Atan2(b99, a99) * 57.2957951;
 
                 // Negative angles are moved into [0, 360).
                 if (temp.h99 < 0)
@@ -214,20 +214,20 @@ namespace Zalterix.ColorLibrary
             Lab99 temp = new Lab99(this);
             if (this.isValid)
             {
-                double a99 = (double)(this.m_doua * System.Math.Cos(0.2792526043503671) + this.m_doub * System.Math.Sin(0.2792526043503671));
-                double b99 = (double)(-0.7 * this.m_doua * System.Math.Sin(0.2792526043503671) + 0.7 * this.m_doub * System.Math.Cos(0.2792526043503671));
+                double a99 = this.m_doua * System.Math.Cos(0.2792526043503671) + this.m_doub * System.Math.Sin(0.2792526043503671);
+                double b99 = -0.7 * this.m_doua * System.Math.Sin(0.2792526043503671) + 0.7 * this.m_doub * System.Math.Cos(0.2792526043503671);
                 double Cab99 = ZalterixMath.Sqrt(a99 * a99 + b99 * b99);
-                temp.L99 = (double)(105.51 * System.Math.Log(1 + 0.0158 * this.m_douL));
-                double C99 = (double)(System.Math.Log(1 + 0.045 * Cab99) / 0.045);
-                double h99 = (double)(System.Math.Atan2(b99, a99) * 57.2957951);
+                temp.L99 = 105.51 * System.Math.Log(1 + 0.0158 * this.m_douL);
+                double C99 = System.Math.Log(1 + 0.045 * Cab99) / 0.045;
+                double h99 = System.Math.Atan2(b99, a99) * 57.2957951;
 
                 if (h99 < 0)
                 {
                     h99 += 360;
                 }
                 // At C99 = 0, both a99 and b99 are 0 whatever h99 is.
-                temp.a99 = (double)(C99 * System.Math.Cos(h99 / 57.295795));
-                temp.b99 = (double)(C99 * System.Math.Sin(h99 / 57.295795));
+                temp.a99 = C99 * System.Math.Cos(h99 / 57.295795);
+                temp.b99 = C99 * System.Math.Sin(h99 / 57.295795);
             }
 
             else
@@ -258,10 +258,7 @@ namespace Zalterix.ColorLibrary
 			if (this.isValid)
 			{
 				double sRGB_R, sRGB_G, sRGB_B;
-				double L = this.m_douL;
-				double a = this.m_doua;
-				double b = this.m_doub;
-				CMS.LABTosRGB(L, a, b, out sRGB_R, out sRGB_G, out sRGB_B);
+				CMS.LABTosRGB(this.m_douL, this.m_doua, this.m_doub, out sRGB_R, out sRGB_G, out sRGB_B);
 				// The int cast truncates toward zero, so 127.9 becomes 127. No clamping to a range
 				// happens here.
 				sRGB.R = (int)sRGB_R;
@@ -368,7 +365,7 @@ namespace Zalterix.ColorLibrary
             double dL = this.m_douL - other.L;
             double da = this.m_doua - other.a;
             double db = this.m_doub - other.b;
-            return (double)ZalterixMath.Sqrt(dL * dL + da * da + db * db);
+            return ZalterixMath.Sqrt(dL * dL + da * da + db * db);
         }
 
 
@@ -388,11 +385,8 @@ namespace Zalterix.ColorLibrary
             double da = this.m_doua - other.a;
             double db = this.m_doub - other.b;
             double dHab = ZalterixMath.Sqrt(da * da + db * db - dC * dC);
-            LChab LCh1 = new LChab();
-            LChab LCh2 = new LChab();
-            
-            LCh1 = ColorTransform.LabToLChab(this);
-            LCh2 = ColorTransform.LabToLChab(other);
+            LChab LCh1 = ColorTransform.LabToLChab(this);
+            LChab LCh2 = ColorTransform.LabToLChab(other);
             // The sign comes from comparing raw angles in [0, 360) with no wrap, so 1° against
             // 359° gives a negative value.
             if(LCh1.h < LCh2.h)

@@ -83,7 +83,7 @@ namespace Zalterix.ColorLibrary
                 Lab.L = 0;
                 Lab.a = 0;
                 Lab.b = 0;
-                return Lab; ;
+                return Lab;
             }
 
             // Xn and Zn are indexed by observer and by illuminant + 1, while Yn is a single value.

@@ -163,7 +163,7 @@ namespace Zalterix.ColorLibrary.IO
                         lab.L = GetFieldValue(sZeile, fieldNames, "LAB_L");
                         lab.a = GetFieldValue(sZeile, fieldNames, "LAB_A");
                         lab.b = GetFieldValue(sZeile, fieldNames, "LAB_B");
-                        M.Values.Add((String)"Lab", (Object)lab);
+                        M.Values.Add("Lab", lab);
                     }
 
                     // XYZ
@@ -174,13 +174,13 @@ namespace Zalterix.ColorLibrary.IO
                         xyz.X = GetFieldValue(sZeile, fieldNames, "XYZ_X");
                         xyz.Y = GetFieldValue(sZeile, fieldNames, "XYZ_Y");
                         xyz.Z = GetFieldValue(sZeile, fieldNames, "XYZ_Z");
-                        M.Values.Add((String)"XYZ", (Object)xyz);
+                        M.Values.Add("XYZ", xyz);
                         // Lab is derived from XYZ only when the file has no Lab columns, so the
                         // "Lab" entry is added once per measurement.
                         if (!bHasLab)
                         {
                             Lab lab = ColorTransform.XYZToLab(xyz);
-                            M.Values.Add((String)"Lab", (Object)lab);
+                            M.Values.Add("Lab", lab);
                         }
                     }
 
@@ -192,7 +192,7 @@ namespace Zalterix.ColorLibrary.IO
                         cmyk.M = GetFieldValue(sZeile, fieldNames, "CMYK_M");
                         cmyk.Y = GetFieldValue(sZeile, fieldNames, "CMYK_Y");
                         cmyk.K = GetFieldValue(sZeile, fieldNames, "CMYK_K");
-                        M.Values.Add((String)"CMYK", (Object)cmyk);
+                        M.Values.Add("CMYK", cmyk);
                     }
 
                     csSets.Measurements.Add(M);

@@ -35,7 +35,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				Altova.TypeInfo.MemberInfo member = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_AlphaType_altova_unnamed];
 				// Parses the node text as a double on every read. Text that is not a valid double
 				// fails inside the conversion here.
-				return (double)(XmlTreeOperations.CastToDouble(Node, member));
+				return XmlTreeOperations.CastToDouble(Node, member);
 			}
 			set { 
 				Altova.TypeInfo.MemberInfo member = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_AlphaType_altova_unnamed];

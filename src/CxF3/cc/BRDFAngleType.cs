@@ -66,7 +66,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			{
 				// Reads the attribute as it stands in the node on every call. Nothing is cached,
 				// so a change made elsewhere to the node shows up here at once.
-				get { return (string)XmlTreeOperations.CastToString(XmlTreeOperations.FindAttribute(owner.Node, info), info); }
+				get { return XmlTreeOperations.CastToString(XmlTreeOperations.FindAttribute(owner.Node, info), info); }
 				set { XmlTreeOperations.SetValue(owner.Node, info, value); }
 			}
 			public bool Exists()

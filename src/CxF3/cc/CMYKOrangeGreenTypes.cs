@@ -53,7 +53,7 @@ namespace Zalterix.ColorLibrary.CxF3
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_CyanType5_altova_unnamed];
 					// Every read goes back to the node through the member info, so a change made
 					// to the XML elsewhere shows up here; nothing is cached in the wrapper.
-					return (double) Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
+					return Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
 				}
 				set {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_CyanType5_altova_unnamed];
@@ -138,7 +138,7 @@ namespace Zalterix.ColorLibrary.CxF3
 			{
 				get {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_MagentaType5_altova_unnamed];
-					return (double) Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
+					return Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
 				}
 				set {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_MagentaType5_altova_unnamed];
@@ -209,7 +209,7 @@ namespace Zalterix.ColorLibrary.CxF3
 			{
 				get {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_YellowType5_altova_unnamed];
-					return (double) Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
+					return Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
 				}
 				set {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_YellowType5_altova_unnamed];
@@ -280,7 +280,7 @@ namespace Zalterix.ColorLibrary.CxF3
 			{
 				get {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_BlackType5_altova_unnamed];
-					return (double) Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
+					return Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
 				}
 				set {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_BlackType5_altova_unnamed];
@@ -352,7 +352,7 @@ namespace Zalterix.ColorLibrary.CxF3
 			{
 				get {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_OrangeType_altova_unnamed];
-					return (double) Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
+					return Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
 				}
 				set {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_OrangeType_altova_unnamed];
@@ -423,7 +423,7 @@ namespace Zalterix.ColorLibrary.CxF3
 			{
 				get {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_GreenType_altova_unnamed];
-					return (double) Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
+					return Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
 				}
 				set {
 					Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_GreenType_altova_unnamed];

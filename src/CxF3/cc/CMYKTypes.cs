@@ -59,7 +59,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				// constants and binder tables must stay in step with this class, or the wrong
 				// member is read.
 				var member_info = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_CyanType3_altova_unnamed];
-				return (double)(XmlTreeOperations.CastToDouble (this.Node, member_info));
+				return XmlTreeOperations.CastToDouble (this.Node, member_info);
 			}
 			// Each set overwrites the node's existing text in the shared XML document. Every
 			// wrapper built on the same node sees the new value at once, because no value is kept
@@ -120,7 +120,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 		public double Value {
 			get {
 				var member_info = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_MagentaType3_altova_unnamed];
-				return (double)(XmlTreeOperations.CastToDouble (this.Node, member_info));
+				return XmlTreeOperations.CastToDouble (this.Node, member_info);
 			}
 			set {
 				var member_info = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_MagentaType3_altova_unnamed];
@@ -171,7 +171,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 		public double Value {
 			get {
 				var member_info = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_YellowType3_altova_unnamed];
-				return (double)(XmlTreeOperations.CastToDouble (this.Node, member_info));
+				return XmlTreeOperations.CastToDouble (this.Node, member_info);
 			}
 			set {
 				var member_info = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_YellowType3_altova_unnamed];
@@ -222,7 +222,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 		public double Value {
 			get {
 				var member_info = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_BlackType3_altova_unnamed];
-				return (double)(XmlTreeOperations.CastToDouble (this.Node, member_info));
+				return XmlTreeOperations.CastToDouble (this.Node, member_info);
 			}
 			set {
 				var member_info = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_BlackType3_altova_unnamed];

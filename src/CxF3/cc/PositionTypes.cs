@@ -50,7 +50,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				// The cast returns a double read from this wrapper's own node, so the caller never
 				// parses the text. Behaviour when the text is missing or not a number is left to
 				// CastToDouble.
-				return (double)Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
+				return Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
 			}
 			set
 			{
@@ -147,7 +147,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_YType7_altova_unnamed];
 				// The same rule as the X getter applies: the value comes from this node, and
 				// conversion failures are left to CastToDouble.
-				return (double)Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
+				return Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
 			}
 			set
 			{
@@ -228,7 +228,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			get
 			{
 				Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_ZType3_altova_unnamed];
-				return (double)Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
+				return Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
 			}
 			set
 			{
@@ -310,7 +310,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			get
 			{
 				Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_xType7_altova_unnamed];
-				return (double)Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
+				return Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
 			}
 			set
 			{
@@ -393,7 +393,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			get
 			{
 				Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_yType9_altova_unnamed];
-				return (double)Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
+				return Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
 			}
 			set
 			{
@@ -475,7 +475,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 			get
 			{
 				Altova.TypeInfo.MemberInfo mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_YType11_altova_unnamed];
-				return (double)Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
+				return Altova.Xml.XmlTreeOperations.CastToDouble( this.Node, mi );
 			}
 			set
 			{

@@ -29,7 +29,7 @@ namespace Zalterix.ColorLibrary.CxF3.cc
 				Altova.TypeInfo.MemberInfo	mi = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_cc_altova_yType3_altova_unnamed];
 				// The text is converted on every read; nothing is cached, so edits to the node
 				// show up at once.
-				return  (double)Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
+				return Altova.Xml.XmlTreeOperations.CastToDouble(Node, mi);
 			}
 			set
 			{

@@ -19,7 +19,7 @@ namespace Zalterix.ColorLibrary.CxF3.xs
 		public double Value {
 			get {
 				Altova.TypeInfo.MemberInfo meminfo = CxF3_Core_TypeInfo.binder.Members[CxF3_Core_TypeInfo._altova_mi_xs_altova_doubleType_altova_unnamed];
-				return	(double)Altova.Xml.XmlTreeOperations.CastToDouble(Node, meminfo);
+				return Altova.Xml.XmlTreeOperations.CastToDouble(Node, meminfo);
 
 			}
 			set {
